@@ -11,7 +11,7 @@ namespace EvnoTix
     {
         //Özel Çalışma Yapmak
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-        public class HMI_Button_Designer : System.Windows.Forms.Design.ControlDesigner
+        public partial class HMI_Button_Designer : System.Windows.Forms.Design.ControlDesigner
         {
             /// <summary>
             /// Both collections are built once on first read and then reused, so the designer

@@ -16,7 +16,7 @@ namespace EvnoTix.HMI_Kontrol
     /// <summary>
     /// HMI_Button Designer sınıfı
     /// </summary>
-    public class HMI_Button_Designer : ControlDesigner
+    public partial class HMI_Button_Designer : ControlDesigner
     {
         /// <summary>
         /// HMI_Button Designer seçim kurallarını ayarlayan özellik

@@ -91,7 +91,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     // Rows are listed in the order the sort helper returns. Grid row i and list
                     // entry i must stay aligned, because the edit and delete handlers map one to
                     // the other by position.
-                    List<DinamikText> dinamikTextSirali = EvnoTix.HMI_Kontrol.DinamikText.DinamikTextList_Sirala(Nesne_TextDegistirme.dinamikTextList);
+                    List<DinamikText> dinamikTextSirali = EvnoTix.HMI_Kontrol.DinamikText.DinamikTextList_Sirala_List(Nesne_TextDegistirme.dinamikTextList);
                     if (dinamikTextSirali != null)
                         for (int i = 0; i < dinamikTextSirali.Count; i++)
                         {

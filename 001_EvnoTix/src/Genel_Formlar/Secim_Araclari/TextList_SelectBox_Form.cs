@@ -50,7 +50,7 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
                 {
                     // Rows are filled from the sorted copy, so selectBoxList must be filled from
                     // the same copy to keep indexes aligned.
-                    List< DinamikText> yeniDinamikTextList = DinamikText.DinamikTextList_Sirala(Nesne_TextDegistirme.dinamikTextList);
+                    List< DinamikText> yeniDinamikTextList = DinamikText.DinamikTextList_Sirala_List(Nesne_TextDegistirme.dinamikTextList);
 
                     dataGridView_SelectBox.Rows.Clear();
 
