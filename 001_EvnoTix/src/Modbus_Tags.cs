@@ -4,7 +4,7 @@ namespace EvnoTix
     using global::System;
     using System.Collections.Generic;
     using App.Resources;
-    using static EvnoTix.HMI_Kontrol;
+    using EvnoTix.HMI_Kontrol;
 
     /// <summary>
     /// PLCTag üzerinden çözümlenmiş Modbus tag bilgisi; transaction'larda referans olarak kullanılır.

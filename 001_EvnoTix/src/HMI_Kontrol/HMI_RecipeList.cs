@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms.Design;
-using HMI_Kontrol;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
@@ -14,7 +13,6 @@ using System.Drawing.Drawing2D;
 using System.Security.Permissions;
 using EvnoTix.Genel_Formlar.Secim_Araclari;
 using System.Threading;
-using HMI_Kontrol.My;
 
 namespace EvnoTix.HMI_Kontrol
 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Xml;
 using App.Resources;
 using EvnoTix;
+using HMI_Kontrol = EvnoTix.HMI_Kontrol;
 
 
 namespace PlcComm
