@@ -25,7 +25,7 @@ using EvnoTix.Genel_Formlar.Goruntuleme_Araclari;
 
 namespace EvnoTix
 {
-    public class Tools
+    public partial class Tools
     {
         public static isletim_Sistemi isletimSistemi = isletim_Sistemi.Linux;
 
