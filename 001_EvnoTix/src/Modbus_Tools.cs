@@ -42,7 +42,7 @@ namespace EvnoTix
         {
             if (_connect.modbus_PLC_Tipi == Modbus_PLCTipi.Universal)
             {
-                switch (prefix.ToUpperInvariant())
+                switch (prefix.ToLowerInvariant())
                 {
                     case "4x": return ModbusArea.HoldingRegister;   // Holding Register (Read/Write)
                     case "3x": return ModbusArea.InputRegister;     // Input Register   (Read-only)
@@ -85,7 +85,7 @@ namespace EvnoTix
 
         public static ModbusArea StringToArea(string prefix, HMI_Connect _connect)
         {
-            switch (prefix.ToUpperInvariant())
+            switch (prefix.ToLowerInvariant())
             {
                 case "4x": return ModbusArea.HoldingRegister;   // Holding Register (Read/Write)
                 case "3x": return ModbusArea.InputRegister;     // Input Register   (Read-only)

@@ -8,7 +8,7 @@ namespace EvnoTix.HMI_Kontrol
     {
         /// <summary>
         /// VT_None is 0, so an unset Veri_Tipi reads as none. The types after it take positions 1
-        /// (VT_Bool) to 18 (VT_ByteBLK).
+        /// (VT_Bool) to 19 (VT_WordBLK).
         /// </summary>
         VT_None,
         VT_Bool,
@@ -28,7 +28,8 @@ namespace EvnoTix.HMI_Kontrol
         VT_DTL,
         VT_Char,
         VT_String,
-        VT_ByteBLK
+        VT_ByteBLK,
+        VT_WordBLK
     }
     public enum Veri_Gonder_Veri_Tipi
     {

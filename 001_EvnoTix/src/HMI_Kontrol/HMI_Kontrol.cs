@@ -102,11 +102,12 @@ namespace EvnoTix.HMI_Kontrol
     public enum VeriAlani_Tipi : int
     {
         DataBlock = 1,
-        Markers_Flags = 2
+        Markers_Flags = 2,
+        Modbus_TCP_Data = 3
     }
 
     /// <summary>
-    /// Negative, so these two never equal a VeriAlani_Tipi value (1 or 2).
+    /// Negative, so these two never equal a VeriAlani_Tipi value (1 to 3).
     /// </summary>
     public enum OzelTanimli_VeriAlani : int
     {

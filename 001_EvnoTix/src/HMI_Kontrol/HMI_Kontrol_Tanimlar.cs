@@ -5,10 +5,10 @@ namespace EvnoTix
     public enum Modbus_PLCTipi : int { }
     public enum License_Status_UI : int { }
     public enum PLC_Kontrol_Gosterilecek_Tab : int { }
-    public enum BitAddressingMode : int { }
-    public enum ModbusArea : int { }
-    public enum Transaction_Tipi : int { }
-    public enum Modbus_Gonderim_Tipi : int { }
+    public enum BitAddressingMode : int { Decimal, Octal }
+    public enum ModbusArea : int { None, HoldingRegister, InputRegister, Coil, DiscreteInput }
+    public enum Transaction_Tipi : int { SadeceTag, AdresBlogu }
+    public enum Modbus_Gonderim_Tipi : int { PLCden_Veri_Al, PLC_Veri_Yaz }
 
     public class TextList_Grubu { }
 }

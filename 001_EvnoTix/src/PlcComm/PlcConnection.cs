@@ -969,7 +969,10 @@ namespace PlcComm
                         break;
 
                     case Veri_Tipi.VT_Real:
+                        // FloatToBytes gives the low byte first; an S7 Real is big-endian, as
+                        // ReadAddress reads it back.
                         buffer = Tools.FloatToBytes(Convert.ToSingle(value));
+                        Array.Reverse(buffer);
                         break;
 
                     case Veri_Tipi.VT_Sint:

@@ -620,7 +620,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari{
                 {
                     for (int i = 0; i < arTip.Count; i++)
                     {
-                        if ((Veri_Tipi)arTip[i] == Veri_Tipi.VT_NONE
+                        if ((Veri_Tipi)arTip[i] == Veri_Tipi.VT_None
                         || (Veri_Tipi)arTip[i] == Veri_Tipi.VT_int
                         || (Veri_Tipi)arTip[i] == Veri_Tipi.VT_Word
                         || (Veri_Tipi)arTip[i] == Veri_Tipi.VT_Dint
@@ -645,7 +645,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari{
                 {
                     for (int i = 0; i < arTip.Count; i++)
                     {
-                        if ((Veri_Tipi)arTip[i] == Veri_Tipi.VT_NONE
+                        if ((Veri_Tipi)arTip[i] == Veri_Tipi.VT_None
                         || (Veri_Tipi)arTip[i] == Veri_Tipi.VT_Bool)
                         {
                             continue;
