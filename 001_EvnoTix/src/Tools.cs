@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Data.SqlClient;
-using EvnoTix.Gibi_Tool_Kodlari;
 using System.Windows.Forms;
 using System.Collections;
 using System.IO;
@@ -20,7 +19,6 @@ using System.Linq;
 using EvnoTix.HMI_Kontrol;
 using System.Drawing;
 using System.Linq.Expressions;
-using EvnoTix.Genel_Formlar.Ayarlar;
 using EvnoTix.Genel_Formlar.Goruntuleme_Araclari;
 
 namespace EvnoTix
@@ -34,7 +32,7 @@ namespace EvnoTix
 
         //--------------------YÜKLENEN CONNECT BİLGİLERİ BİLDİRİM-------------        
         public static event Connecte_Bagli_Nesnelere_Bildirim_Gonder_Handler Yeni_Bildirim_Yuklendi;
-        static Connecte_Bagli_Nesnelere_Bildirim_Gonder yeniBildirim = new Connecte_Bagli_Nesnelere_Bildirim_Gonder(null, EvnoTix.HMI_Kontrol.Bildirim_Tipi.None, 0, null);
+        static Connecte_Bagli_Nesnelere_Bildirim_Gonder yeniBildirim = new Connecte_Bagli_Nesnelere_Bildirim_Gonder(null, Bildirim_Tipi.None, 0, null);
         /// <summary>
         /// Setting this fires Yeni_Bildirim_Yuklendi only when the order number differs from the
         /// stored one; a value with the same number is ignored.
@@ -1865,9 +1863,9 @@ namespace EvnoTix
                 string adres = "";
                 for (int i = 0; i < PLCTagList.Count; i++)
                 {
-                    // AdresCozumle returns null for an address without an underscore, and reading
+                    // AdresCozumle returns null for an address it cannot read, and reading
                     // VeriTipi from it then throws.
-                    CozumlenmisAdres cA = AdresCozumle(PLCTagList[i].tagAddress);
+                    CozumlenmisAdres cA = AdresCozumle(PLCTagList[i].tagAddress, PLCTagList[i].Connect);
                     if (cA.VeriTipi == HMI_Kontrol.Veri_Tipi.VT_Bool)
                         adres = "X ";
                     else
@@ -1895,7 +1893,7 @@ namespace EvnoTix
         {
             if (tagAdresi == null || tagDegeri == null) return false;
             bool dogru = true;
-            CozumlenmisAdres cA = AdresCozumle(tagAdresi);
+            CozumlenmisAdres cA = AdresCozumle(tagAdresi, null);
             try
             {
                 switch (cA.VeriTipi)

@@ -340,8 +340,8 @@ namespace EvnoTix.Genel_Formlar
 
             List<PLCTag> TempTagList = hmi_Connect.PLCTagList.Cast<PLCTag>()
                 .Where(c => c.veriGrubu_ID == TempVeriGrubu.vgID && c.tagID >= 0)
-                .OrderBy(c => Tools.AdresCozumle(c.tagAddress).BitNo)
-                .OrderBy(c => Tools.AdresCozumle(c.tagAddress).Baslangic).ToList();
+                .OrderBy(c => Tools.AdresCozumle(c.tagAddress, c.Connect).BitNo)
+                .OrderBy(c => Tools.AdresCozumle(c.tagAddress, c.Connect).Baslangic).ToList();
 
             Tools.TagListi_DataGridde_Goruntule(dgTagListesi, TempTagList);
 

@@ -90,13 +90,13 @@ namespace EvnoTix.HMI_Kontrol
 
             if (_Connect.Haberlesme_Tipi == HaberlesmeTipi.Siemens_S7)
             {
-                // Drops entries with a null address or one that parses to DegiskenTipi.None. The
+                // Drops entries with a null address or one that parses to Veri_Tipi.VT_None. The
                 // second orderby re-sorts the whole sequence, and OrderBy is stable, so the final
                 // order is by Baslangic with ties in BitNo order. For example, (Baslangic, BitNo)
                 // pairs (4,1), (2,7), (4,0) come out as (2,7), (4,0), (4,1). AdresCozumle runs
                 // again for each clause, so it must give the same result for the same address.
                 // _Connect must not be null.
-                List<Alarm_Sinifi> _list = (from b in alarmListesi.Cast<Alarm_Sinifi>() where b.Bool_TagAdresi != null && Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).VeriTipi != DegiskenTipi.None orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).BitNo ascending orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).Baslangic ascending select b).ToList();
+                List<Alarm_Sinifi> _list = (from b in alarmListesi.Cast<Alarm_Sinifi>() where b.Bool_TagAdresi != null && Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).VeriTipi != Veri_Tipi.VT_None orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).BitNo ascending orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).Baslangic ascending select b).ToList();
                 if (_list != null)
                 {
                     foreach (Alarm_Sinifi alarm in _list)
@@ -110,7 +110,7 @@ namespace EvnoTix.HMI_Kontrol
             // match. Any other link type leaves the list empty.
             if (_Connect.Haberlesme_Tipi == HaberlesmeTipi.Only_TCP)
             {
-                List<Alarm_Sinifi> _list = (from b in alarmListesi.Cast<Alarm_Sinifi>() where b.Bool_TagAdresi != null && Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).VeriTipi != DegiskenTipi.None orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).BitNo ascending orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).Baslangic ascending select b).ToList();
+                List<Alarm_Sinifi> _list = (from b in alarmListesi.Cast<Alarm_Sinifi>() where b.Bool_TagAdresi != null && Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).VeriTipi != Veri_Tipi.VT_None orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).BitNo ascending orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).Baslangic ascending select b).ToList();
                 if (_list != null)
                 {
                     foreach (Alarm_Sinifi alarm in _list)
@@ -124,7 +124,7 @@ namespace EvnoTix.HMI_Kontrol
             {                
                 // Sorts by Baslangic only. Entries with equal Baslangic keep their input order
                 // because the sort is stable.
-                List<Alarm_Sinifi> _list = (from b in alarmListesi.Cast<Alarm_Sinifi>() where b.Bool_TagAdresi != null && Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).VeriTipi != DegiskenTipi.None orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).Baslangic ascending select b).ToList();
+                List<Alarm_Sinifi> _list = (from b in alarmListesi.Cast<Alarm_Sinifi>() where b.Bool_TagAdresi != null && Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).VeriTipi != Veri_Tipi.VT_None orderby Tools.AdresCozumle(b.Bool_TagAdresi, _Connect).Baslangic ascending select b).ToList();
                 if (_list != null)
                 {
                     foreach (Alarm_Sinifi alarm in _list)

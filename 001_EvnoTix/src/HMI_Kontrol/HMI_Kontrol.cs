@@ -9,9 +9,6 @@ using System.Timers;
 using System.Drawing.Design;
 
 // Diyagram için gerekli using ifadeleri
-using EvnoTix.Designer.Surface;
-using EvnoTix.Designer.Nodes;
-using EvnoTix.SolraRo_UserControls;
 using EvnoTix.HMI_Kontrol;
 
 namespace EvnoTix.HMI_Kontrol
@@ -187,7 +184,8 @@ namespace EvnoTix.HMI_Kontrol
         OnTouchUp,
         OnLoad,
         OnValueChanged,
-        OnTrigger
+        OnTrigger,
+        None
     }
     /// <summary>
     /// Values are positional (None = 0 … Send_SQL_Query = 21). The grouping comments don't affect

@@ -1,14 +1,20 @@
 namespace EvnoTix
 {
-    public enum HaberlesmeTipi : int { }
-    public enum Siemens_PLCTipi : int { }
-    public enum Modbus_PLCTipi : int { }
-    public enum License_Status_UI : int { }
-    public enum PLC_Kontrol_Gosterilecek_Tab : int { }
+    public enum Modbus_PLCTipi : int { none, Universal, Delta, Fatek }
+    public enum License_Status_UI : int { Free = 0, Only_TCP = 4, Full_Licensed = 5 }
     public enum BitAddressingMode : int { }
     public enum ModbusArea : int { }
     public enum Transaction_Tipi : int { }
     public enum Modbus_Gonderim_Tipi : int { }
+}
 
-    public class TextList_Grubu { }
+namespace EvnoTix.HMI_Kontrol
+{
+    public enum HaberlesmeTipi : int { Siemens_S7, Only_TCP, Modbus_TCP }
+    public enum Siemens_PLCTipi : int { S7_1200 }
+}
+
+namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
+{
+    public enum PLC_Kontrol_Gosterilecek_Tab : int { PLC, Alarm, DB_Marker, Activation, Tumu }
 }

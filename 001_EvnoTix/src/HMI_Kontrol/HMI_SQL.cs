@@ -99,7 +99,7 @@ namespace EvnoTix.HMI_Kontrol
                 BosDeger = a.Kesme_Isareti;      //AutoAde
                 // String columns get a length taken from the tag address, so the column width
                 // follows the PLC string length.
-                TabloVeriTipi = TabloVeriTipi + a._30 + Tools.AdresCozumle(tagEglen.tagAddress).StringUzunluk + a._Parantez_Kapat;        //AutoAde
+                TabloVeriTipi = TabloVeriTipi + a._30 + Tools.AdresCozumle(tagEglen.tagAddress, tagEglen.Connect).StringUzunluk + a._Parantez_Kapat;        //AutoAde
             }
 
             if (veriTipi == Veri_Tipi.VT_Char)//AutoAde
@@ -155,7 +155,7 @@ namespace EvnoTix.HMI_Kontrol
             if (veriTipi == Veri_Tipi.VT_String)//AutoAde
             {
                 BosDeger = a.Kesme_Isareti; //AutoAde
-                TabloVeriTipi = TabloVeriTipi + a._30 + Tools.AdresCozumle(tagEglen.tagAddress).StringUzunluk + a._Parantez_Kapat;     //AutoAde
+                TabloVeriTipi = TabloVeriTipi + a._30 + Tools.AdresCozumle(tagEglen.tagAddress, tagEglen.Connect).StringUzunluk + a._Parantez_Kapat;     //AutoAde
             }
 
             if (veriTipi == Veri_Tipi.VT_Char)//AutoAde

@@ -718,7 +718,7 @@ namespace EvnoTix.HMI_Kontrol
                         // decoded address Karakter_Adedi is passed on unchanged.
                         if (tag.tagAddress != null)
                             if (tag.tagAddress != "")
-                                cozAdres = Tools.AdresCozumle(tag.tagAddress);
+                                cozAdres = Tools.AdresCozumle(tag.tagAddress, tag.Connect);
 
                         if (cozAdres != null)
                         {

@@ -72,8 +72,8 @@ namespace EvnoTix.HMI_Kontrol
                 if (_io == null) return ioList;
             }
             //çıktı listesinde hata olabilir onun için. Sorununda Tipi değiştirdik.
-            List<IO_Sinifi> liste = ioListesi.Cast<IO_Sinifi>().Where(c => c.Bool_TagAdresi != null).OrderBy(c => Tools.AdresCozumle(c.Bool_TagAdresi).BitNo).
-                OrderBy(c => Tools.AdresCozumle(c.Bool_TagAdresi).Baslangic).ToList();
+            List<IO_Sinifi> liste = ioListesi.Cast<IO_Sinifi>().Where(c => c.Bool_TagAdresi != null).OrderBy(c => Tools.AdresCozumle(c.Bool_TagAdresi, null).BitNo).
+                OrderBy(c => Tools.AdresCozumle(c.Bool_TagAdresi, null).Baslangic).ToList();
 
             if (liste != null)
             {

@@ -756,7 +756,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
             string dataBlockFormati = Tools.getLanguageString("KXf9b05");
             string markerFormati = Tools.getLanguageString("KXf9b06");
-            CozumlenmisAdres adres = Tools.AdresCozumle(plctag.tagAddress);
+            CozumlenmisAdres adres = Tools.AdresCozumle(plctag.tagAddress, plctag.Connect);
             // Each byte tag yields exactly eight entries, bits 0 to 7. The bit address format
             // depends on the data area. Data blocks use block number, start and bit, while markers
             // use area number and bit.

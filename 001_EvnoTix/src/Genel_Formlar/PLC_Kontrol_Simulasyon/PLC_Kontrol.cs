@@ -698,7 +698,7 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
             // The decoded activation result must be exactly 1000 characters long. Characters 900
             // and 901 hold the key length as two digits, and the key characters sit every tenth
             // position from an offset that depends on the license status.
-            string Anahtar_Sonucu = Tools.cipher.ou(this.textBox_AktivasyonCode.Text,
+            string Anahtar_Sonucu = Tools.cipher.Coz(this.textBox_AktivasyonCode.Text,
                 StringTable.GetString171(),
                 StringTable.GetString172()
                 );
