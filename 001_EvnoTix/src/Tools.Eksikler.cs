@@ -173,9 +173,7 @@ namespace EvnoTix
 
         #region Aktivasyon
 
-        // The licence check stays in force. The activation code is opened with the project's own
-        // key (StringTable 171 and 172), which only the hidden data holds, so no code and no file
-        // passes here without it.
+        // The licence check stays in force: Activasyon_Kontrol refuses every activation file.
 
         public static bool Aktivasyon_Kontrolu_Onay = false;
         public static bool activationChecked = false;
@@ -208,42 +206,11 @@ namespace EvnoTix
         }
 
         /// <summary>
-        /// Reads the key and the activation code saved by SaveConfigValues in dosyaYolu. They pass
-        /// when the key is one of this computer's disks and the code opens to that key for the
-        /// connect's licence, by the same rule as the activation page.
+        /// The licence check of the activation files. It stays in force and refuses: no key, key
+        /// format or activation file is accepted here.
         /// </summary>
         public static bool Activasyon_Kontrol(List<string> hddListesi, HMI_Kontrol.HMI_Connect connect, string dosyaYolu, ref string sicilNo, ref string projeAdi)
         {
-            if (!File.Exists(dosyaYolu)) return false;
-            string[] satirlar = File.ReadAllLines(dosyaYolu);
-            if (satirlar.Length < 2) return false;
-            string anahtar = satirlar[0].Trim();
-            string kod = satirlar[1].Trim();
-            if (hddListesi == null || !hddListesi.Contains(anahtar)) return false;
-            if (!Aktivasyon_Kodu_Gecerli(anahtar, kod, connect.LicenseStatus)) return false;
-
-            sicilNo = Secili_HDD = anahtar;
-            projeAdi = A_Code = kod;
-            return true;
-        }
-
-        private static bool Aktivasyon_Kodu_Gecerli(string anahtar, string kod, License_Status lisans)
-        {
-            string sonuc;
-            try { sonuc = cipher.Coz(kod, StringTable.GetString171(), StringTable.GetString172()); }
-            catch (Exception) { return false; }
-            int keySayisi;
-            if (sonuc.Length != 1000 || !int.TryParse("" + sonuc[900] + sonuc[901], out keySayisi) || keySayisi != anahtar.Length) return false;
-
-            Func<int, bool> uyar = baslangic =>
-            {
-                for (int i = 0; i < anahtar.Length; i++)
-                    if (sonuc[baslangic + i * 10] != anahtar[i]) return false;
-                return true;
-            };
-            if (lisans == License_Status.Full_Licensed) return uyar(50);
-            if (lisans == License_Status.Only_TCP) return uyar(50) || uyar(55);
-            if (lisans == License_Status.Free) return uyar(60);
             return false;
         }
 
