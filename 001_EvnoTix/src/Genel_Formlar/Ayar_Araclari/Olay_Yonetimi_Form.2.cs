@@ -12,95 +12,95 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
             // The page control holds exactly one page, the one for the selected command type, so
             // old pages are cleared first.
-            dcf.TabPages.Clear();  //komut sayfalarını temizme
+            tabControl1.TabPages.Clear();  //komut sayfalarını temizme
 
             switch ((Olay_Event_Komut_Tipi)komutTipiNo)
             {
                 case Olay_Event_Komut_Tipi.None:
-                    dcf.TabPages.Add(dcg);
+                    tabControl1.TabPages.Add(tp_Defaults);
                     break;
                 case Olay_Event_Komut_Tipi.Set_Bit:
-                    dcf.TabPages.Add(dch);
+                    tabControl1.TabPages.Add(tabPage1);
                     break;
                 case Olay_Event_Komut_Tipi.Reset_Bit:
-                    dcf.TabPages.Add(dci);
+                    tabControl1.TabPages.Add(tabPage2);
                     break;
                 case Olay_Event_Komut_Tipi.Set_Reset_Bit:
-                    dcf.TabPages.Add(dcj);
+                    tabControl1.TabPages.Add(tabPage3);
                     break;
                 case Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press:
-                    dcf.TabPages.Add(dem);
+                    tabControl1.TabPages.Add(tabPage15);
                     break;
                 case Olay_Event_Komut_Tipi.Toggle_Bit:
-                    dcf.TabPages.Add(dck);
+                    tabControl1.TabPages.Add(tabPage4);
                     break;
                 case Olay_Event_Komut_Tipi.Change_Language:
-                    dcf.TabPages.Add(dcl);
+                    tabControl1.TabPages.Add(tabPage5);
                     break;
                 case Olay_Event_Komut_Tipi.Login:
-                    dcf.TabPages.Add(dcm);
+                    tabControl1.TabPages.Add(tabPage6);
                     break;
                 case Olay_Event_Komut_Tipi.LogOut:
-                    dcf.TabPages.Add(dcn);
+                    tabControl1.TabPages.Add(tabPage7);
                     break;
                 case Olay_Event_Komut_Tipi.Send_Data:
-                    dcf.TabPages.Add(dcp);
+                    tabControl1.TabPages.Add(tabPage9);
                     break;
                 case Olay_Event_Komut_Tipi.Open_Form:
-                    dcf.TabPages.Add(dco);
+                    tabControl1.TabPages.Add(tabPage8);
                     break;
                 case Olay_Event_Komut_Tipi.Wait:
-                    dcf.TabPages.Add(dcr);
+                    tabControl1.TabPages.Add(tabPage11);
                     break;
                 case Olay_Event_Komut_Tipi.Display_Message:
-                    dcf.TabPages.Add(dep);
+                    tabControl1.TabPages.Add(tabPage16);
                     break;
                 case Olay_Event_Komut_Tipi.Run_Macro:
-                    dcf.TabPages.Add(dcq);
+                    tabControl1.TabPages.Add(tabPage10);
                     break;
                 case Olay_Event_Komut_Tipi.if_Condition:
-                    dcf.TabPages.Add(ddx);
+                    tabControl1.TabPages.Add(tabPage12);
                     break;
                 case Olay_Event_Komut_Tipi.Go_To_Step:
-                    dcf.TabPages.Add(ddy);
+                    tabControl1.TabPages.Add(tabPage13);
                     break;
                 case Olay_Event_Komut_Tipi.End_Of_Step:
-                    dcf.TabPages.Add(ddz);
+                    tabControl1.TabPages.Add(tabPage14);
                     break;
                 case Olay_Event_Komut_Tipi.Save_Recipe:
-                    dcf.TabPages.Add(deu);
+                    tabControl1.TabPages.Add(tabPage17);
                     break;
                 case Olay_Event_Komut_Tipi.New_Recipe:
-                    dcf.TabPages.Add(dev);
+                    tabControl1.TabPages.Add(tabPage18);
                     break;
                 case Olay_Event_Komut_Tipi.Delete_Recipe:
-                    dcf.TabPages.Add(dew);
+                    tabControl1.TabPages.Add(tabPage19);
                     break;
                 case Olay_Event_Komut_Tipi.Send_Recipe:
-                    dcf.TabPages.Add(dex);
+                    tabControl1.TabPages.Add(tabPage20);
                     break;
                 case Olay_Event_Komut_Tipi.Send_SQL_Query:
-                    dcf.TabPages.Add(dfv);
+                    tabControl1.TabPages.Add(tabPage21);
                     break;
                 // Any type without its own page falls back to the None page.
                 default:
-                    dcf.TabPages.Add(dcg);
+                    tabControl1.TabPages.Add(tp_Defaults);
                     break;
             }
         }
 
-        private void dhz(object sender, EventArgs e)
+        private void btn_OkCode_CheckedChanged(object sender, EventArgs e)
         {
-            // While dbr is false, or nothing is selected, only the empty None page is shown.
-            if (dbr == false) { dhy(0); return; }
-            if (dca.Rows.Count == 0) { dhy(0); return; }
-            if (dca.SelectedRows.Count == 0) { dhy(0); return; }
+            // While ProcessEvents is false, or nothing is selected, only the empty None page is shown.
+            if (ProcessEvents == false) { dhy(0); return; }
+            if (dataGridView2.Rows.Count == 0) { dhy(0); return; }
+            if (dataGridView2.SelectedRows.Count == 0) { dhy(0); return; }
 
             PLCTag tag = null;
-            // This cell holds an index into dbs rather than the grid row index, so the row order
+            // This cell holds an index into OlaySiniflari rather than the grid row index, so the row order
             // and the list order can differ.
-            int olayIndex = Convert.ToInt32(dca.SelectedRows[0].Cells[Constants.gbv()].Value);
-            Olay_Event_Komut_Tipi komutTipi = dbs[olayIndex].olay_Event_Komut.olay_Komut_Tipi;
+            int olayIndex = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
+            Olay_Event_Komut_Tipi komutTipi = OlaySiniflari[olayIndex].olay_Event_Komut.olay_Komut_Tipi;
             dhy((int)komutTipi);
 
             switch (komutTipi)
@@ -108,32 +108,32 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 case Olay_Event_Komut_Tipi.None:
                     break;
                 case Olay_Event_Komut_Tipi.Set_Bit:
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.TagID);
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.TagID);
                     // An unresolved tag ID shows a placeholder instead of an address.
-                    if (tag != null) dcv.Text = tag.tagAddress; else dcv.Text = Constants.dlz();
+                    if (tag != null) label2.Text = tag.tagAddress; else label2.Text = Constants.dlz();
                     break;
                 case Olay_Event_Komut_Tipi.Reset_Bit:
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.TagID);
-                    if (tag != null) dcx.Text = tag.tagAddress; else dcx.Text = Constants.dlz();
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.TagID);
+                    if (tag != null) label3.Text = tag.tagAddress; else label3.Text = Constants.dlz();
                     break;
                 case Olay_Event_Komut_Tipi.Set_Reset_Bit:
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.TagID);
-                    if (tag != null) dcz.Text = tag.tagAddress; else dcz.Text = Constants.dlz();
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.TagID);
+                    if (tag != null) label4.Text = tag.tagAddress; else label4.Text = Constants.dlz();
                     break;
                 case Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press:
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.TagID);
-                    if (tag != null) deo.Text = tag.tagAddress; else deo.Text = Constants.dlz();
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.TagID);
+                    if (tag != null) label19.Text = tag.tagAddress; else label19.Text = Constants.dlz();
                     break;
                 case Olay_Event_Komut_Tipi.Toggle_Bit:
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.TagID);
-                    if (tag != null) ddb.Text = tag.tagAddress; else ddb.Text = Constants.dlz();
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.TagID);
+                    if (tag != null) label5.Text = tag.tagAddress; else label5.Text = Constants.dlz();
                     break;
                 case Olay_Event_Komut_Tipi.Change_Language:
                     // When the stored language ID matches no language in the list, the combo box
                     // keeps its previous selection.
                     for (int i = 0; i < Nesne.Connect.Dil_Listesi_Getir().Length; i++)
                     {
-                        if (dbs[olayIndex].olay_Event_Komut.DilID == Nesne.Connect.Dil_Listesi_Getir()[i].Language_ID) { ddj.SelectedIndex = i; break; }
+                        if (OlaySiniflari[olayIndex].olay_Event_Komut.DilID == Nesne.Connect.Dil_Listesi_Getir()[i].Language_ID) { cmb_Language.SelectedIndex = i; break; }
                     }
                     break;
                 case Olay_Event_Komut_Tipi.Login:
@@ -141,101 +141,101 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 case Olay_Event_Komut_Tipi.LogOut:
                     break;
                 case Olay_Event_Komut_Tipi.Send_Data:
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.TagID);
-                    if (tag != null) ddf.Text = tag.tagAddress; else ddf.Text = Constants.dlz();
-                    if (dbs[olayIndex].olay_Event_Komut.VeriGonder_GonderilecekVeri != null) ddc.Text = dbs[olayIndex].olay_Event_Komut.VeriGonder_GonderilecekVeri.ToString();
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.TagID);
+                    if (tag != null) label7.Text = tag.tagAddress; else label7.Text = Constants.dlz();
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.VeriGonder_GonderilecekVeri != null) textBox1.Text = OlaySiniflari[olayIndex].olay_Event_Komut.VeriGonder_GonderilecekVeri.ToString();
                     // This relies on the combo box items being in the same order as the
                     // Veri_Gonder_Veri_Tipi values.
-                    dfu.SelectedIndex = Convert.ToInt32(dbs[olayIndex].olay_Event_Komut.veri_Gonder_Veri_Tipi);
+                    cmb_veri_Gonder_Veri_Tipi.SelectedIndex = Convert.ToInt32(OlaySiniflari[olayIndex].olay_Event_Komut.veri_Gonder_Veri_Tipi);
                     // The constant value box and its label are shown only when the data type is
                     // Constant_Data.
-                    ddc.Visible = ddd.Visible = (dbs[olayIndex].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data);
+                    textBox1.Visible = label6.Visible = (OlaySiniflari[olayIndex].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data);
                     break;
                 case Olay_Event_Komut_Tipi.Open_Form:
-                    ddr.Text = dbs[olayIndex].olay_Event_Komut.FormAdi;
-                    ddq.Text = dbs[olayIndex].olay_Event_Komut.PanelAdi;
-                    if (dbs[olayIndex].olay_Event_Komut.form_Gosterim_Tipi == Form_Gosterim_Tipi.Show_In_Panel) ddn.Checked = true;
-                    else if (dbs[olayIndex].olay_Event_Komut.form_Gosterim_Tipi == Form_Gosterim_Tipi.Show_As_Modal) ddm.Checked = true;
+                    label12.Text = OlaySiniflari[olayIndex].olay_Event_Komut.FormAdi;
+                    label11.Text = OlaySiniflari[olayIndex].olay_Event_Komut.PanelAdi;
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.form_Gosterim_Tipi == Form_Gosterim_Tipi.Show_In_Panel) radioButton2.Checked = true;
+                    else if (OlaySiniflari[olayIndex].olay_Event_Komut.form_Gosterim_Tipi == Form_Gosterim_Tipi.Show_As_Modal) radioButton1.Checked = true;
                     break;
                 case Olay_Event_Komut_Tipi.Wait:
-                    ddg.Value = Convert.ToDecimal(dbs[olayIndex].olay_Event_Komut.Bekleme_Zamani);
+                    numericUpDown1.Value = Convert.ToDecimal(OlaySiniflari[olayIndex].olay_Event_Komut.Bekleme_Zamani);
                     break;
                 case Olay_Event_Komut_Tipi.Display_Message:
-                    deq.Text = dbs[olayIndex].olay_Event_Komut.Goruntulenecek_Mesaj;
+                    textBox2.Text = OlaySiniflari[olayIndex].olay_Event_Komut.Goruntulenecek_Mesaj;
                     break;
                 case Olay_Event_Komut_Tipi.if_Condition:
-                    dei.Value = Convert.ToDecimal(dbs[olayIndex].olay_Event_Komut.if_Kosul_FalseDurumunda_Adim_No);
-                    dek.Value = Convert.ToDecimal(dbs[olayIndex].olay_Event_Komut.if_Kosul_TrueDurumunda_Adim_No);
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.if_Kosul_1_Tag_ID);
-                    if (tag != null) deh.Text = tag.tagAddress; else deh.Text = Constants.dlz();
-                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.if_Kosul_2_Tag_ID);
-                    if (tag != null) dee.Text = tag.tagAddress; else dee.Text = Constants.dlz();
+                    numericUpDown3.Value = Convert.ToDecimal(OlaySiniflari[olayIndex].olay_Event_Komut.if_Kosul_FalseDurumunda_Adim_No);
+                    numericUpDown4.Value = Convert.ToDecimal(OlaySiniflari[olayIndex].olay_Event_Komut.if_Kosul_TrueDurumunda_Adim_No);
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.if_Kosul_1_Tag_ID);
+                    if (tag != null) label16.Text = tag.tagAddress; else label16.Text = Constants.dlz();
+                    tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.if_Kosul_2_Tag_ID);
+                    if (tag != null) label15.Text = tag.tagAddress; else label15.Text = Constants.dlz();
                     // This relies on the item order of the combo box matching if_Kosul_Sart_Tipi.
-                    def.SelectedIndex = Convert.ToInt32(dbs[olayIndex].olay_Event_Komut.if_kosul_Sart_Tipi);
-                    dfs.Value = Convert.ToDecimal(dbs[olayIndex].olay_Event_Komut.if_Kosul_Sabit_Deger);
+                    cmb_if_veri_Bir_Sart_Tipi.SelectedIndex = Convert.ToInt32(OlaySiniflari[olayIndex].olay_Event_Komut.if_kosul_Sart_Tipi);
+                    numericUpDown5.Value = Convert.ToDecimal(OlaySiniflari[olayIndex].olay_Event_Komut.if_Kosul_Sabit_Deger);
                     // The data-source handlers are called by hand because setting Checked from
                     // code may not refresh the dependent controls. The null arguments are never
                     // used by the handlers' own logic here.
-                    if (dbs[olayIndex].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Tag) { dfq.Checked = true; djc(null, null); }
-                    if (dbs[olayIndex].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Fixed_Value) { dfp.Checked = true; djd(null, null); }
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Tag) { radioButton4.Checked = true; Kosul_Tag_CheckedChanged(null, null); }
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Fixed_Value) { radioButton3.Checked = true; Kosul_Sabit_Deger_CheckedChanged(null, null); }
                     break;
                 case Olay_Event_Komut_Tipi.Go_To_Step:
-                    dea.Value = Convert.ToDecimal(dbs[olayIndex].olay_Event_Komut.Adima_Git_Adim_No);
+                    numericUpDown2.Value = Convert.ToDecimal(OlaySiniflari[olayIndex].olay_Event_Komut.Adima_Git_Adim_No);
                     break;
                 case Olay_Event_Komut_Tipi.End_Of_Step:
                     break;
                 case Olay_Event_Komut_Tipi.Run_Macro:
-                    det.Text = dbs[olayIndex].olay_Event_Komut.MakroAdi;
+                    label21.Text = OlaySiniflari[olayIndex].olay_Event_Komut.MakroAdi;
                     break;
                 case Olay_Event_Komut_Tipi.Save_Recipe:
-                    // The entries of dbq line up with the items of the recipe group combo box by
+                    // The entries of ReceteGrup_ID_List line up with the items of the recipe group combo box by
                     // index. If no group matches, the current selection stays as it is.
-                    for (int i = 0; i < dbq.Count; i++)
+                    for (int i = 0; i < ReceteGrup_ID_List.Count; i++)
                     {
-                        if (Convert.ToInt32(dbq[i]) == dbs[olayIndex].olay_Event_Komut.Recete_GrupID) { dey.SelectedIndex = i; break; }
+                        if (Convert.ToInt32(ReceteGrup_ID_List[i]) == OlaySiniflari[olayIndex].olay_Event_Komut.Recete_GrupID) { cmb_No_Recipe_Exists.SelectedIndex = i; break; }
                     }
-                    dfl.Text = dbs[olayIndex].olay_Event_Komut.Recete_Kaydet_Mesaj;
-                    dfj.Checked = dbs[olayIndex].olay_Event_Komut.Recete_Mesaj_Goruntule;
+                    textBox4.Text = OlaySiniflari[olayIndex].olay_Event_Komut.Recete_Kaydet_Mesaj;
+                    checkBox2.Checked = OlaySiniflari[olayIndex].olay_Event_Komut.Recete_Mesaj_Goruntule;
                     break;
                 case Olay_Event_Komut_Tipi.New_Recipe:
-                    for (int i = 0; i < dbq.Count; i++)
+                    for (int i = 0; i < ReceteGrup_ID_List.Count; i++)
                     {
-                        if (Convert.ToInt32(dbq[i]) == dbs[olayIndex].olay_Event_Komut.Recete_GrupID) { dfa.SelectedIndex = i; break; }
+                        if (Convert.ToInt32(ReceteGrup_ID_List[i]) == OlaySiniflari[olayIndex].olay_Event_Komut.Recete_GrupID) { cmb_Sql_Recete_Grup.SelectedIndex = i; break; }
                     }
                     break;
                 case Olay_Event_Komut_Tipi.Delete_Recipe:
-                    for (int i = 0; i < dbq.Count; i++)
+                    for (int i = 0; i < ReceteGrup_ID_List.Count; i++)
                     {
-                        if (Convert.ToInt32(dbq[i]) == dbs[olayIndex].olay_Event_Komut.Recete_GrupID) { dfc.SelectedIndex = i; break; }
+                        if (Convert.ToInt32(ReceteGrup_ID_List[i]) == OlaySiniflari[olayIndex].olay_Event_Komut.Recete_GrupID) { cmb_if_Recete_Bir.SelectedIndex = i; break; }
                     }
-                    dfh.Text = dbs[olayIndex].olay_Event_Komut.Recete_Sime_Uyari_Mesaj;
-                    dfg.Checked = dbs[olayIndex].olay_Event_Komut.Recete_Mesaj_Goruntule;
+                    textBox3.Text = OlaySiniflari[olayIndex].olay_Event_Komut.Recete_Sime_Uyari_Mesaj;
+                    checkBox1.Checked = OlaySiniflari[olayIndex].olay_Event_Komut.Recete_Mesaj_Goruntule;
                     break;
                 case Olay_Event_Komut_Tipi.Send_Recipe:
-                    for (int i = 0; i < dbq.Count; i++)
+                    for (int i = 0; i < ReceteGrup_ID_List.Count; i++)
                     {
-                        if (Convert.ToInt32(dbq[i]) == dbs[olayIndex].olay_Event_Komut.Recete_GrupID) { dfe.SelectedIndex = i; break; }
+                        if (Convert.ToInt32(ReceteGrup_ID_List[i]) == OlaySiniflari[olayIndex].olay_Event_Komut.Recete_GrupID) { cmb_sime_Recete.SelectedIndex = i; break; }
                     }
-                    dfn.Text = dbs[olayIndex].olay_Event_Komut.Recete_Gonder_Mesaj;
-                    dfk.Checked = dbs[olayIndex].olay_Event_Komut.Recete_Mesaj_Goruntule;
+                    textBox5.Text = OlaySiniflari[olayIndex].olay_Event_Komut.Recete_Gonder_Mesaj;
+                    checkBox3.Checked = OlaySiniflari[olayIndex].olay_Event_Komut.Recete_Mesaj_Goruntule;
                     break;
                 case Olay_Event_Komut_Tipi.Send_SQL_Query:
                     // This relies on the item order of the combo box matching SQL_Sorgu_Tipi.
-                    dfw.SelectedIndex = Convert.ToInt32(dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Tipi);
-                    if (dbs[olayIndex].olay_Event_Komut.sQL != null) dhf.Text = dbs[olayIndex].olay_Event_Komut.sQL.Name + Constants.gbw() + dbs[olayIndex].olay_Event_Komut.sQL.Tablo_Adi; else dhf.Text = Constants.gbx();
-                    if (dbs[olayIndex].olay_Event_Komut.sQL_Select_DataGridView != null) dhn.Text = dbs[olayIndex].olay_Event_Komut.sQL_Select_DataGridView.Name; else dhn.Text = Constants.gby();
+                    cmb_sorgu_Tipi.SelectedIndex = Convert.ToInt32(OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Tipi);
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL != null) label45.Text = OlaySiniflari[olayIndex].olay_Event_Komut.sQL.Name + Constants.gbw() + OlaySiniflari[olayIndex].olay_Event_Komut.sQL.Tablo_Adi; else label45.Text = Constants.gbx();
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Select_DataGridView != null) label49.Text = OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Select_DataGridView.Name; else label49.Text = Constants.gby();
                     // The query-type handler is called directly after loading so the page shows
                     // the controls for the stored query type.
-                    dji(dfw, null);
+                    Sorgu_Tipi_SelectedIndexChanged(cmb_sorgu_Tipi, null);
                     // Older commands may have no parameter array. Ten empty parameters are created
                     // here and stored on the command itself, so simply viewing the command changes
                     // it.
-                    if (dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre == null)
+                    if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre == null)
                     {
-                        dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre = new SQL_Sorgu_Parametre[10];
-                        for (int i = 0; i < dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre.Length; i++) { dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i] = new SQL_Sorgu_Parametre(); }
+                        OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre = new SQL_Sorgu_Parametre[10];
+                        for (int i = 0; i < OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre.Length; i++) { OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i] = new SQL_Sorgu_Parametre(); }
                     }
-                    for (int i = 0; i < dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre.Length; i++)
+                    for (int i = 0; i < OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre.Length; i++)
                     {
                         // Parameter controls are found by a name prefix plus the slot number. A
                         // slot without a matching control is skipped, so having fewer controls
@@ -244,21 +244,21 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                         if (tCB == null) { continue; }
                         // This relies on the parameter combo box items being in the same order as
                         // SQL_Sorgu_Parametre_Tipi.
-                        tCB.SelectedIndex = Convert.ToInt32(dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi);
-                        if (dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi == SQL_Sorgu_Parametre_Tipi.Tag)
+                        tCB.SelectedIndex = Convert.ToInt32(OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi);
+                        if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi == SQL_Sorgu_Parametre_Tipi.Tag)
                         {
                             Label tl = (Label)Tools.Formdan_Nesne_Getir(this, Constants.gca() + i.ToString());
                             if (tl == null) { continue; }
-                            tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].TagID);
+                            tag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].TagID);
                             if (tag == null) { tl.Text = Constants.gcb(); } else { tl.Text = tag.tagAddress; }
                         }
-                        else if (dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi == SQL_Sorgu_Parametre_Tipi.Component)
+                        else if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi == SQL_Sorgu_Parametre_Tipi.Component)
                         {
                             Label tl = (Label)Tools.Formdan_Nesne_Getir(this, Constants.gca() + i.ToString());
                             if (tl == null) { continue; }
-                            if (dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Component_Control == null) tl.Text = Constants.gcc(); else tl.Text = dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Component_Control.Name;
+                            if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Component_Control == null) tl.Text = Constants.gcc(); else tl.Text = OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Component_Control.Name;
                         }
-                        else if (dbs[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi == SQL_Sorgu_Parametre_Tipi.Passive)
+                        else if (OlaySiniflari[olayIndex].olay_Event_Komut.sQL_Sorgu_Parametre[i].Parametre_Tipi == SQL_Sorgu_Parametre_Tipi.Passive)
                         {
                             Label tl = (Label)Tools.Formdan_Nesne_Getir(this, Constants.gca() + i.ToString());
                             if (tl == null) { continue; }
@@ -272,33 +272,33 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void dia(object sender, EventArgs e)
         {
             //Yeni Olay Ekle butonu//
-            if (ddu.SelectedRows.Count == 0) { MessageBox.Show(Constants.gcd(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }  //Seçim Yapılmadıysa
+            if (dataGridView1.SelectedRows.Count == 0) { MessageBox.Show(Constants.gcd(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }  //Seçim Yapılmadıysa
             // An index of 0 is rejected the same way as no selection, so the first item is never
             // added as a command.
-            if (dbz.SelectedIndex == -1 || dbz.SelectedIndex == 0) { MessageBox.Show(Constants.gce(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }  //Seçim Yapılmadıysa
+            if (cmb_event_komut_Tipi.SelectedIndex == -1 || cmb_event_komut_Tipi.SelectedIndex == 0) { MessageBox.Show(Constants.gce(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }  //Seçim Yapılmadıysa
             // A touch-press command is valid only on the OnTouchPress event.
-            if (dbt != Olay_Tipi.OnTouchPress && dbu == Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press) { MessageBox.Show(Constants.gcf(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (olay_Tipi != Olay_Tipi.OnTouchPress && event_Komut == Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press) { MessageBox.Show(Constants.gcf(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             // SQL queries are allowed only on the None and OnTrigger events.
-            if (dbt != Olay_Tipi.None && dbt != Olay_Tipi.OnTrigger && dbu == Olay_Event_Komut_Tipi.Send_SQL_Query) { MessageBox.Show(Constants.gcg(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (olay_Tipi != Olay_Tipi.None && olay_Tipi != Olay_Tipi.OnTrigger && event_Komut == Olay_Event_Komut_Tipi.Send_SQL_Query) { MessageBox.Show(Constants.gcg(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             // Recipe and SQL commands are refused when the license status is Free.
-            if (Nesne.Connect.LicenseStatus == License_Status.Free) if ((dbu == Olay_Event_Komut_Tipi.New_Recipe || dbu == Olay_Event_Komut_Tipi.Delete_Recipe || dbu == Olay_Event_Komut_Tipi.Save_Recipe || dbu == Olay_Event_Komut_Tipi.Send_Recipe) || dbu == Olay_Event_Komut_Tipi.Send_SQL_Query) { MessageBox.Show(Constants.gch(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (Nesne.Connect.LicenseStatus == License_Status.Free) if ((event_Komut == Olay_Event_Komut_Tipi.New_Recipe || event_Komut == Olay_Event_Komut_Tipi.Delete_Recipe || event_Komut == Olay_Event_Komut_Tipi.Save_Recipe || event_Komut == Olay_Event_Komut_Tipi.Send_Recipe) || event_Komut == Olay_Event_Komut_Tipi.Send_SQL_Query) { MessageBox.Show(Constants.gch(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             Olay_Sinifi tOlayEventSinifi = new Olay_Sinifi();
-            tOlayEventSinifi.olay_Tipi = dbt;
-            // Step IDs come from a running counter kept on dbp. They keep growing after deletes,
+            tOlayEventSinifi.olay_Tipi = olay_Tipi;
+            // Step IDs come from a running counter kept on _Nesne. They keep growing after deletes,
             // so a new command never reuses an earlier ID. For example, if the last ID handed out
             // was 12, this command gets 13 and the counter becomes 13.
-            tOlayEventSinifi.olay_Adim_ID = dbp.Son_Eklenen_Olay_Adim_ID + 1; dbp.Son_Eklenen_Olay_Adim_ID = tOlayEventSinifi.olay_Adim_ID;
+            tOlayEventSinifi.olay_Adim_ID = _Nesne.Son_Eklenen_Olay_Adim_ID + 1; _Nesne.Son_Eklenen_Olay_Adim_ID = tOlayEventSinifi.olay_Adim_ID;
 
             Event_Command olayEvent_komut = new Event_Command();
             // New commands start with the currently selected language.
-            olayEvent_komut.DilID = dbp.Connect.Secilen_Dil_ID;
+            olayEvent_komut.DilID = _Nesne.Connect.Secilen_Dil_ID;
             olayEvent_komut.Goruntulenecek_Mesaj = Constants.dlz();
             olayEvent_komut.FormAdi = Constants.dlz();
             olayEvent_komut.PanelAdi = Constants.dlz();
             olayEvent_komut.Panelin_Bulundugu_Parent_FormAdi = Constants.dlz();
             olayEvent_komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_In_Panel;
             olayEvent_komut.MakroAdi = Constants.dlz();
-            olayEvent_komut.olay_Komut_Tipi = (Olay_Event_Komut_Tipi)dbz.SelectedItem;
+            olayEvent_komut.olay_Komut_Tipi = (Olay_Event_Komut_Tipi)cmb_event_komut_Tipi.SelectedItem;
             olayEvent_komut.TagID = Tools.Bos_TagID;
             olayEvent_komut.VeriGonder_GonderilecekVeri = 0;
             olayEvent_komut.veri_Gonder_Veri_Tipi = Veri_Gonder_Veri_Tipi.Constant_Data;
@@ -327,105 +327,105 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 for (int i = 0; i < olayEvent_komut.sQL_Sorgu_Parametre.Length; i++) { olayEvent_komut.sQL_Sorgu_Parametre[i] = new SQL_Sorgu_Parametre(); }
             }
             tOlayEventSinifi.olay_Event_Komut = olayEvent_komut;
-            dbs.Add(tOlayEventSinifi);
+            OlaySiniflari.Add(tOlayEventSinifi);
 
-            dhy();
-            // dbs.Add appends, so the new command is expected in the last row. Any failure while
+            Fill_dataGridView1();
+            // OlaySiniflari.Add appends, so the new command is expected in the last row. Any failure while
             // selecting it is ignored, and the command stays added.
-            try { dca.Rows[dca.Rows.Count - 1].Selected = true; dca.Select(); dca.CurrentCell = dca.Rows[dca.Rows.Count - 1].Cells[Constants.gci()]; dhz(null, null); }
+            try { dataGridView2.Rows[dataGridView2.Rows.Count - 1].Selected = true; dataGridView2.Select(); dataGridView2.CurrentCell = dataGridView2.Rows[dataGridView2.Rows.Count - 1].Cells[Constants.gci()]; btn_OkCode_CheckedChanged(null, null); }
             catch (Exception) { }
         }
 
         private void dib(object sender, EventArgs e)
         {
             //Sil butonu//
-            if (dca.SelectedRows.Count == 0) { return; }
+            if (dataGridView2.SelectedRows.Count == 0) { return; }
             int seciliSatir = -1;
-            seciliSatir = dca.SelectedRows[0].Index;
+            seciliSatir = dataGridView2.SelectedRows[0].Index;
             try
             {
                 // The user confirms the delete first. Declining returns without changes, and the
                 // finally block still runs.
-                bool silinsinMi = Tools.DataGrid_SilmeKontrolu(dca);
+                bool silinsinMi = Tools.DataGrid_SilmeKontrolu(dataGridView2);
                 if (!silinsinMi) { return; }
-                int olayIndex = Convert.ToInt32(dca.SelectedRows[0].Cells[Constants.gbv()].Value);
+                int olayIndex = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
                 // RemoveAt shifts every later command down by one, so the index cells in the grid
-                // are stale until dhy() runs next.
-                dbs.RemoveAt(olayIndex);
-                dhy();
+                // are stale until Fill_dataGridView1() runs next.
+                OlaySiniflari.RemoveAt(olayIndex);
+                Fill_dataGridView1();
             }
             catch (Exception ex) { MessageBox.Show(ex.ToString()); }
             finally
             {
                 // This block also runs when the user cancels the delete, and it reselects a row
                 // near the old position so a selection survives the removal.
-                if(!(seciliSatir == -1)) { Tools.DataGrid_Silme_Sonra_Eleman_Secimi(seciliSatir, dca); if (dca.SelectedRows.Count != 0) dca.CurrentCell = dca.Rows[dca.SelectedRows[0].Index].Cells[Constants.gci()]; }
+                if(!(seciliSatir == -1)) { Tools.DataGrid_Silme_Sonra_Eleman_Secimi(seciliSatir, dataGridView2); if (dataGridView2.SelectedRows.Count != 0) dataGridView2.CurrentCell = dataGridView2.Rows[dataGridView2.SelectedRows[0].Index].Cells[Constants.gci()]; }
             }
         }
 
-        private void dic(object sender, EventArgs e)
+        private void cmb_Recete_GrupID_SelectedChanged_FF(object sender, EventArgs e)
         {
         }
 
         private void did(object sender, EventArgs e)
         {
-            if (dbz.Items.Count == 0) return;
-            if (dbz.SelectedIndex == -1) return;
-            dbu = (Olay_Event_Komut_Tipi)dbz.SelectedItem;
+            if (cmb_event_komut_Tipi.Items.Count == 0) return;
+            if (cmb_event_komut_Tipi.SelectedIndex == -1) return;
+            event_Komut = (Olay_Event_Komut_Tipi)cmb_event_komut_Tipi.SelectedItem;
             // If a touch-press-only type is chosen on another event, the selection resets to the
-            // first item, and dbu is read again so it matches the combo box.
-            if (dbt != Olay_Tipi.OnTouchPress && dbu == Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press) { dbz.SelectedIndex = 0; dbu = (Olay_Event_Komut_Tipi)dbz.SelectedItem; }
+            // first item, and event_Komut is read again so it matches the combo box.
+            if (olay_Tipi != Olay_Tipi.OnTouchPress && event_Komut == Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press) { cmb_event_komut_Tipi.SelectedIndex = 0; event_Komut = (Olay_Event_Komut_Tipi)cmb_event_komut_Tipi.SelectedItem; }
         }
 
         private void die(object sender, EventArgs e)
         {//Yukarı Öğesi//
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
-            int satirIndex = dca.SelectedRows[0].Index;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
+            int satirIndex = dataGridView2.SelectedRows[0].Index;
             // The first row cannot move up.
             if (satirIndex == 0) return;
-            int olayIndex1 = Convert.ToInt32(dca.Rows[satirIndex].Cells[Constants.gbv()].Value);
-            int olayIndex2 = Convert.ToInt32(dca.Rows[satirIndex - 1].Cells[Constants.gbv()].Value);
-            Olay_Sinifi tolay1 = dbs[olayIndex1];
-            Olay_Sinifi tolay2 = dbs[olayIndex2];
+            int olayIndex1 = Convert.ToInt32(dataGridView2.Rows[satirIndex].Cells[Constants.gbv()].Value);
+            int olayIndex2 = Convert.ToInt32(dataGridView2.Rows[satirIndex - 1].Cells[Constants.gbv()].Value);
+            Olay_Sinifi tolay1 = OlaySiniflari[olayIndex1];
+            Olay_Sinifi tolay2 = OlaySiniflari[olayIndex2];
             int ad1 = tolay1.olay_Adim_ID;
             int ad2 = tolay2.olay_Adim_ID;
             // The command objects swap slots, but each slot keeps its own step ID. After the swap,
             // ad1 and ad2 are written back by position, so step numbering follows list order and
             // not the command. For example, with IDs 7 and 6, the command that moved up now
             // carries 6.
-            dbs[olayIndex1] = tolay2; dbs[olayIndex2] = tolay1;
-            dbs[olayIndex1].olay_Adim_ID = ad1;
-            dbs[olayIndex2].olay_Adim_ID = ad2;
-            dhy();
+            OlaySiniflari[olayIndex1] = tolay2; OlaySiniflari[olayIndex2] = tolay1;
+            OlaySiniflari[olayIndex1].olay_Adim_ID = ad1;
+            OlaySiniflari[olayIndex2].olay_Adim_ID = ad2;
+            Fill_dataGridView1();
             // After the refresh, selection follows the moved command to its new row, and its page
             // is reloaded.
-            dca.Rows[satirIndex - 1].Selected = true; dca.Select();
-            dhz(null, null);
+            dataGridView2.Rows[satirIndex - 1].Selected = true; dataGridView2.Select();
+            btn_OkCode_CheckedChanged(null, null);
         }
 
         private void dif(object sender, EventArgs e)
         {//Aşağı Öğesi//
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
-            int satirIndex = dca.SelectedRows[0].Index;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
+            int satirIndex = dataGridView2.SelectedRows[0].Index;
             // The last row cannot move down.
-            if (satirIndex >= (dca.Rows.Count - 1)) return;
+            if (satirIndex >= (dataGridView2.Rows.Count - 1)) return;
 
-            int olayIndex1 = Convert.ToInt32(dca.Rows[satirIndex].Cells[Constants.gbv()].Value);
-            int olayIndex2 = Convert.ToInt32(dca.Rows[satirIndex + 1].Cells[Constants.gbv()].Value);
-            Olay_Sinifi tolay1 = dbs[olayIndex1];
-            Olay_Sinifi tolay2 = dbs[olayIndex2];
+            int olayIndex1 = Convert.ToInt32(dataGridView2.Rows[satirIndex].Cells[Constants.gbv()].Value);
+            int olayIndex2 = Convert.ToInt32(dataGridView2.Rows[satirIndex + 1].Cells[Constants.gbv()].Value);
+            Olay_Sinifi tolay1 = OlaySiniflari[olayIndex1];
+            Olay_Sinifi tolay2 = OlaySiniflari[olayIndex2];
             int ad1 = tolay1.olay_Adim_ID;
             int ad2 = tolay2.olay_Adim_ID;
             // As with moving up, the commands swap slots while each slot keeps its step ID, so
             // numbering stays tied to position.
-            dbs[olayIndex1] = tolay2; dbs[olayIndex2] = tolay1;
-            dbs[olayIndex1].olay_Adim_ID = ad1;
-            dbs[olayIndex2].olay_Adim_ID = ad2;
-            dhy();
-            dca.Rows[satirIndex + 1].Selected = true; dca.Select();
-            dhz(null, null);
+            OlaySiniflari[olayIndex1] = tolay2; OlaySiniflari[olayIndex2] = tolay1;
+            OlaySiniflari[olayIndex1].olay_Adim_ID = ad1;
+            OlaySiniflari[olayIndex2].olay_Adim_ID = ad2;
+            Fill_dataGridView1();
+            dataGridView2.Rows[satirIndex + 1].Selected = true; dataGridView2.Select();
+            btn_OkCode_CheckedChanged(null, null);
         }
 
     }

@@ -11,8 +11,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
     public partial class Olay_Yonetimi_Form : Form
     {
         /// <summary>
-        /// Shared click handler for every tag-picking button. The sender decides the target: deg
-        /// writes condition tag 1, ded writes condition tag 2, and every other button writes the
+        /// Shared click handler for every tag-picking button. The sender decides the target: button15
+        /// writes condition tag 1, button14 writes condition tag 2, and every other button writes the
         /// command's main TagID.
         /// </summary>
         private void Tag_Sec_Click(object c, System.EventArgs d)
@@ -26,17 +26,17 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             }
 
             int siraNo = -1;
-            // The "Sıra No" cell value indexes dbs, so each grid row's number must equal its
-            // position in dbs. This line assumes a row is selected; with no selection,
+            // The "Sıra No" cell value indexes OlaySiniflari, so each grid row's number must equal its
+            // position in OlaySiniflari. This line assumes a row is selected; with no selection,
             // SelectedRows[0] throws.
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
 
             _Tag_Secimi_Form tagForm = new _Tag_Secimi_Form();
             tagForm.Secili_Tag_ID = Tools.Bos_TagID;
 
-            if (btn == deg) tagForm.Secili_Tag_ID = dbs[siraNo].olay_Event_Komut.if_Kosul_1_Tag_ID;
-            if (btn == ded) tagForm.Secili_Tag_ID = dbs[siraNo].olay_Event_Komut.if_Kosul_2_Tag_ID;
-            if (btn != deg && btn != ded) tagForm.Secili_Tag_ID = dbs[siraNo].olay_Event_Komut.TagID;
+            if (btn == button15) tagForm.Secili_Tag_ID = OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_1_Tag_ID;
+            if (btn == button14) tagForm.Secili_Tag_ID = OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_2_Tag_ID;
+            if (btn != button15 && btn != button14) tagForm.Secili_Tag_ID = OlaySiniflari[siraNo].olay_Event_Komut.TagID;
 
             // When the command has no tag yet, the picker opens on the tag chosen most recently in
             // this connection.
@@ -67,52 +67,52 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 if (tag == null)
                 {
                     siraNo = -1;
-                    siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+                    siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
 
-                    if (btn == deg)
+                    if (btn == button15)
                     {
-                        dbs[siraNo].olay_Event_Komut.if_Kosul_1_Tag_ID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_1_Tag_ID = tagForm.Secili_Tag_ID;
                         aciklama = "Bilinmeyen Tag";
                     }
-                    if (btn == ded)
+                    if (btn == button14)
                     {
-                        dbs[siraNo].olay_Event_Komut.if_Kosul_2_Tag_ID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_2_Tag_ID = tagForm.Secili_Tag_ID;
                         aciklama = "Bilinmeyen Tag";
                     }
 
-                    if (btn != deg && btn != ded)
+                    if (btn != button15 && btn != button14)
                     {
-                        dbs[siraNo].olay_Event_Komut.TagID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.TagID = tagForm.Secili_Tag_ID;
                         aciklama = "Bilinmeyen Tag";
                     }
                 }
                 else
                 {
-                    // Any data type is accepted for the two condition tags (deg, ded) and for the
-                    // dde button; every other tag button needs a boolean tag, and a non-boolean
+                    // Any data type is accepted for the two condition tags (button15, button14) and for the
+                    // button9 button; every other tag button needs a boolean tag, and a non-boolean
                     // pick exits here without storing anything or updating any label.
-                    if (tag.Adres_To_Veri_Tipi() != Veri_Tipi.VT_Bool && btn != dde && btn != deg && btn != ded)
+                    if (tag.Adres_To_Veri_Tipi() != Veri_Tipi.VT_Bool && btn != button9 && btn != button15 && btn != button14)
                     {
                         System.Windows.Forms.MessageBox.Show("Lütfen, boolean tipinde tag secin", Genel_Degiskenler.Hata_Baslik, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
 
                     siraNo = -1;
-                    siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+                    siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
 
-                    if (btn == deg)
+                    if (btn == button15)
                     {
-                        dbs[siraNo].olay_Event_Komut.if_Kosul_1_Tag_ID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_1_Tag_ID = tagForm.Secili_Tag_ID;
                         aciklama = tag.tagAddress;
                     }
-                    if (btn == ded)
+                    if (btn == button14)
                     {
-                        dbs[siraNo].olay_Event_Komut.if_Kosul_2_Tag_ID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_2_Tag_ID = tagForm.Secili_Tag_ID;
                         aciklama = tag.tagAddress;
                     }
-                    if (btn != deg && btn != ded)
+                    if (btn != button15 && btn != button14)
                     {
-                        dbs[siraNo].olay_Event_Komut.TagID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.TagID = tagForm.Secili_Tag_ID;
                         aciklama = tag.tagAddress;
                     }
 
@@ -121,23 +121,23 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 // Exactly one label belongs to the button that was clicked. For the condition
                 // buttons the row description is built from both condition labels plus the
                 // selected comparison, for example "X > Y".
-                if (btn == dcu) dcv.Text = aciklama;
-                if (btn == dcw) dcx.Text = aciklama;
-                if (btn == dcy) dcz.Text = aciklama;
-                if (btn == den) deo.Text = aciklama;
-                if (btn == dda) ddb.Text = aciklama;
-                if (btn == dde) ddf.Text = aciklama;
-                if (btn == deg) deh.Text = aciklama;
-                if (btn == ded) dee.Text = aciklama;
+                if (btn == button5) label2.Text = aciklama;
+                if (btn == button6) label3.Text = aciklama;
+                if (btn == button7) label4.Text = aciklama;
+                if (btn == button16) label19.Text = aciklama;
+                if (btn == button8) label5.Text = aciklama;
+                if (btn == button9) label7.Text = aciklama;
+                if (btn == button15) label16.Text = aciklama;
+                if (btn == button14) label15.Text = aciklama;
 
-                if (btn == deg || btn == ded)
+                if (btn == button15 || btn == button14)
                 {
-                    // This reads def.SelectedItem, so a comparison type must already be selected;
+                    // This reads cmb_if_veri_Bir_Sart_Tipi.SelectedItem, so a comparison type must already be selected;
                     // otherwise ToString is called on null.
-                    dca.SelectedRows[0].Cells["Açıklama"].Value = deh.Text + " " + def.SelectedItem.ToString() + " " + dee.Text;
+                    dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = label16.Text + " " + cmb_if_veri_Bir_Sart_Tipi.SelectedItem.ToString() + " " + label15.Text;
                 }
                 else
-                    dca.SelectedRows[0].Cells["Açıklama"].Value = aciklama;
+                    dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = aciklama;
             }
 
 
@@ -149,71 +149,71 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         private void Dil_SelectedIndexChanged(object c, System.EventArgs d)
         {
-            if (ddj.SelectedIndex == -1) return;
-            if (ddj.Items.Count == 0) return;
+            if (cmb_Language.SelectedIndex == -1) return;
+            if (cmb_Language.Items.Count == 0) return;
             // The index of the language combo maps straight onto Dil_Listesi_Getir(). If the
             // counts differ the index would point at the wrong language, so nothing is written.
-            if (Nesne.Connect.Dil_Listesi_Getir().Length != ddj.Items.Count) return;
+            if (Nesne.Connect.Dil_Listesi_Getir().Length != cmb_Language.Items.Count) return;
 
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
-            Int32 dilID = Nesne.Connect.Dil_Listesi_Getir()[ddj.SelectedIndex].Language_ID;
+            Int32 dilID = Nesne.Connect.Dil_Listesi_Getir()[cmb_Language.SelectedIndex].Language_ID;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.DilID = dilID;
-            dca.SelectedRows[0].Cells["Açıklama"].Value = Tools.dilID_To_DilAdi(Nesne.Connect, dilID);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.DilID = dilID;
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = Tools.dilID_To_DilAdi(Nesne.Connect, dilID);
         }
 
         private void Bekleme_Zamani_ValueChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Bekleme_Zamani = Convert.ToInt32(ddg.Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Bekleme_Zamani = Convert.ToInt32(numericUpDown1.Value);
             // The row description shows the wait time in milliseconds, for example 500 gives "500
             // ms".
-            dca.SelectedRows[0].Cells["Açıklama"].Value = ddg.Value.ToString() + " " + "ms";
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = numericUpDown1.Value.ToString() + " " + "ms";
         }
 
         private void Gonderilecek_Veri_TextChanged(object c, System.EventArgs d)
         {
 
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri = ddc.Text;
-            dca.SelectedRows[0].Cells["Açıklama"].Value = ddf.Text + " = " + ddc.Text;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri = textBox1.Text;
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = label7.Text + " = " + textBox1.Text;
         }
 
 
 
         /// <summary>
-        /// Copies the edited commands into a new array on dbp, so the saved list keeps the grid
-        /// order. The form closes either way, and only after an error message when Nesne or dbp is
+        /// Copies the edited commands into a new array on _Nesne, so the saved list keeps the grid
+        /// order. The form closes either way, and only after an error message when Nesne or _Nesne is
         /// null.
         /// </summary>
         private void Kaydet_Click(object c, System.EventArgs d)
         {
             if (Nesne != null)
 
-                if (dbp != null)
+                if (_Nesne != null)
                 {
-                    dbp.olayListesi = new Olay_Sinifi[dbs.Count];
+                    _Nesne.olayListesi = new Olay_Sinifi[OlaySiniflari.Count];
 
-                    for (int i = 0; i < dbs.Count; i++)
+                    for (int i = 0; i < OlaySiniflari.Count; i++)
                     {
-                        dbp.olayListesi[i] = dbs[i];
+                        _Nesne.olayListesi[i] = OlaySiniflari[i];
                     }
                     this.Close();
                 }
 
-            if (Nesne == null || dbp == null)
+            if (Nesne == null || _Nesne == null)
             {
                 MessageBox.Show("Nesne Null", Genel_Degiskenler.Hata_Baslik, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Close();
@@ -223,8 +223,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         private void Form_Sec_Click(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             FormListesi_Form formListesi = new FormListesi_Form();
             formListesi.Nesne_SolraRo = Nesne;
@@ -233,18 +233,18 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (formListesi.sonucForm != null)
             {
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-                dbs[siraNo].olay_Event_Komut.FormAdi = formListesi.sonucForm;
-                dca.SelectedRows[0].Cells["Açıklama"].Value = formListesi.sonucForm;
-                ddr.Text = formListesi.sonucForm;
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                OlaySiniflari[siraNo].olay_Event_Komut.FormAdi = formListesi.sonucForm;
+                dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = formListesi.sonucForm;
+                label12.Text = formListesi.sonucForm;
             }
         }
 
 
         private void Panel_Sec_Click(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             PanelListesi_Form panelListesi = new PanelListesi_Form();
             panelListesi.Nesne_SolraRo = Nesne;
@@ -253,11 +253,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (panelListesi.sonucPanel != null)
             {
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-                dbs[siraNo].olay_Event_Komut.PanelAdi = panelListesi.sonucPanel.Name;
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                OlaySiniflari[siraNo].olay_Event_Komut.PanelAdi = panelListesi.sonucPanel.Name;
                 // Besides the panel name, the name of the form that holds the panel is stored.
-                dbs[siraNo].olay_Event_Komut.Panelin_Bulundugu_Parent_FormAdi = Tools.Nesnenin_Bulundugu_Form(panelListesi.sonucPanel).Name;
-                ddq.Text = panelListesi.sonucPanel.Name;
+                OlaySiniflari[siraNo].olay_Event_Komut.Panelin_Bulundugu_Parent_FormAdi = Tools.Nesnenin_Bulundugu_Form(panelListesi.sonucPanel).Name;
+                label11.Text = panelListesi.sonucPanel.Name;
             }
 
         }
@@ -269,110 +269,110 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void Panelde_Goster_CheckedChanged(object c, System.EventArgs d)
         {
 
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_In_Panel;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_In_Panel;
 
         }
 
         private void Modal_Goster_CheckedChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_As_Modal;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_As_Modal;
         }
 
 
 
         /// <summary>
-        /// Changing the event type resets dbz to its first item before the type is read from the
+        /// Changing the event type resets cmb_event_komut_Tipi to its first item before the type is read from the
         /// first cell of the selected row.
         /// </summary>
         private void Olay_Tipi_SelectionChanged(object c, System.EventArgs d)
         {
-            if (ddu.Rows.Count == 0) return;
-            if (ddu.SelectedRows.Count == 0) return;
+            if (dataGridView1.Rows.Count == 0) return;
+            if (dataGridView1.SelectedRows.Count == 0) return;
 
-            dbz.SelectedIndex = 0;
-            dbt = (Olay_Tipi)Convert.ToInt32(ddu.SelectedRows[0].Cells[0].Value);
+            cmb_event_komut_Tipi.SelectedIndex = 0;
+            olay_Tipi = (Olay_Tipi)Convert.ToInt32(dataGridView1.SelectedRows[0].Cells[0].Value);
 
-            dhy();
+            Fill_dataGridView1();
         }
         /// <summary>
-        /// The guard checks ddu, but the row number is read from dca, which needs its own
+        /// The guard checks dataGridView1, but the row number is read from dataGridView2, which needs its own
         /// selection.
         /// </summary>
         private void Sart_Tipi_SelectedIndexChanged(object c, System.EventArgs d)
         {
-            if (def.Items.Count == 0) return;
-            if (def.SelectedIndex == -1) return;
+            if (cmb_if_veri_Bir_Sart_Tipi.Items.Count == 0) return;
+            if (cmb_if_veri_Bir_Sart_Tipi.SelectedIndex == -1) return;
 
-            if (ddu.Rows.Count == 0) return;
-            if (ddu.SelectedRows.Count == 0) return;
+            if (dataGridView1.Rows.Count == 0) return;
+            if (dataGridView1.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.if_kosul_Sart_Tipi = (if_Kosul_Sart_Tipi)def.SelectedItem;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Sart_Tipi = (if_Kosul_Sart_Tipi)cmb_if_veri_Bir_Sart_Tipi.SelectedItem;
 
             // The second operand in the description is the condition tag's label or the fixed
             // value, depending on the condition's data source.
-            if (dbs[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Tag)
-                dca.SelectedRows[0].Cells["Açıklama"].Value = deh.Text + " " + def.SelectedItem.ToString() + " " + dee.Text;
-            if (dbs[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Fixed_Value)
-                dca.SelectedRows[0].Cells["Açıklama"].Value = deh.Text + " " + def.SelectedItem.ToString() + " " + dbs[siraNo].olay_Event_Komut.if_Kosul_Sabit_Deger.ToString();
+            if (OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Tag)
+                dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = label16.Text + " " + cmb_if_veri_Bir_Sart_Tipi.SelectedItem.ToString() + " " + label15.Text;
+            if (OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Fixed_Value)
+                dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = label16.Text + " " + cmb_if_veri_Bir_Sart_Tipi.SelectedItem.ToString() + " " + OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_Sabit_Deger.ToString();
         }
 
         private void True_Adim_ValueChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.if_Kosul_TrueDurumunda_Adim_No = Convert.ToInt32(dek.Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_TrueDurumunda_Adim_No = Convert.ToInt32(numericUpDown4.Value);
         }
         private void False_Adim_ValueChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.if_Kosul_FalseDurumunda_Adim_No = Convert.ToInt32(dei.Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_FalseDurumunda_Adim_No = Convert.ToInt32(numericUpDown3.Value);
         }
         private void Adima_Git_ValueChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Adima_Git_Adim_No = Convert.ToInt32(dea.Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Adima_Git_Adim_No = Convert.ToInt32(numericUpDown2.Value);
             // Example description: selecting step 3 gives "3 Nolu Adıma Git".
-            dca.SelectedRows[0].Cells["Açıklama"].Value = dea.Value.ToString() + " Nolu Adıma Git";
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = numericUpDown2.Value.ToString() + " Nolu Adıma Git";
         }
 
         private void Mesaj_TextChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Goruntulenecek_Mesaj = deq.Text;
-            dca.SelectedRows[0].Cells["Açıklama"].Value = deq.Text;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Goruntulenecek_Mesaj = textBox2.Text;
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = textBox2.Text;
         }
 
         private void Makro_Sec_Click(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             MakroListesi_Form makroListesi = new MakroListesi_Form();
             makroListesi.Nesne_SolraRo = Nesne;
@@ -383,10 +383,10 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (makroListesi.sonuc_MakroAdi.Trim() != "")
             {
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-                dbs[siraNo].olay_Event_Komut.MakroAdi = makroListesi.sonuc_MakroAdi;
-                det.Text = makroListesi.sonuc_MakroAdi;
-                dca.SelectedRows[0].Cells["Açıklama"].Value = makroListesi.sonuc_MakroAdi;
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                OlaySiniflari[siraNo].olay_Event_Komut.MakroAdi = makroListesi.sonuc_MakroAdi;
+                label21.Text = makroListesi.sonuc_MakroAdi;
+                dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = makroListesi.sonuc_MakroAdi;
             }
         }
 
@@ -402,10 +402,10 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (Nesne == null) return false;
             if (Nesne.Connect == null) return false;
             if (Nesne.Connect.Recete_Grubu_List == null) return false;
-            if (dbs == null) return false;
-            if (dca == null) return false;
-            if (dca.Rows.Count == 0) return false;
-            if (dca.SelectedRows.Count == 0) return false;
+            if (OlaySiniflari == null) return false;
+            if (dataGridView2 == null) return false;
+            if (dataGridView2.Rows.Count == 0) return false;
+            if (dataGridView2.SelectedRows.Count == 0) return false;
 
             return true;
         }
@@ -426,9 +426,9 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Int32 receteGrupID = Nesne.Connect.Recete_Grubu_List[cmbx.SelectedIndex].recete_Grup_ID;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Recete_GrupID = receteGrupID;
-            dca.SelectedRows[0].Cells["Açıklama"].Value = "Reçete Grubu: " + Nesne.Connect.Recete_Grubu_List[cmbx.SelectedIndex].Recete_Grup_Adi;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Recete_GrupID = receteGrupID;
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = "Reçete Grubu: " + Nesne.Connect.Recete_Grubu_List[cmbx.SelectedIndex].Recete_Grup_Adi;
         }
 
         private void Recete_Mesaj_Goruntule_CheckedChanged(object c, System.EventArgs d)
@@ -438,8 +438,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             CheckBox chkbx = (CheckBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Recete_Mesaj_Goruntule = chkbx.Checked;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Recete_Mesaj_Goruntule = chkbx.Checked;
         }
 
         private void Recete_Kaydet_Mesaj_TextChanged(object c, System.EventArgs d)
@@ -449,8 +449,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             TextBox txtbx = (TextBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Recete_Kaydet_Mesaj = txtbx.Text;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Recete_Kaydet_Mesaj = txtbx.Text;
         }
 
         private void Recete_Silme_Uyari_Mesaj_TextChanged(object c, System.EventArgs d)
@@ -460,8 +460,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             TextBox txtbx = (TextBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Recete_Sime_Uyari_Mesaj = txtbx.Text;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Recete_Sime_Uyari_Mesaj = txtbx.Text;
         }
 
         private void Recete_Gonder_Mesaj_TextChanged(object c, System.EventArgs d)
@@ -471,8 +471,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             TextBox txtbx = (TextBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.Recete_Gonder_Mesaj = txtbx.Text;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.Recete_Gonder_Mesaj = txtbx.Text;
         }
 
 
@@ -485,17 +485,17 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         /// </summary>
         private void Kosul_Tag_CheckedChanged(object c, System.EventArgs d)
         {
-            if (dfq.Checked == true)
+            if (radioButton4.Checked == true)
             {
-                if (dca.Rows.Count == 0) return;
-                if (dca.SelectedRows.Count == 0) return;
+                if (dataGridView2.Rows.Count == 0) return;
+                if (dataGridView2.SelectedRows.Count == 0) return;
 
-                dee.Visible = ded.Visible = dfq.Checked;
-                dfs.Visible = !dfq.Checked;
+                label15.Visible = button14.Visible = radioButton4.Checked;
+                numericUpDown5.Visible = !radioButton4.Checked;
 
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-                dbs[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi = if_Kosul_Veri_Kaynagi.Tag;
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi = if_Kosul_Veri_Kaynagi.Tag;
             }
         }
 
@@ -505,49 +505,49 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         /// </summary>
         private void Kosul_Sabit_Deger_CheckedChanged(object c, System.EventArgs d)
         {
-            if (dfp.Checked == true)
+            if (radioButton3.Checked == true)
             {
 
-                if (dca.Rows.Count == 0) return;
-                if (dca.SelectedRows.Count == 0) return;
+                if (dataGridView2.Rows.Count == 0) return;
+                if (dataGridView2.SelectedRows.Count == 0) return;
 
-                dfs.Visible = dfp.Checked;
-                dee.Visible = ded.Visible = !dfp.Checked;
+                numericUpDown5.Visible = radioButton3.Checked;
+                label15.Visible = button14.Visible = !radioButton3.Checked;
 
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-                dbs[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi = if_Kosul_Veri_Kaynagi.Fixed_Value;
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi = if_Kosul_Veri_Kaynagi.Fixed_Value;
 
             }
         }
 
         private void Sabit_Deger_ValueChanged(object c, System.EventArgs d)
         {
-            if (dca.Rows.Count == 0) return;
-            if (dca.SelectedRows.Count == 0) return;
+            if (dataGridView2.Rows.Count == 0) return;
+            if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.if_Kosul_Sabit_Deger = Convert.ToInt32(dfs.Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_Sabit_Deger = Convert.ToInt32(numericUpDown5.Value);
         }
 
         private void Veri_Tipi_SelectedIndexChanged(object c, System.EventArgs d)
         {
-            if (dfu.Items.Count == 0) return;
-            if (dfu.SelectedIndex == -1) return;
+            if (cmb_veri_Gonder_Veri_Tipi.Items.Count == 0) return;
+            if (cmb_veri_Gonder_Veri_Tipi.SelectedIndex == -1) return;
 
-            if (ddu.Rows.Count == 0) return;
-            if (ddu.SelectedRows.Count == 0) return;
+            if (dataGridView1.Rows.Count == 0) return;
+            if (dataGridView1.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
-            dbs[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi = (Veri_Gonder_Veri_Tipi)dfu.SelectedItem;
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            OlaySiniflari[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi = (Veri_Gonder_Veri_Tipi)cmb_veri_Gonder_Veri_Tipi.SelectedItem;
 
             String tagAdresi = "";
 
-            // The tag is resolved through dbp.Connect here, while the other handlers use
+            // The tag is resolved through _Nesne.Connect here, while the other handlers use
             // Nesne.Connect.
-            PLCTag tag = Tools.PLCTagList_tagID_To_PLCTag(dbp.Connect, dbs[siraNo].olay_Event_Komut.TagID);
+            PLCTag tag = Tools.PLCTagList_tagID_To_PLCTag(_Nesne.Connect, OlaySiniflari[siraNo].olay_Event_Komut.TagID);
 
             if (tag == null)
                 tagAdresi = "Bilinmeyen Tag";
@@ -556,23 +556,23 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
 
             String veri = "";
-            if (dbs[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri != null)
-                veri = dbs[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri.ToString();
+            if (OlaySiniflari[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri != null)
+                veri = OlaySiniflari[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri.ToString();
 
             // Only Constant_Data shows the value to be sent in the description and shows the
-            // value-entry controls (ddd, ddc). Every other type shows its enum name.
-            if (dbs[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data)
-                dca.Rows[siraNo].Cells["Açıklama"].Value = tagAdresi + " = " + veri;
+            // value-entry controls (label6, textBox1). Every other type shows its enum name.
+            if (OlaySiniflari[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data)
+                dataGridView2.Rows[siraNo].Cells["Açıklama"].Value = tagAdresi + " = " + veri;
             else
-                dca.Rows[siraNo].Cells["Açıklama"].Value = tagAdresi + " = " + dbs[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi.ToString();
+                dataGridView2.Rows[siraNo].Cells["Açıklama"].Value = tagAdresi + " = " + OlaySiniflari[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi.ToString();
 
-            if (dbs[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data)
+            if (OlaySiniflari[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data)
             {
-                ddd.Visible = ddc.Visible = true;
+                label6.Visible = textBox1.Visible = true;
             }
             else
             {
-                ddd.Visible = ddc.Visible = false;
+                label6.Visible = textBox1.Visible = false;
             }
 
         }
@@ -585,7 +585,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         /// </summary>
         private void Sorgu_Parametre_Sec_Click(object c, System.EventArgs d)
         {
-            if (dca.SelectedRows.Count == 0)
+            if (dataGridView2.SelectedRows.Count == 0)
             {
                 MessageBox.Show("Lütfen, Olay Seçin", Genel_Degiskenler.Hata_Baslik, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -597,7 +597,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Label lbl = (Label)Tools.Formdan_Nesne_Getir(this, "lbl_QueryParam" + parametreNo.ToString());
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
 
             ComboBox cmbx = (ComboBox)Tools.Formdan_Nesne_Getir(this, "cmbx_QueryParam" + parametreNo.ToString());
             if (cmbx == null) return;
@@ -614,7 +614,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 }
 
                 _Tag_Secimi_Form tagForm = new _Tag_Secimi_Form();
-                tagForm.Secili_Tag_ID = dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].TagID;
+                tagForm.Secili_Tag_ID = OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].TagID;
 
                 if (tagForm.Secili_Tag_ID == Tools.Bos_TagID)
                     tagForm.Secili_Tag_ID = Nesne.Connect.Secilen_SonTag;
@@ -636,18 +636,18 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     {
                         // An empty or unresolved tag is stored as Bos_TagID, not as the raw ID
                         // from the picker.
-                        dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].TagID = Tools.Bos_TagID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].TagID = Tools.Bos_TagID;
                         if (lbl != null)
                             lbl.Text = "Bilinmeyen Tag";
                     }
                     else
                     {
-                        dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].TagID = tagForm.Secili_Tag_ID;
+                        OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].TagID = tagForm.Secili_Tag_ID;
 
                         if (lbl != null)
                         {
                             lbl.Text = tag.tagAddress;
-                            dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Component_Control = null;
+                            OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Component_Control = null;
                         }
                     }
                 }
@@ -668,7 +668,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
                 if (komponentListesi.sonuc != null)
                 {
-                    dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Component_Control
+                    OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Component_Control
                                     = komponentListesi.sonuc;
 
                     if (lbl != null)
@@ -681,7 +681,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 }
                 else
                 {
-                    dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Component_Control = null;
+                    OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Component_Control = null;
                     if (lbl != null)
                         lbl.Text = "Boş Örnek";
                 }
@@ -704,13 +704,13 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Int32 parametreNo = Convert.ToInt32(cmbx.Tag);
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
             // The combo index is cast straight to SQL_Sorgu_Parametre_Tipi, so the item order must
             // match the enum order. Afterwards the grid selection handler is called again to
             // refresh the panel.
-            dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Parametre_Tipi = (SQL_Sorgu_Parametre_Tipi)cmbx.SelectedIndex;
+            OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Parametre[parametreNo].Parametre_Tipi = (SQL_Sorgu_Parametre_Tipi)cmbx.SelectedIndex;
 
-            dhz(dca, null);
+            btn_OkCode_CheckedChanged(dataGridView2, null);
         }
 
 
@@ -724,41 +724,41 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (Secim_Gecerli() == false) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
             // The index is cast to SQL_Sorgu_Tipi, and the blocks below assume that order: 0 uses
             // select and where, 1 uses insert, 2 uses where only, and 3 uses the general query.
-            dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Tipi = (SQL_Sorgu_Tipi)cmbx.SelectedIndex;
+            OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Tipi = (SQL_Sorgu_Tipi)cmbx.SelectedIndex;
 
-            dca.SelectedRows[0].Cells["Açıklama"].Value = "Sorgu Tipi: " + dbs[siraNo].olay_Event_Komut.sQL_Sorgu_Tipi.ToString();
+            dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = "Sorgu Tipi: " + OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Tipi.ToString();
             
             if (cmbx.SelectedIndex == 0)
             {
-                dhk.Visible = true;
-                dhl.Visible = true;
-                dhb.Visible = true;
-                dhn.Visible = true;
-                dhj.Visible = true;
-                dhh.Visible = false;
-                dhm.Visible = false;
-                dhi.Visible = true;
+                label47.Visible = true;
+                label48.Visible = true;
+                button25.Visible = true;
+                label49.Visible = true;
+                btn_Button_Disable_Visible_Ayarla.Visible = true;
+                btn_Button_Disable_Location.Visible = false;
+                btn_Button_Visible_Location.Visible = false;
+                button27.Visible = true;
                 
-                dhl.Text = dbs[siraNo].olay_Event_Komut.SQL_Where_Sorgu;
-                dhk.Text = dbs[siraNo].olay_Event_Komut.SQL_Select_Sorgu;
+                label48.Text = OlaySiniflari[siraNo].olay_Event_Komut.SQL_Where_Sorgu;
+                label47.Text = OlaySiniflari[siraNo].olay_Event_Komut.SQL_Select_Sorgu;
                 
             }
             
             if (cmbx.SelectedIndex == 1)
             {
-                dhk.Visible = true;
-                dhl.Visible = false;
-                dhb.Visible = false;
-                dhn.Visible = false;
-                dhj.Visible = false;
-                dhh.Visible = true;
-                dhm.Visible = false;
-                dhi.Visible = false;
+                label47.Visible = true;
+                label48.Visible = false;
+                button25.Visible = false;
+                label49.Visible = false;
+                btn_Button_Disable_Visible_Ayarla.Visible = false;
+                btn_Button_Disable_Location.Visible = true;
+                btn_Button_Visible_Location.Visible = false;
+                button27.Visible = false;
                 
-                dhk.Text = dbs[siraNo].olay_Event_Komut.SQL_insert_Sorgu;
+                label47.Text = OlaySiniflari[siraNo].olay_Event_Komut.SQL_insert_Sorgu;
                 
 
             }
@@ -766,16 +766,16 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (cmbx.SelectedIndex == 2)
             {
 
-                dhk.Visible = false;
-                dhl.Visible = true;
-                dhb.Visible = false;
-                dhn.Visible = false;
-                dhj.Visible = false;
-                dhh.Visible = false;
-                dhm.Visible = false;
-                dhi.Visible = true;
+                label47.Visible = false;
+                label48.Visible = true;
+                button25.Visible = false;
+                label49.Visible = false;
+                btn_Button_Disable_Visible_Ayarla.Visible = false;
+                btn_Button_Disable_Location.Visible = false;
+                btn_Button_Visible_Location.Visible = false;
+                button27.Visible = true;
                 
-                dhl.Text = dbs[siraNo].olay_Event_Komut.SQL_Where_Sorgu;
+                label48.Text = OlaySiniflari[siraNo].olay_Event_Komut.SQL_Where_Sorgu;
                 
 
             }
@@ -783,19 +783,19 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (cmbx.SelectedIndex == 3)
             {
 
-                dhk.Visible = true;
-                dhl.Visible = true;
-                dhb.Visible = true;
-                dhn.Visible = true;
-                dhj.Visible = false;
-                dhh.Visible = false;
-                dhm.Visible = true;
-                dhi.Visible = false;
+                label47.Visible = true;
+                label48.Visible = true;
+                button25.Visible = true;
+                label49.Visible = true;
+                btn_Button_Disable_Visible_Ayarla.Visible = false;
+                btn_Button_Disable_Location.Visible = false;
+                btn_Button_Visible_Location.Visible = true;
+                button27.Visible = false;
 
-                dhk.Text = dbs[siraNo].olay_Event_Komut.SQL_Genel_Sorgu;
-                // For the general query, dhl shows the fixed text "Genel Sorgu" in place of a
+                label47.Text = OlaySiniflari[siraNo].olay_Event_Komut.SQL_Genel_Sorgu;
+                // For the general query, label48 shows the fixed text "Genel Sorgu" in place of a
                 // stored where clause.
-                dhl.Text = "Genel Sorgu";
+                label48.Text = "Genel Sorgu";
 
                
             }
@@ -809,7 +809,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
 
             Form_daki_Komponent_Listesi_Sql komponentListesi = new Form_daki_Komponent_Listesi_Sql();
             komponentListesi.Nesne = Nesne;
@@ -821,13 +821,13 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
             if (komponentListesi.sonuc != null)
             {
-                dbs[siraNo].olay_Event_Komut.sQL_Select_DataGridView = (DataGridView)komponentListesi.sonuc;
-                dhn.Text = komponentListesi.sonuc.Name;
+                OlaySiniflari[siraNo].olay_Event_Komut.sQL_Select_DataGridView = (DataGridView)komponentListesi.sonuc;
+                label49.Text = komponentListesi.sonuc.Name;
             }
             else
             {
-                dbs[siraNo].olay_Event_Komut.sQL_Select_DataGridView = null;
-                dhn.Text = "Boş Örnek";
+                OlaySiniflari[siraNo].olay_Event_Komut.sQL_Select_DataGridView = null;
+                label49.Text = "Boş Örnek";
                 
             }
         }
@@ -837,7 +837,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dca.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
 
             SQL_Listesi sqlListesi = new SQL_Listesi();
             sqlListesi.Nesne = Nesne;
@@ -848,25 +848,25 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
             if (sqlListesi.sonuc != null)
             {
-                dbs[siraNo].olay_Event_Komut.sQL = (HMI_SQL)sqlListesi.sonuc;
+                OlaySiniflari[siraNo].olay_Event_Komut.sQL = (HMI_SQL)sqlListesi.sonuc;
 
                 if (((HMI_SQL)sqlListesi.sonuc).Tablo_Adi != null) 
-                    dhf.Text = sqlListesi.sonuc.Name + " - Tablo Adı:" + ((HMI_SQL)sqlListesi.sonuc).Tablo_Adi;
+                    label45.Text = sqlListesi.sonuc.Name + " - Tablo Adı:" + ((HMI_SQL)sqlListesi.sonuc).Tablo_Adi;
                 else 
-                    dhf.Text = sqlListesi.sonuc.Name;
+                    label45.Text = sqlListesi.sonuc.Name;
               
             }
             else
             {
-                dbs[siraNo].olay_Event_Komut.sQL = null;
-                dhf.Text = "Boş Örnek";
+                OlaySiniflari[siraNo].olay_Event_Komut.sQL = null;
+                label45.Text = "Boş Örnek";
 
-                dbs[siraNo].olay_Event_Komut.SQL_Genel_Sorgu = "";
-                dbs[siraNo].olay_Event_Komut.SQL_insert_Sorgu = "";
-                dbs[siraNo].olay_Event_Komut.SQL_Select_Sorgu = "";
-                dbs[siraNo].olay_Event_Komut.SQL_Where_Sorgu = "";
+                OlaySiniflari[siraNo].olay_Event_Komut.SQL_Genel_Sorgu = "";
+                OlaySiniflari[siraNo].olay_Event_Komut.SQL_insert_Sorgu = "";
+                OlaySiniflari[siraNo].olay_Event_Komut.SQL_Select_Sorgu = "";
+                OlaySiniflari[siraNo].olay_Event_Komut.SQL_Where_Sorgu = "";
 
-                dhk.Text = dhl.Text = "";
+                label47.Text = label48.Text = "";
                
             }
         }

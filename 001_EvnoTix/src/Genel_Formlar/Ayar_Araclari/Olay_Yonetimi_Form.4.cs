@@ -11,26 +11,26 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void Where_Duzenle_Click(object sender, EventArgs e)
         {
             // The initial -1 is always overwritten on the next line; the value read from the grid
-            // cell is used directly as an index into dbs, so the cell must hold a valid position
+            // cell is used directly as an index into OlaySiniflari, so the cell must hold a valid position
             // in that collection.
             int fOlay_No = -1;
             // Assumes at least one grid row is selected; with no selection SelectedRows[0] throws
             // before any check below runs.
-            fOlay_No = Convert.ToInt32(dca.SelectedRows[0].Cells[gbv()].Value);
+            fOlay_No = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[gbv()].Value);
 
             // The order of checks matters: sQL must be tested for null before Tablo_Adi is read,
             // or the second branch would throw.
-            if (dbs[fOlay_No].olay_Event_Komut.sQL == null)
+            if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL == null)
             {
                 Tools.Message_Form(gcq(), dsl(),
                                      Mesaj_Tipi.Uyari, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == null)
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == null)
             {
                 Tools.Message_Form(gcr(), dxk(),
                                     Mesaj_Tipi.Hata, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == dlz())
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == dlz())
             {
                 Tools.Message_Form(gcr(), dxk() ,
 
@@ -39,22 +39,22 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             else
             {
             Genel_Formlar.SQL_Araclari.WhereEditor fZincir = new Genel_Formlar.SQL_Araclari.WhereEditor();
-	        fZincir.hMI_SQL = dbs[fOlay_No].olay_Event_Komut.sQL;
-	        fZincir.where_Kosul = dbs[fOlay_No].olay_Event_Komut.SQL_Where_Sorgu;
-	        fZincir.agac_Yapisi = dbs[fOlay_No].olay_Event_Komut.SQL_Where_gac_Yapisi ;
+	        fZincir.hMI_SQL = OlaySiniflari[fOlay_No].olay_Event_Komut.sQL;
+	        fZincir.where_Kosul = OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Where_Sorgu;
+	        fZincir.agac_Yapisi = OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Where_gac_Yapisi ;
             // hMI_SQL is assigned twice with the same value; the second assignment has no extra
             // effect.
-            fZincir.hMI_SQL = dbs[fOlay_No].olay_Event_Komut.sQL;
+            fZincir.hMI_SQL = OlaySiniflari[fOlay_No].olay_Event_Komut.sQL;
             // The dialog is modal, so the results below are read only after the editor closes.
             fZincir.ShowDialog();
                 // Stored values change only when the editor reports a selection; cancelling leaves
                 // the event command untouched.
                 if (fZincir.secimYapildi)
                 {
-                    // The chained assignment keeps the stored filter and the text shown in dhl
+                    // The chained assignment keeps the stored filter and the text shown in label48
                     // identical.
-                    dbs[fOlay_No].olay_Event_Komut.SQL_Where_Sorgu = dhl.Text = fZincir.where_Kosul;
-                    dbs[fOlay_No].olay_Event_Komut.SQL_Where_gac_Yapisi = fZincir.agac_Yapisi;
+                    OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Where_Sorgu = label48.Text = fZincir.where_Kosul;
+                    OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Where_gac_Yapisi = fZincir.agac_Yapisi;
                 }
                         
             }
@@ -65,26 +65,26 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void Select_Duzenle_Click(object sender, EventArgs e)
         {
             int fOlay_No = -1;
-            fOlay_No = Convert.ToInt32(dca.SelectedRows[0].Cells[gbv()].Value);
+            fOlay_No = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[gbv()].Value);
 
             // Column selection has one more precondition than the other editors: the command's
             // sQL_Select_DataGridView must be set.
-            if (dbs[fOlay_No].olay_Event_Komut.sQL_Select_DataGridView == null)
+            if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL_Select_DataGridView == null)
             {
                 Tools.Message_Form(gcs(), dsl(),
                                        Mesaj_Tipi.Uyari, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL == null)
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL == null)
             {
                 Tools.Message_Form(gcq(), dsl(),
                                     Mesaj_Tipi.Uyari, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == null)
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == null)
             {
                 Tools.Message_Form(gcr(), dxk() ,
                                     Mesaj_Tipi.Hata, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == dlz())
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == dlz())
             {
                 Tools.Message_Form(gcr(), dxk(),
                                            Mesaj_Tipi.Hata, SolraRo_Language.English);
@@ -92,14 +92,14 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             else
             {
                 Genel_Formlar.SQL_Araclari.Select_Editor fZincir = new Genel_Formlar.SQL_Araclari.Select_Editor();
-                fZincir.hMI_SQL = dbs[fOlay_No].olay_Event_Komut.sQL;
-                fZincir.seciliSutun = dbs[fOlay_No].olay_Event_Komut.SQL_Select_Sorgu;
+                fZincir.hMI_SQL = OlaySiniflari[fOlay_No].olay_Event_Komut.sQL;
+                fZincir.seciliSutun = OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Select_Sorgu;
                 fZincir.ShowDialog();
                 if (fZincir.secimYapildi)
                 {
-                    // Select and insert results are both shown in dhk, so whichever editor ran
+                    // Select and insert results are both shown in label47, so whichever editor ran
                     // last decides its text.
-                    dbs[fOlay_No].olay_Event_Komut.SQL_Select_Sorgu = dhk.Text = fZincir.seciliSutun;
+                    OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Select_Sorgu = label47.Text = fZincir.seciliSutun;
                 }
 
             }
@@ -110,19 +110,19 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void Insert_Duzenle_Click(object sender, EventArgs e)
         {
             int fOlay_No = -1;
-            fOlay_No = Convert.ToInt32(dca.SelectedRows[0].Cells[gbv()].Value);
+            fOlay_No = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[gbv()].Value);
 
-            if (dbs[fOlay_No].olay_Event_Komut.sQL  == null)
+            if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL  == null)
             {
                 Tools.Message_Form(gcq(), dsl(),
                                         Mesaj_Tipi.Uyari, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == null)
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == null)
             {
                 Tools.Message_Form(gcr(), dxk(),
                                     Mesaj_Tipi.Hata, SolraRo_Language.English);
             }
-            else if (dbs[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == dlz())
+            else if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL.Tablo_Adi == dlz())
             {
                 Tools.Message_Form(gcr(), dxk(),
                                             Mesaj_Tipi.Hata, SolraRo_Language.English);
@@ -130,12 +130,12 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             else
             {
                 Genel_Formlar.SQL_Araclari.Ekleme_Editor fZincir = new Genel_Formlar.SQL_Araclari.Ekleme_Editor();
-                fZincir.hMI_SQL = dbs[fOlay_No].olay_Event_Komut.sQL;
-                fZincir.seciliSutun = dbs[fOlay_No].olay_Event_Komut.SQL_insert_Sorgu;
+                fZincir.hMI_SQL = OlaySiniflari[fOlay_No].olay_Event_Komut.sQL;
+                fZincir.seciliSutun = OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_insert_Sorgu;
                 fZincir.ShowDialog();
                 if (fZincir.secimYapildi)
                 {
-                    dbs[fOlay_No].olay_Event_Komut.SQL_insert_Sorgu = dhk.Text = fZincir.seciliSutun;
+                    OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_insert_Sorgu = label47.Text = fZincir.seciliSutun;
                 }
 
             }
@@ -147,11 +147,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void Genel_Sorgu_Duzenle_Click(object sender, EventArgs e)
         {
             int fOlay_No = -1;
-            fOlay_No = Convert.ToInt32(dca.SelectedRows[0].Cells[gbv()].Value);
+            fOlay_No = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[gbv()].Value);
 
             // The free-form query editor only needs a query target; it does not check for a table
             // name.
-            if (dbs[fOlay_No].olay_Event_Komut.sQL == null)
+            if (OlaySiniflari[fOlay_No].olay_Event_Komut.sQL == null)
             {
                 Tools.Message_Form(gcq(), dsl(),
                                      Mesaj_Tipi.Uyari, SolraRo_Language.English);
@@ -159,15 +159,15 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             else
             {
                 Genel_Formlar.SQL_Araclari.Genel_Sorgu_Editor fZincir = new Genel_Formlar.SQL_Araclari.Genel_Sorgu_Editor();
-                fZincir.hMI_SQL = dbs[fOlay_No].olay_Event_Komut.sQL;
-                fZincir.seciliSutun = dbs[fOlay_No].olay_Event_Komut.SQL_Genel_Sorgu;
+                fZincir.hMI_SQL = OlaySiniflari[fOlay_No].olay_Event_Komut.sQL;
+                fZincir.seciliSutun = OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Genel_Sorgu;
                 // Unlike the other editors, this one also receives the whole event command object
                 // and not just single fields.
-                fZincir.olay_Event_Komut = dbs[fOlay_No].olay_Event_Komut;
+                fZincir.olay_Event_Komut = OlaySiniflari[fOlay_No].olay_Event_Komut;
                 fZincir.ShowDialog();
                 if (fZincir.secimYapildi)
                 {
-                    dbs[fOlay_No].olay_Event_Komut.SQL_Genel_Sorgu = dhk.Text = fZincir.seciliSutun;
+                    OlaySiniflari[fOlay_No].olay_Event_Komut.SQL_Genel_Sorgu = label47.Text = fZincir.seciliSutun;
                 }
             }
         }
@@ -176,11 +176,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         protected override void Dispose(bool disposing)
         {
-            // Only dbw is disposed explicitly here; base.Dispose must still run on every path so
+            // Only components is disposed explicitly here; base.Dispose must still run on every path so
             // the form itself is released.
-            if (disposing && (this.dbw != null))
+            if (disposing && (this.components != null))
             {
-                this.dbw.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }
