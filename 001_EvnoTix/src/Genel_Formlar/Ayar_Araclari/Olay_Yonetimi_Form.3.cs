@@ -26,10 +26,10 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             }
 
             int siraNo = -1;
-            // The "Sıra No" cell value indexes OlaySiniflari, so each grid row's number must equal its
+            // The Constants.gbv() cell value indexes OlaySiniflari, so each grid row's number must equal its
             // position in OlaySiniflari. This line assumes a row is selected; with no selection,
             // SelectedRows[0] throws.
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
 
             _Tag_Secimi_Form tagForm = new _Tag_Secimi_Form();
             tagForm.Secili_Tag_ID = Tools.Bos_TagID;
@@ -67,7 +67,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 if (tag == null)
                 {
                     siraNo = -1;
-                    siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                    siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
 
                     if (btn == button15)
                     {
@@ -98,7 +98,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     }
 
                     siraNo = -1;
-                    siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                    siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
 
                     if (btn == button15)
                     {
@@ -161,7 +161,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Int32 dilID = Nesne.Connect.Dil_Listesi_Getir()[cmb_Language.SelectedIndex].Language_ID;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.DilID = dilID;
             dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = Tools.dilID_To_DilAdi(Nesne.Connect, dilID);
         }
@@ -172,7 +172,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Bekleme_Zamani = Convert.ToInt32(numericUpDown1.Value);
             // The row description shows the wait time in milliseconds, for example 500 gives "500
             // ms".
@@ -186,7 +186,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.VeriGonder_GonderilecekVeri = textBox1.Text;
             dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = label7.Text + " = " + textBox1.Text;
         }
@@ -233,7 +233,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (formListesi.sonucForm != null)
             {
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
                 OlaySiniflari[siraNo].olay_Event_Komut.FormAdi = formListesi.sonucForm;
                 dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = formListesi.sonucForm;
                 label12.Text = formListesi.sonucForm;
@@ -253,7 +253,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (panelListesi.sonucPanel != null)
             {
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
                 OlaySiniflari[siraNo].olay_Event_Komut.PanelAdi = panelListesi.sonucPanel.Name;
                 // Besides the panel name, the name of the form that holds the panel is stored.
                 OlaySiniflari[siraNo].olay_Event_Komut.Panelin_Bulundugu_Parent_FormAdi = Tools.Nesnenin_Bulundugu_Form(panelListesi.sonucPanel).Name;
@@ -273,7 +273,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_In_Panel;
 
         }
@@ -284,7 +284,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.form_Gosterim_Tipi = Form_Gosterim_Tipi.Show_As_Modal;
         }
 
@@ -317,7 +317,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView1.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Sart_Tipi = (if_Kosul_Sart_Tipi)cmb_if_veri_Bir_Sart_Tipi.SelectedItem;
 
             // The second operand in the description is the condition tag's label or the fixed
@@ -334,7 +334,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_TrueDurumunda_Adim_No = Convert.ToInt32(numericUpDown4.Value);
         }
         private void False_Adim_ValueChanged(object c, System.EventArgs d)
@@ -343,7 +343,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_FalseDurumunda_Adim_No = Convert.ToInt32(numericUpDown3.Value);
         }
         private void Adima_Git_ValueChanged(object c, System.EventArgs d)
@@ -352,7 +352,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Adima_Git_Adim_No = Convert.ToInt32(numericUpDown2.Value);
             // Example description: selecting step 3 gives "3 Nolu Adıma Git".
             dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = numericUpDown2.Value.ToString() + " Nolu Adıma Git";
@@ -364,7 +364,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Goruntulenecek_Mesaj = textBox2.Text;
             dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = textBox2.Text;
         }
@@ -383,7 +383,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (makroListesi.sonuc_MakroAdi.Trim() != "")
             {
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
                 OlaySiniflari[siraNo].olay_Event_Komut.MakroAdi = makroListesi.sonuc_MakroAdi;
                 label21.Text = makroListesi.sonuc_MakroAdi;
                 dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = makroListesi.sonuc_MakroAdi;
@@ -426,7 +426,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Int32 receteGrupID = Nesne.Connect.Recete_Grubu_List[cmbx.SelectedIndex].recete_Grup_ID;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Recete_GrupID = receteGrupID;
             dataGridView2.SelectedRows[0].Cells["Açıklama"].Value = "Reçete Grubu: " + Nesne.Connect.Recete_Grubu_List[cmbx.SelectedIndex].Recete_Grup_Adi;
         }
@@ -438,7 +438,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             CheckBox chkbx = (CheckBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Recete_Mesaj_Goruntule = chkbx.Checked;
         }
 
@@ -449,7 +449,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             TextBox txtbx = (TextBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Recete_Kaydet_Mesaj = txtbx.Text;
         }
 
@@ -460,7 +460,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             TextBox txtbx = (TextBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Recete_Sime_Uyari_Mesaj = txtbx.Text;
         }
 
@@ -471,7 +471,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             TextBox txtbx = (TextBox)c;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.Recete_Gonder_Mesaj = txtbx.Text;
         }
 
@@ -494,7 +494,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 numericUpDown5.Visible = !radioButton4.Checked;
 
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
                 OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi = if_Kosul_Veri_Kaynagi.Tag;
             }
         }
@@ -515,7 +515,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 label15.Visible = button14.Visible = !radioButton3.Checked;
 
                 int siraNo = -1;
-                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+                siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
                 OlaySiniflari[siraNo].olay_Event_Komut.if_kosul_Veri_Kaynagi = if_Kosul_Veri_Kaynagi.Fixed_Value;
 
             }
@@ -527,7 +527,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView2.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.if_Kosul_Sabit_Deger = Convert.ToInt32(numericUpDown5.Value);
         }
 
@@ -540,7 +540,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView1.SelectedRows.Count == 0) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             OlaySiniflari[siraNo].olay_Event_Komut.veri_Gonder_Veri_Tipi = (Veri_Gonder_Veri_Tipi)cmb_veri_Gonder_Veri_Tipi.SelectedItem;
 
             String tagAdresi = "";
@@ -580,7 +580,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         /// <summary>
         /// The button's Tag holds the parameter number. That number finds both the controls named
-        /// lbl_QueryParamN and cmbx_QueryParamN and the entry in sQL_Sorgu_Parametre. The combo
+        /// Constants.gca()+N and Constants.gbz()+N and the entry in sQL_Sorgu_Parametre. The combo
         /// index sets the source: 2 picks a tag and 1 picks a form component.
         /// </summary>
         private void Sorgu_Parametre_Sec_Click(object c, System.EventArgs d)
@@ -594,12 +594,12 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Button btn = (Button)c;
             int parametreNo = Convert.ToInt32(btn.Tag);
 
-            Label lbl = (Label)Tools.Formdan_Nesne_Getir(this, "lbl_QueryParam" + parametreNo.ToString());
+            Label lbl = (Label)Tools.Formdan_Nesne_Getir(this, Constants.gca() + parametreNo.ToString());
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
 
-            ComboBox cmbx = (ComboBox)Tools.Formdan_Nesne_Getir(this, "cmbx_QueryParam" + parametreNo.ToString());
+            ComboBox cmbx = (ComboBox)Tools.Formdan_Nesne_Getir(this, Constants.gbz() + parametreNo.ToString());
             if (cmbx == null) return;
             if (cmbx.SelectedIndex == -1) return;
 
@@ -704,7 +704,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             Int32 parametreNo = Convert.ToInt32(cmbx.Tag);
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             // The combo index is cast straight to SQL_Sorgu_Parametre_Tipi, so the item order must
             // match the enum order. Afterwards the grid selection handler is called again to
             // refresh the panel.
@@ -724,7 +724,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (Secim_Gecerli() == false) return;
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             // The index is cast to SQL_Sorgu_Tipi, and the blocks below assume that order: 0 uses
             // select and where, 1 uses insert, 2 uses where only, and 3 uses the general query.
             OlaySiniflari[siraNo].olay_Event_Komut.sQL_Sorgu_Tipi = (SQL_Sorgu_Tipi)cmbx.SelectedIndex;
@@ -809,7 +809,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
 
             Form_daki_Komponent_Listesi_Sql komponentListesi = new Form_daki_Komponent_Listesi_Sql();
             komponentListesi.Nesne = Nesne;
@@ -837,7 +837,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
 
             int siraNo = -1;
-            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["Sıra No"].Value);
+            siraNo = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
 
             SQL_Listesi sqlListesi = new SQL_Listesi();
             sqlListesi.Nesne = Nesne;

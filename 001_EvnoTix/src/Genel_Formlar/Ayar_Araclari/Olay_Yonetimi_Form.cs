@@ -423,31 +423,31 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                             case Olay_Event_Komut_Tipi.None:
                                 // The last column holds a one-line summary whose form depends on
                                 // the command type.
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = "";
                                 break;
                             case Olay_Event_Komut_Tipi.Set_Bit:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name;
                                 break;
                             case Olay_Event_Komut_Tipi.Reset_Bit:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name;
                                 break;
                             case Olay_Event_Komut_Tipi.Set_Reset_Bit:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name;
                                 break;
                             case Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name;
                                 break;
                             case Olay_Event_Komut_Tipi.Toggle_Bit:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name;
                                 break;
                             case Olay_Event_Komut_Tipi.Change_Language:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Tools.dilID_To_DilAdi(_Nesne.Connect, OlaySiniflari[i].olay_Event_Komut.DilID);
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = Tools.dilID_To_DilAdi(_Nesne.Connect, OlaySiniflari[i].olay_Event_Komut.DilID);
                                 break;
                             case Olay_Event_Komut_Tipi.Login:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Password Entry>";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Password Entry>";
                                 break;
                             case Olay_Event_Komut_Tipi.LogOut:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Log Out>";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Log Out>";
                                 break;
                             case Olay_Event_Komut_Tipi.Send_Data:
                                 // When the data to send is null, the summary shows an empty value.
@@ -457,60 +457,60 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                                 if (OlaySiniflari[i].olay_Event_Komut.VeriGonder_GonderilecekVeri != null)
                                     DG_Data = OlaySiniflari[i].olay_Event_Komut.VeriGonder_GonderilecekVeri.ToString();
                                 if (OlaySiniflari[i].olay_Event_Komut.veri_Gonder_Veri_Tipi == Veri_Gonder_Veri_Tipi.Constant_Data)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name + " <= " + DG_Data;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name + " <= " + DG_Data;
                                 else
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = Dugum_Tag_Name + " <= " + OlaySiniflari[i].olay_Event_Komut.veri_Gonder_Veri_Tipi.ToString();
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = Dugum_Tag_Name + " <= " + OlaySiniflari[i].olay_Event_Komut.veri_Gonder_Veri_Tipi.ToString();
                                 break;
                             case Olay_Event_Komut_Tipi.Open_Form:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = OlaySiniflari[i].olay_Event_Komut.FormAdi;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = OlaySiniflari[i].olay_Event_Komut.FormAdi;
                                 break;
                             case Olay_Event_Komut_Tipi.Wait:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = OlaySiniflari[i].olay_Event_Komut.Bekleme_Zamani.ToString() + " ms.";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = OlaySiniflari[i].olay_Event_Komut.Bekleme_Zamani.ToString() + " ms.";
                                 break;
                             case Olay_Event_Komut_Tipi.Display_Message:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = OlaySiniflari[i].olay_Event_Komut.Goruntulenecek_Mesaj;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = OlaySiniflari[i].olay_Event_Komut.Goruntulenecek_Mesaj;
                                 break;
                             case Olay_Event_Komut_Tipi.Run_Macro:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = OlaySiniflari[i].olay_Event_Komut.MakroAdi;
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = OlaySiniflari[i].olay_Event_Komut.MakroAdi;
                                 break;
                             case Olay_Event_Komut_Tipi.if_Condition:
                                 // An if_Condition step with any other data source keeps an empty
                                 // summary.
                                 if (OlaySiniflari[i].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Tag)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = If1_Tag_Name + "  " + OlaySiniflari[i].olay_Event_Komut.if_kosul_Sart_Tipi.ToString() + "  " + If2_Tag_Name;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = If1_Tag_Name + "  " + OlaySiniflari[i].olay_Event_Komut.if_kosul_Sart_Tipi.ToString() + "  " + If2_Tag_Name;
                                 if (OlaySiniflari[i].olay_Event_Komut.if_kosul_Veri_Kaynagi == if_Kosul_Veri_Kaynagi.Fixed_Value)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = If1_Tag_Name + "  " + OlaySiniflari[i].olay_Event_Komut.if_kosul_Sart_Tipi.ToString() + "  " + OlaySiniflari[i].olay_Event_Komut.if_Kosul_Sabit_Deger;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = If1_Tag_Name + "  " + OlaySiniflari[i].olay_Event_Komut.if_kosul_Sart_Tipi.ToString() + "  " + OlaySiniflari[i].olay_Event_Komut.if_Kosul_Sabit_Deger;
                                 break;
                             case Olay_Event_Komut_Tipi.Go_To_Step:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = OlaySiniflari[i].olay_Event_Komut.Adima_Git_Adim_No + ". Step";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = OlaySiniflari[i].olay_Event_Komut.Adima_Git_Adim_No + ". Step";
                                 break;
                             case Olay_Event_Komut_Tipi.End_Of_Step:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Enf of list>";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Enf of list>";
                                 break;
                             case Olay_Event_Komut_Tipi.Save_Recipe:
                                 // A Recete_GrupID of -1 means no group and leaves the summary
                                 // empty. Any other ID is looked up, and the name is read from the
                                 // result without a null check.
                                 if (OlaySiniflari[i].olay_Event_Komut.Recete_GrupID != -1)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
                                 break;
                             case Olay_Event_Komut_Tipi.New_Recipe:
                                 if (OlaySiniflari[i].olay_Event_Komut.Recete_GrupID != -1)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
                                 break;
                             case Olay_Event_Komut_Tipi.Delete_Recipe:
                                 if (OlaySiniflari[i].olay_Event_Komut.Recete_GrupID != -1)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
                                 break;
                             case Olay_Event_Komut_Tipi.Send_Recipe:
                                 if (OlaySiniflari[i].olay_Event_Komut.Recete_GrupID != -1)
-                                    dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
+                                    dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Group>:" + Nesne.Connect.Recete_Grubu_Getir(OlaySiniflari[i].olay_Event_Komut.Recete_GrupID).Recete_Grup_Adi;
                                 break;
                             case Olay_Event_Komut_Tipi.Send_SQL_Query:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "<Query Type>: " + OlaySiniflari[i].olay_Event_Komut.sQL_Sorgu_Tipi.ToString();
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = "<Query Type>: " + OlaySiniflari[i].olay_Event_Komut.sQL_Sorgu_Tipi.ToString();
                                 break;
                             default:
-                                dataGridView2.Rows[index].Cells["оперативная_пам_ть_диспетчера_задач"].Value = "";
+                                dataGridView2.Rows[index].Cells["Açıklama"].Value = "";
                                 break;
                         }
                     }
