@@ -76,7 +76,7 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
             {
                 if (HMI_Connect.tcpConnection != null)
                 {
-                    secenek = StringTable.CachedString1368() + HMI_Connect.tcpConnection.jg.Bitis.ToString() + StringTable.CachedString1369();
+                    secenek = StringTable.CachedString1368() + HMI_Connect.tcpConnection.mBlock.Bitis.ToString() + StringTable.CachedString1369();
 
                     ListViewItem itemTemp = new ListViewItem(secenek, 2.ToString());
                     // Only_TCP has a single area, tagged 1. In the other branches the Tag is the
@@ -89,10 +89,10 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
 
             else if (HMI_Connect.Haberlesme_Tipi == HMI_Kontrol.HaberlesmeTipi.Siemens_S7)
             {
-                for (int i = 0; i < HMI_Connect.s7Connection.hk.Count; i++)
+                for (int i = 0; i < HMI_Connect.s7Connection.DataBlocks.Count; i++)
                 {
-                    secenek = StringTable.GetString818() + HMI_Connect.s7Connection.hk[i].DBNo.ToString() +
-                        StringTable.CachedString1370() + HMI_Connect.s7Connection.hk[i].Bitis.ToString() +
+                    secenek = StringTable.GetString818() + HMI_Connect.s7Connection.DataBlocks[i].DBNo.ToString() +
+                        StringTable.CachedString1370() + HMI_Connect.s7Connection.DataBlocks[i].Bitis.ToString() +
                         StringTable.CachedString1369();
 
                     ListViewItem itemTemp = new ListViewItem(secenek, 1.ToString());
@@ -106,10 +106,10 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
             {
                 if (HMI_Connect.modbusConnection != null)
                 {
-                    for (int i = 0; i < HMI_Connect.modbusConnection.kv.Count; i++)
+                    for (int i = 0; i < HMI_Connect.modbusConnection.holdingRegisterBlocks.Count; i++)
                     {
-                        secenek = StringTable.GetString75() + HMI_Connect.modbusConnection.kv[i].OkumaBaslangic.ToString() +
-                        StringTable.CachedString1370() + HMI_Connect.modbusConnection.kv[i].OkumaAdedi.ToString() +
+                        secenek = StringTable.GetString75() + HMI_Connect.modbusConnection.holdingRegisterBlocks[i].OkumaBaslangic.ToString() +
+                        StringTable.CachedString1370() + HMI_Connect.modbusConnection.holdingRegisterBlocks[i].OkumaAdedi.ToString() +
                         StringTable.CachedString1371();
 
                         ListViewItem itemTemp = new ListViewItem(secenek, 3.ToString());
@@ -118,10 +118,10 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
                         this.listView.Items.Add(itemTemp);
                     }
 
-                    for (int i = 0; i < HMI_Connect.modbusConnection.kx.Count; i++)
+                    for (int i = 0; i < HMI_Connect.modbusConnection.coilBlocks.Count; i++)
                     {
-                        secenek = StringTable.GetString72() + HMI_Connect.modbusConnection.kx[i].OkumaBaslangic.ToString() +
-                        StringTable.CachedString1370() + HMI_Connect.modbusConnection.kx[i].OkumaAdedi.ToString() +
+                        secenek = StringTable.GetString72() + HMI_Connect.modbusConnection.coilBlocks[i].OkumaBaslangic.ToString() +
+                        StringTable.CachedString1370() + HMI_Connect.modbusConnection.coilBlocks[i].OkumaAdedi.ToString() +
                         StringTable.CachedString1372();
 
                         ListViewItem itemTemp = new ListViewItem(secenek, 3.ToString());
@@ -130,10 +130,10 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
                         this.listView.Items.Add(itemTemp);
                     }
 
-                    for (int i = 0; i < HMI_Connect.modbusConnection.kw.Count; i++)
+                    for (int i = 0; i < HMI_Connect.modbusConnection.discreteInputBlocks.Count; i++)
                     {
-                        secenek = StringTable.GetString69() + HMI_Connect.modbusConnection.kw[i].OkumaBaslangic.ToString() +
-                        StringTable.CachedString1370() + HMI_Connect.modbusConnection.kw[i].OkumaAdedi.ToString() +
+                        secenek = StringTable.GetString69() + HMI_Connect.modbusConnection.discreteInputBlocks[i].OkumaBaslangic.ToString() +
+                        StringTable.CachedString1370() + HMI_Connect.modbusConnection.discreteInputBlocks[i].OkumaAdedi.ToString() +
                         StringTable.CachedString1372();
 
                         ListViewItem itemTemp = new ListViewItem(secenek, 3.ToString());
