@@ -35,5 +35,4 @@ namespace EvnoTix.Genel_Formlar.Ayarlar { class _ns { } }
 namespace EvnoTix.Gibi_Tool_Kodlari { class _ns { } }
 namespace a { class bz { } }
 namespace Format_Manager { class bz { } }
-namespace Sharp7 { class S7Client { } }
 namespace EvnoTix.Genel_Formlar { enum LineKind { Tag, Array, Struct } }
