@@ -13,17 +13,17 @@ namespace Sharp7
     public class S7Client
     {
         /// <summary>TCP connection refused or timed out.</summary>
-        private const int errTCPConnect = 0x00010000;
+        private const int HataTcpBaglanti = 0x00010000;
         /// <summary>The PLC refused the ISO (COTP) connection request.</summary>
-        private const int errISOConnect = 0x00020000;
+        private const int HataIsoBaglanti = 0x00020000;
         /// <summary>Not connected, send or receive failed, or the reply did not fit the request.</summary>
-        private const int errConnectionBroken = 0x00030000;
+        private const int HataBaglantiKoptu = 0x00030000;
         /// <summary>The PLC refused the S7 setup-communication.</summary>
-        private const int errNegotiatePDU = 0x00040000;
+        private const int HataPduAnlasma = 0x00040000;
         /// <summary>The PLC rejected the job: error class and code in the low 16 bits.</summary>
-        private const int errJobRejected = 0x02000000;
+        private const int HataIsReddedildi = 0x02000000;
         /// <summary>The PLC rejected the item (missing DB, address out of range): item return code in the low byte.</summary>
-        private const int errItem = 0x01000000;
+        private const int HataAlan = 0x01000000;
 
         public int _LastError = 0;
         private TcpClient tcp;
@@ -47,7 +47,7 @@ namespace Sharp7
             {
                 tcp = new TcpClient();
                 if (!tcp.ConnectAsync(Address, 102).Wait(Timeout) || !tcp.Connected)
-                    return Fail(errTCPConnect);
+                    return Fail(HataTcpBaglanti);
                 tcp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, KeepAlive);
                 tcp.NoDelay = true;
                 stream = tcp.GetStream();
@@ -56,7 +56,7 @@ namespace Sharp7
             }
             catch (Exception)
             {
-                return Fail(errTCPConnect);
+                return Fail(HataTcpBaglanti);
             }
 
             // COTP connection request: calling TSAP 0x0100, called TSAP 0x01 (rack*0x20+slot),
@@ -70,21 +70,21 @@ namespace Sharp7
             }
             catch (Exception)
             {
-                return Fail(errISOConnect);
+                return Fail(HataIsoBaglanti);
             }
             if (cc == null || cc.Length < 2 || (cc[1] & 0xF0) != 0xD0)
-                return Fail(errISOConnect);
+                return Fail(HataIsoBaglanti);
 
             // Setup communication: one job at a time each way, PDU of 480 bytes asked.
             byte[] reply = Exchange(new byte[] { 0xF0, 0, 0, 1, 0, 1, 0x01, 0xE0 }, new byte[0]);
             if (reply == null)
-                return Fail(errNegotiatePDU);
+                return Fail(HataPduAnlasma);
             int err = HeaderError(reply);
             if (err != 0 || reply.Length < 20 || reply[12] != 0xF0)
-                return Fail(errNegotiatePDU);
+                return Fail(HataPduAnlasma);
             pduLength = (reply[18] << 8) | reply[19];
             if (pduLength <= 28)
-                return Fail(errNegotiatePDU);
+                return Fail(HataPduAnlasma);
             return _LastError = 0;
         }
 
@@ -111,7 +111,7 @@ namespace Sharp7
             while (done < Size)
             {
                 if (!Connected)
-                    return Fail(errConnectionBroken);
+                    return Fail(HataBaglantiKoptu);
                 int n = Math.Min(chunk, Size - done);
                 byte[] param = new byte[14];
                 param[0] = 0x04;
@@ -126,7 +126,7 @@ namespace Sharp7
                 if (reply.Length < 18 || reply[12] != 0x04)
                     return Broken();
                 if (reply[14] != 0xFF)
-                    return Fail(errItem | reply[14]);
+                    return Fail(HataAlan | reply[14]);
                 int bits = (reply[16] << 8) | reply[17];
                 int got = (reply[15] == 0x04) ? bits / 8 : bits;
                 if (got != n || reply.Length < 18 + n)
@@ -145,7 +145,7 @@ namespace Sharp7
             while (done < Size)
             {
                 if (!Connected)
-                    return Fail(errConnectionBroken);
+                    return Fail(HataBaglantiKoptu);
                 int n = Math.Min(chunk, Size - done);
                 byte[] param = new byte[14];
                 param[0] = 0x05;
@@ -165,7 +165,7 @@ namespace Sharp7
                 if (reply.Length < 15 || reply[12] != 0x05)
                     return Broken();
                 if (reply[14] != 0xFF)
-                    return Fail(errItem | reply[14]);
+                    return Fail(HataAlan | reply[14]);
                 done += n;
             }
             return _LastError = 0;
@@ -253,18 +253,18 @@ namespace Sharp7
         private static int HeaderError(byte[] s7)
         {
             int ec = (s7[10] << 8) | s7[11];
-            return ec == 0 ? 0 : errJobRejected | ec;
+            return ec == 0 ? 0 : HataIsReddedildi | ec;
         }
 
         private int Broken()
         {
             Disconnect();
-            return _LastError = errConnectionBroken;
+            return _LastError = HataBaglantiKoptu;
         }
 
         private int Fail(int code)
         {
-            if (code == errTCPConnect || code == errISOConnect || code == errNegotiatePDU)
+            if (code == HataTcpBaglanti || code == HataIsoBaglanti || code == HataPduAnlasma)
                 Disconnect();
             return _LastError = code;
         }
