@@ -30,5 +30,4 @@ namespace EvnoTix.CS_HMI_Tanımlamalar { class _ns { } }
 namespace EvnoTix.KaynakDosyalari { class _ns { } }
 namespace a { class bz { } }
 namespace Format_Manager { class bz { } }
-namespace Sharp7 { class S7Client { } }
 namespace EvnoTix.Genel_Formlar { enum LineKind { Tag, Array, Struct } }
