@@ -1,5 +1,3 @@
-using EvnoTix.Resources;
-
 namespace EvnoTix.Genel_Formlar
 {
     partial class _Tag_Secimi_Form

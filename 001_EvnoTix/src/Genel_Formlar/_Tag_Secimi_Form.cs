@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EvnoTix.HMI_Kontrol;
-using EvnoTix.Resources;
 
 namespace EvnoTix.Genel_Formlar
 {

@@ -1,3 +1,5 @@
+using b = EvnoTix.Resimler.TR;
+
 namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 {
     partial class Recete_Tanimlama_Form

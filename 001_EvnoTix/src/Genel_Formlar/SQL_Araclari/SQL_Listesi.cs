@@ -2,6 +2,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari {
     using System;
     using System.Collections;
     using System.Windows.Forms;
+    using b = EvnoTix.Resimler.TR;
     
     
     /// <summary>

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using EvnoTix.HMI_Kontrol;
 using System.Runtime.InteropServices;
 using System.Drawing.Drawing2D;
-using EvnoTix.Res;
 
 namespace EvnoTix.Genel_Formlar.Secim_Araclari
 {

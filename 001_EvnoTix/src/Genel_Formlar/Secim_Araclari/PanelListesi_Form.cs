@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvnoTix.HMI_Kontrol;
 using System.Drawing.Drawing2D;
-using EvnoTix.Res;
 using System.Runtime.InteropServices;
 using System.Collections;
 
