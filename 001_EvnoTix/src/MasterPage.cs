@@ -589,7 +589,7 @@ namespace EvnoTix
             this.hmI_Connect1.PLC_IP = "203.0.113.1";
             this.hmI_Connect1.PLC_Rack = 0;
             this.hmI_Connect1.PLC_Slot = 0;
-            this.hmI_Connect1.PLC_Tipi = PLCTipi.S7_1200;
+            this.hmI_Connect1.siemens_PLC_Tipi = PLCTipi.S7_1200;
             this.hmI_Connect1.PLC_Veri_Alma_Hizi = 100;
             this.hmI_Connect1.Proje_Adi = "HMI_1240";
             this.hmI_Connect1.Projedeki_Form_Listesi = new string[] {

@@ -327,7 +327,7 @@ namespace EvnoTix.HMI_Kontrol
         ~HMI_Connect()
         {
             Form form = Tools.Nesnenin_Bulundugu_Form(this);
-            if (form != null && form.Name == "MasterForm") Tools._MasterPage = null;
+            if (form != null && form.Name == "MasterPage") Tools._MasterPage = null;
             Baglantilari_Kapat();
         }
 
@@ -570,7 +570,7 @@ namespace EvnoTix.HMI_Kontrol
             try
             {
                 if (Tools.Nesnenin_Bulundugu_Form(this) != null)
-                    if (Tools.Nesnenin_Bulundugu_Form(this).Name == "MasterForm")
+                    if (Tools.Nesnenin_Bulundugu_Form(this).Name == "MasterPage")
                         if (Tools._MasterPage != null) { Tools._MasterPage = Tools.Nesnenin_Bulundugu_Form(this); }
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
@@ -1673,7 +1673,7 @@ namespace EvnoTix.HMI_Kontrol
                         #region Masterform
 
                         if (Tools.Nesnenin_Bulundugu_Form(this) != null)
-                            if (Tools.Nesnenin_Bulundugu_Form(this).Name == "MasterForm") { Tools._MasterPage = Tools.Nesnenin_Bulundugu_Form(this); }
+                            if (Tools.Nesnenin_Bulundugu_Form(this).Name == "MasterPage") { Tools._MasterPage = Tools.Nesnenin_Bulundugu_Form(this); }
                         #endregion
 
                     }
@@ -1743,7 +1743,7 @@ namespace EvnoTix.HMI_Kontrol
                 {
                     if (Tools.Nesnenin_Bulundugu_Form(this) != null)
                         if (Tools.Nesnenin_Bulundugu_Form(this).Name != null)
-                            if (Tools.Nesnenin_Bulundugu_Form(this).Name == "MasterForm")
+                            if (Tools.Nesnenin_Bulundugu_Form(this).Name == "MasterPage")
                             {
                                 Tools._MasterPage = Tools.Nesnenin_Bulundugu_Form(this);
                                 Tools.MasterPage_Connect_Kaydet(this);
@@ -3374,10 +3374,10 @@ namespace EvnoTix.HMI_Kontrol
 
         #region S7
 
-        private Siemens_PLCTipi _siemens_PLC_Tipi = Siemens_PLCTipi.S7_1200;
+        private PLCTipi _siemens_PLC_Tipi = PLCTipi.S7_1200;
 
         [ParenthesizePropertyName(true), Browsable(true), Category("PLC Bilgileri")]
-        public Siemens_PLCTipi siemens_PLC_Tipi
+        public PLCTipi siemens_PLC_Tipi
         {
             get { return _siemens_PLC_Tipi; }
             set { _siemens_PLC_Tipi = value; }
@@ -3997,7 +3997,7 @@ namespace EvnoTix.HMI_Kontrol
             #endregion
             #region PLC_Bilgileri
 
-            public Siemens_PLCTipi siemens_PLC_Tipi
+            public PLCTipi siemens_PLC_Tipi
             {
                 get { return l_Actionlist_hmiConnect.siemens_PLC_Tipi; }
                 set { GetPropertyByName("siemens_PLC_Tipi").SetValue(l_Actionlist_hmiConnect, value); m_ActionUIService.Refresh(this.Component); }

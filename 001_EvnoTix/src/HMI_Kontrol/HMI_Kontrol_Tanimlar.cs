@@ -11,7 +11,6 @@ namespace EvnoTix
 namespace EvnoTix.HMI_Kontrol
 {
     public enum HaberlesmeTipi : int { Siemens_S7, Only_TCP, Modbus_TCP }
-    public enum Siemens_PLCTipi : int { S7_1200 }
 }
 
 namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
