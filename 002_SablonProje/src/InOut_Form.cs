@@ -86,7 +86,7 @@ namespace Sablon_Proje
             this.hmI_Label3.BorderTipi = EvnoTix.Border_Tipi.Acik;
             this.hmI_Label3.Connect_Form_Adi = "MasterPage";
             this.hmI_Label3.Connect_Name = "hmI_Connect_General";
-            this.hmI_Label3.Connect_Nesne_ID = "1559595546";
+            this.hmI_Label3.Connect_Nesne_ID = "1";
             this.hmI_Label3.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal2.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal2.Connect_Nesne_Adi = "hmI_Connect_Genel";
@@ -157,7 +157,7 @@ namespace Sablon_Proje
             this.hmI_Label2.BorderTipi = EvnoTix.Border_Tipi.Acik;
             this.hmI_Label2.Connect_Form_Adi = "MasterPage";
             this.hmI_Label2.Connect_Name = "hmI_Connect_General";
-            this.hmI_Label2.Connect_Nesne_ID = "1559595546";
+            this.hmI_Label2.Connect_Nesne_ID = "1";
             this.hmI_Label2.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal3.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal3.Connect_Nesne_Adi = "hmI_Connect_Genel";

@@ -65,7 +65,7 @@ namespace Sablon_Proje
             this.hmI_Security1.BorderSize = 0;
             this.hmI_Security1.Connect_Form_Adi = "MasterPage";
             this.hmI_Security1.Connect_Name = "hmI_Connect_General";
-            this.hmI_Security1.Connect_Nesne_ID = "1559595546";
+            this.hmI_Security1.Connect_Nesne_ID = "1";
             this.hmI_Security1.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal2.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal2.Connect_Nesne_Adi = "hmI_Connect_Genel";

@@ -141,7 +141,7 @@ namespace Sablon_Proje
             this.hmI_Button2.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button2.Connect_Form_Adi = "MasterPage";
             this.hmI_Button2.Connect_Name = "hmI_Connect_General";
-            this.hmI_Button2.Connect_Nesne_ID = "1559595546";
+            this.hmI_Button2.Connect_Nesne_ID = "1";
             this.hmI_Button2.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal1.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal1.Connect_Nesne_Adi = "hmI_Connect_Genel";
@@ -316,7 +316,7 @@ namespace Sablon_Proje
             this.hmI_Button_Login.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Login.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Login.Connect_Name = "hmI_Connect_General";
-            this.hmI_Button_Login.Connect_Nesne_ID = "1559595546";
+            this.hmI_Button_Login.Connect_Nesne_ID = "1";
             this.hmI_Button_Login.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal2.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal2.Connect_Nesne_Adi = "hmI_Connect_Genel";
@@ -491,7 +491,7 @@ namespace Sablon_Proje
             this.hmI_Button_Guvenlik.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Guvenlik.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Guvenlik.Connect_Name = "hmI_Connect_General";
-            this.hmI_Button_Guvenlik.Connect_Nesne_ID = "1559595546";
+            this.hmI_Button_Guvenlik.Connect_Nesne_ID = "1";
             this.hmI_Button_Guvenlik.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal3.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal3.Connect_Nesne_Adi = "hmI_Connect_Genel";
@@ -661,7 +661,7 @@ namespace Sablon_Proje
             this.hmI_Button1.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button1.Connect_Form_Adi = "MasterPage";
             this.hmI_Button1.Connect_Name = "hmI_Connect_General";
-            this.hmI_Button1.Connect_Nesne_ID = "1559595546";
+            this.hmI_Button1.Connect_Nesne_ID = "1";
             this.hmI_Button1.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal4.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal4.Connect_Nesne_Adi = "hmI_Connect_Genel";
@@ -835,7 +835,7 @@ namespace Sablon_Proje
             this.hmI_Button_Ayarlar.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Ayarlar.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Ayarlar.Connect_Name = "hmI_Connect_General";
-            this.hmI_Button_Ayarlar.Connect_Nesne_ID = "1559595546";
+            this.hmI_Button_Ayarlar.Connect_Nesne_ID = "1";
             this.hmI_Button_Ayarlar.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal5.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal5.Connect_Nesne_Adi = "hmI_Connect_Genel";
@@ -1005,7 +1005,7 @@ namespace Sablon_Proje
             this.hmI_Button_Kapat.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Kapat.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Kapat.Connect_Name = "hmI_Connect_General";
-            this.hmI_Button_Kapat.Connect_Nesne_ID = "1559595546";
+            this.hmI_Button_Kapat.Connect_Nesne_ID = "1";
             this.hmI_Button_Kapat.Connect_Nesnesi_MasterPage_de = true;
             hmI_Connect_Sanal6.Bulundugu_Form_Adi = "MasterPage";
             hmI_Connect_Sanal6.Connect_Nesne_Adi = "hmI_Connect_Genel";
