@@ -83,7 +83,7 @@ namespace Sablon_Proje
             this.hmI_Label3.BackColor = System.Drawing.Color.Brown;
             this.hmI_Label3.BorderColor = System.Drawing.Color.Black;
             this.hmI_Label3.BorderSize = 0;
-            this.hmI_Label3.BorderTipi = EvnoTix.Border_Tipi.Acik;
+            this.hmI_Label3.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Label3.Connect_Form_Adi = "MasterPage";
             this.hmI_Label3.Connect_Name = "hmI_Connect_General";
             this.hmI_Label3.Connect_Nesne_ID = "1";
@@ -144,17 +144,17 @@ namespace Sablon_Proje
         textDegeri5};
             this.hmI_Label3.statikText = statikText2;
             this.hmI_Label3.TabIndex = 10;
-            this.hmI_Label3.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.Aktif;
+            this.hmI_Label3.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.Duzenleyiciyi_Ac;
             this.hmI_Label3.Text = "ÇIKIŞLAR";
             this.hmI_Label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.hmI_Label3.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma;
+            this.hmI_Label3.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 
             // hmI_Label2
             // 
             this.hmI_Label2.BackColor = System.Drawing.Color.DarkTurquoise;
             this.hmI_Label2.BorderColor = System.Drawing.Color.Black;
             this.hmI_Label2.BorderSize = 0;
-            this.hmI_Label2.BorderTipi = EvnoTix.Border_Tipi.Acik;
+            this.hmI_Label2.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Label2.Connect_Form_Adi = "MasterPage";
             this.hmI_Label2.Connect_Name = "hmI_Connect_General";
             this.hmI_Label2.Connect_Nesne_ID = "1";
@@ -211,10 +211,10 @@ namespace Sablon_Proje
         textDegeri7};
             this.hmI_Label2.statikText = statikText3;
             this.hmI_Label2.TabIndex = 11;
-            this.hmI_Label2.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.Aktif;
+            this.hmI_Label2.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.Duzenleyiciyi_Ac;
             this.hmI_Label2.Text = "GİRİŞLER";
             this.hmI_Label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.hmI_Label2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma;
+            this.hmI_Label2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 
             // hmI_IOList1
             // 
@@ -224,7 +224,7 @@ namespace Sablon_Proje
             this.hmI_IOList1.AllowUserToResizeRows = false;
             this.hmI_IOList1.BorderColor = System.Drawing.Color.Black;
             this.hmI_IOList1.BorderSize = 1;
-            this.hmI_IOList1.BorderTipi = EvnoTix.Border_Tipi.Acik;
+            this.hmI_IOList1.BorderTipi = EvnoTix.Border_Tipi.Solid;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -264,7 +264,7 @@ namespace Sablon_Proje
             this.hmI_IOList1.TagID =  - 100;
             this.hmI_IOList1.Text = null;
             this.hmI_IOList1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.hmI_IOList1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma;
+            this.hmI_IOList1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 
             // hmI_IOList2
             // 
@@ -274,7 +274,7 @@ namespace Sablon_Proje
             this.hmI_IOList2.AllowUserToResizeRows = false;
             this.hmI_IOList2.BorderColor = System.Drawing.Color.Black;
             this.hmI_IOList2.BorderSize = 1;
-            this.hmI_IOList2.BorderTipi = EvnoTix.Border_Tipi.Acik;
+            this.hmI_IOList2.BorderTipi = EvnoTix.Border_Tipi.Solid;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -314,7 +314,7 @@ namespace Sablon_Proje
             this.hmI_IOList2.TagID = -100;
             this.hmI_IOList2.Text = null;
             this.hmI_IOList2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.hmI_IOList2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma;
+            this.hmI_IOList2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 
             // InOut_Form
             // 

@@ -114,7 +114,7 @@ namespace Sablon_Proje
             this.hmI_Security1.Name = "hmI_Security1";
             this.hmI_Security1.Size = new System.Drawing.Size(662, 373);
             this.hmI_Security1.TabIndex = 149;
-            this.hmI_Security1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma;
+            this.hmI_Security1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 
             // Security_Form
             // 

@@ -137,7 +137,7 @@ namespace Sablon_Proje
             this.hmI_Button2.BorderColor = System.Drawing.Color.DarkGray;
             this.hmI_Button2.BorderSize = 2;
             this.hmI_Button2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.hmI_Button2.BorderTipi = EvnoTix.Border_Tipi.Normal;
+            this.hmI_Button2.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Button2.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button2.Connect_Form_Adi = "MasterPage";
             this.hmI_Button2.Connect_Name = "hmI_Connect_General";
@@ -201,7 +201,7 @@ namespace Sablon_Proje
             event_Command1.Adima_Git_Adim_No = -1;
             event_Command1.Bekleme_Zamani = 500;
             event_Command1.DilID = 2;
-            event_Command1.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show;
+            event_Command1.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show_In_Panel;
             event_Command1.FormAdi = "";
             event_Command1.Goruntulenecek_Mesaj = "";
             event_Command1.if_Kosul_1_Tag_ID = -100;
@@ -212,7 +212,7 @@ namespace Sablon_Proje
             event_Command1.if_Kosul_TrueDurumunda_Adim_No = -1;
             event_Command1.if_kosul_Veri_Kaynagi = EvnoTix.HMI_Kontrol.if_Kosul_Veri_Kaynagi.Sabit_Deger;
             event_Command1.MakroAdi = "";
-            event_Command1.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Logout;
+            event_Command1.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.LogOut;
             event_Command1.PanelAdi = "";
             event_Command1.Panelin_Bulundugu_Parent_FormAdi = "";
             event_Command1.Recete_Gonder_Mesaj = "Recipe Sent Successfully";
@@ -283,7 +283,7 @@ namespace Sablon_Proje
             event_Command1.veri_Gonder_Veri_Tipi = EvnoTix.HMI_Kontrol.Veri_Gonder_Veri_Tipi.Sabit_Deger;
             event_Command1.VeriGonder_GonderilecekVeri = 0;
             olay_Sinifi1.olay_Event_Komut = event_Command1;
-            olay_Sinifi1.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.Click;
+            olay_Sinifi1.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.OnClick;
             this.hmI_Button2.olayListesi = new EvnoTix.HMI_Kontrol.Olay_Sinifi[] {
         olay_Sinifi1};
             this.hmI_Button2.resim_Konumlandirma = EvnoTix.Resim_Konumlandirma.Normal;
@@ -302,7 +302,7 @@ namespace Sablon_Proje
             this.hmI_Button2.Text = "Log Out";
             this.hmI_Button2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.hmI_Button2.UseVisualStyleBackColor = false;
-            this.hmI_Button2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma_Yazma;
+            this.hmI_Button2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             this.hmI_Button2.yetkili_Kullanici_Listesi = null;
             this.hmI_Button2.yetkili_Kullanici_Secim_Tipi = EvnoTix.HMI_Kontrol.Yetkili_Kullanici_Secim_Tipi.Tum_Kullanicilar;
             // 
@@ -312,7 +312,7 @@ namespace Sablon_Proje
             this.hmI_Button_Login.BorderColor = System.Drawing.Color.DarkGray;
             this.hmI_Button_Login.BorderSize = 2;
             this.hmI_Button_Login.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.hmI_Button_Login.BorderTipi = EvnoTix.Border_Tipi.Normal;
+            this.hmI_Button_Login.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Button_Login.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Login.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Login.Connect_Name = "hmI_Connect_General";
@@ -376,7 +376,7 @@ namespace Sablon_Proje
             event_Command2.Adima_Git_Adim_No = -1;
             event_Command2.Bekleme_Zamani = 500;
             event_Command2.DilID = 2;
-            event_Command2.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show;
+            event_Command2.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show_In_Panel;
             event_Command2.FormAdi = "";
             event_Command2.Goruntulenecek_Mesaj = "";
             event_Command2.if_Kosul_1_Tag_ID = -100;
@@ -458,7 +458,7 @@ namespace Sablon_Proje
             event_Command2.veri_Gonder_Veri_Tipi = EvnoTix.HMI_Kontrol.Veri_Gonder_Veri_Tipi.Sabit_Deger;
             event_Command2.VeriGonder_GonderilecekVeri = 0;
             olay_Sinifi2.olay_Event_Komut = event_Command2;
-            olay_Sinifi2.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.Click;
+            olay_Sinifi2.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.OnClick;
             this.hmI_Button_Login.olayListesi = new EvnoTix.HMI_Kontrol.Olay_Sinifi[] {
         olay_Sinifi2};
             this.hmI_Button_Login.resim_Konumlandirma = EvnoTix.Resim_Konumlandirma.Normal;
@@ -477,7 +477,7 @@ namespace Sablon_Proje
             this.hmI_Button_Login.Text = "Log in";
             this.hmI_Button_Login.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.hmI_Button_Login.UseVisualStyleBackColor = false;
-            this.hmI_Button_Login.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma_Yazma;
+            this.hmI_Button_Login.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             this.hmI_Button_Login.yetkili_Kullanici_Listesi = null;
             this.hmI_Button_Login.yetkili_Kullanici_Secim_Tipi = EvnoTix.HMI_Kontrol.Yetkili_Kullanici_Secim_Tipi.Tum_Kullanicilar;
             // 
@@ -487,7 +487,7 @@ namespace Sablon_Proje
             this.hmI_Button_Guvenlik.BorderColor = System.Drawing.Color.DarkGray;
             this.hmI_Button_Guvenlik.BorderSize = 2;
             this.hmI_Button_Guvenlik.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.hmI_Button_Guvenlik.BorderTipi = EvnoTix.Border_Tipi.Normal;
+            this.hmI_Button_Guvenlik.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Button_Guvenlik.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Guvenlik.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Guvenlik.Connect_Name = "hmI_Connect_General";
@@ -546,7 +546,7 @@ namespace Sablon_Proje
             event_Command3.Adima_Git_Adim_No = -1;
             event_Command3.Bekleme_Zamani = 500;
             event_Command3.DilID = 2;
-            event_Command3.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show;
+            event_Command3.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show_In_Panel;
             event_Command3.FormAdi = "Security_Form";
             event_Command3.Goruntulenecek_Mesaj = "";
             event_Command3.if_Kosul_1_Tag_ID = -100;
@@ -557,7 +557,7 @@ namespace Sablon_Proje
             event_Command3.if_Kosul_TrueDurumunda_Adim_No = -1;
             event_Command3.if_kosul_Veri_Kaynagi = EvnoTix.HMI_Kontrol.if_Kosul_Veri_Kaynagi.Sabit_Deger;
             event_Command3.MakroAdi = "";
-            event_Command3.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Panelde_Form_Ac;
+            event_Command3.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Open_Form;
             event_Command3.PanelAdi = "hmI_PanelForm";
             event_Command3.Panelin_Bulundugu_Parent_FormAdi = "MasterPage";
             event_Command3.Recete_Gonder_Mesaj = "Recipe Sent Successfully";
@@ -628,7 +628,7 @@ namespace Sablon_Proje
             event_Command3.veri_Gonder_Veri_Tipi = EvnoTix.HMI_Kontrol.Veri_Gonder_Veri_Tipi.Sabit_Deger;
             event_Command3.VeriGonder_GonderilecekVeri = 0;
             olay_Sinifi3.olay_Event_Komut = event_Command3;
-            olay_Sinifi3.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.Click;
+            olay_Sinifi3.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.OnClick;
             this.hmI_Button_Guvenlik.olayListesi = new EvnoTix.HMI_Kontrol.Olay_Sinifi[] {
         olay_Sinifi3};
             this.hmI_Button_Guvenlik.resim_Konumlandirma = EvnoTix.Resim_Konumlandirma.Normal;
@@ -647,7 +647,7 @@ namespace Sablon_Proje
             this.hmI_Button_Guvenlik.Text = "Güvenlik Sayfası";
             this.hmI_Button_Guvenlik.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.hmI_Button_Guvenlik.UseVisualStyleBackColor = false;
-            this.hmI_Button_Guvenlik.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma_Yazma;
+            this.hmI_Button_Guvenlik.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             this.hmI_Button_Guvenlik.yetkili_Kullanici_Listesi = null;
             this.hmI_Button_Guvenlik.yetkili_Kullanici_Secim_Tipi = EvnoTix.HMI_Kontrol.Yetkili_Kullanici_Secim_Tipi.Tum_Kullanicilar;
             // 
@@ -657,7 +657,7 @@ namespace Sablon_Proje
             this.hmI_Button1.BorderColor = System.Drawing.Color.DarkGray;
             this.hmI_Button1.BorderSize = 2;
             this.hmI_Button1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.hmI_Button1.BorderTipi = EvnoTix.Border_Tipi.Normal;
+            this.hmI_Button1.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Button1.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button1.Connect_Form_Adi = "MasterPage";
             this.hmI_Button1.Connect_Name = "hmI_Connect_General";
@@ -720,7 +720,7 @@ namespace Sablon_Proje
             event_Command4.Adima_Git_Adim_No = -1;
             event_Command4.Bekleme_Zamani = 500;
             event_Command4.DilID = 1;
-            event_Command4.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show;
+            event_Command4.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show_In_Panel;
             event_Command4.FormAdi = "";
             event_Command4.Goruntulenecek_Mesaj = "";
             event_Command4.if_Kosul_1_Tag_ID = -100;
@@ -731,7 +731,7 @@ namespace Sablon_Proje
             event_Command4.if_Kosul_TrueDurumunda_Adim_No = -1;
             event_Command4.if_kosul_Veri_Kaynagi = EvnoTix.HMI_Kontrol.if_Kosul_Veri_Kaynagi.Sabit_Deger;
             event_Command4.MakroAdi = "";
-            event_Command4.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Dil_Degistir;
+            event_Command4.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Change_Language;
             event_Command4.PanelAdi = "";
             event_Command4.Panelin_Bulundugu_Parent_FormAdi = "";
             event_Command4.Recete_Gonder_Mesaj = "Recipe Sent Successfully";
@@ -802,7 +802,7 @@ namespace Sablon_Proje
             event_Command4.veri_Gonder_Veri_Tipi = EvnoTix.HMI_Kontrol.Veri_Gonder_Veri_Tipi.Sabit_Deger;
             event_Command4.VeriGonder_GonderilecekVeri = 0;
             olay_Sinifi4.olay_Event_Komut = event_Command4;
-            olay_Sinifi4.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.Click;
+            olay_Sinifi4.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.OnClick;
             this.hmI_Button1.olayListesi = new EvnoTix.HMI_Kontrol.Olay_Sinifi[] {
         olay_Sinifi4};
             this.hmI_Button1.resim_Konumlandirma = EvnoTix.Resim_Konumlandirma.Normal;
@@ -821,7 +821,7 @@ namespace Sablon_Proje
             this.hmI_Button1.Text = "Default";
             this.hmI_Button1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.hmI_Button1.UseVisualStyleBackColor = false;
-            this.hmI_Button1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma_Yazma;
+            this.hmI_Button1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             this.hmI_Button1.yetkili_Kullanici_Listesi = null;
             this.hmI_Button1.yetkili_Kullanici_Secim_Tipi = EvnoTix.HMI_Kontrol.Yetkili_Kullanici_Secim_Tipi.Tum_Kullanicilar;
             // 
@@ -831,7 +831,7 @@ namespace Sablon_Proje
             this.hmI_Button_Ayarlar.BorderColor = System.Drawing.Color.DarkGray;
             this.hmI_Button_Ayarlar.BorderSize = 2;
             this.hmI_Button_Ayarlar.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.hmI_Button_Ayarlar.BorderTipi = EvnoTix.Border_Tipi.Normal;
+            this.hmI_Button_Ayarlar.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Button_Ayarlar.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Ayarlar.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Ayarlar.Connect_Name = "hmI_Connect_General";
@@ -890,7 +890,7 @@ namespace Sablon_Proje
             event_Command5.Adima_Git_Adim_No = -1;
             event_Command5.Bekleme_Zamani = 500;
             event_Command5.DilID = 1;
-            event_Command5.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show;
+            event_Command5.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show_In_Panel;
             event_Command5.FormAdi = "";
             event_Command5.Goruntulenecek_Mesaj = "";
             event_Command5.if_Kosul_1_Tag_ID = -100;
@@ -901,7 +901,7 @@ namespace Sablon_Proje
             event_Command5.if_Kosul_TrueDurumunda_Adim_No = -1;
             event_Command5.if_kosul_Veri_Kaynagi = EvnoTix.HMI_Kontrol.if_Kosul_Veri_Kaynagi.Sabit_Deger;
             event_Command5.MakroAdi = "";
-            event_Command5.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Dil_Degistir;
+            event_Command5.olay_Komut_Tipi = EvnoTix.HMI_Kontrol.Olay_Event_Komut_Tipi.Change_Language;
             event_Command5.PanelAdi = "";
             event_Command5.Panelin_Bulundugu_Parent_FormAdi = "";
             event_Command5.Recete_Gonder_Mesaj = "Recipe Sent Successfully";
@@ -972,7 +972,7 @@ namespace Sablon_Proje
             event_Command5.veri_Gonder_Veri_Tipi = EvnoTix.HMI_Kontrol.Veri_Gonder_Veri_Tipi.Sabit_Deger;
             event_Command5.VeriGonder_GonderilecekVeri = 0;
             olay_Sinifi5.olay_Event_Komut = event_Command5;
-            olay_Sinifi5.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.Click;
+            olay_Sinifi5.olay_Tipi = EvnoTix.HMI_Kontrol.Olay_Tipi.OnClick;
             this.hmI_Button_Ayarlar.olayListesi = new EvnoTix.HMI_Kontrol.Olay_Sinifi[] {
         olay_Sinifi5};
             this.hmI_Button_Ayarlar.resim_Konumlandirma = EvnoTix.Resim_Konumlandirma.Normal;
@@ -991,7 +991,7 @@ namespace Sablon_Proje
             this.hmI_Button_Ayarlar.Text = "İngilizce";
             this.hmI_Button_Ayarlar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.hmI_Button_Ayarlar.UseVisualStyleBackColor = false;
-            this.hmI_Button_Ayarlar.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma_Yazma;
+            this.hmI_Button_Ayarlar.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             this.hmI_Button_Ayarlar.yetkili_Kullanici_Listesi = null;
             this.hmI_Button_Ayarlar.yetkili_Kullanici_Secim_Tipi = EvnoTix.HMI_Kontrol.Yetkili_Kullanici_Secim_Tipi.Tum_Kullanicilar;
             // 
@@ -1001,7 +1001,7 @@ namespace Sablon_Proje
             this.hmI_Button_Kapat.BorderColor = System.Drawing.Color.DarkGray;
             this.hmI_Button_Kapat.BorderSize = 2;
             this.hmI_Button_Kapat.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.hmI_Button_Kapat.BorderTipi = EvnoTix.Border_Tipi.Normal;
+            this.hmI_Button_Kapat.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmI_Button_Kapat.button_Style = EvnoTix.Button_Style.Resimli;
             this.hmI_Button_Kapat.Connect_Form_Adi = "MasterPage";
             this.hmI_Button_Kapat.Connect_Name = "hmI_Connect_General";
@@ -1079,7 +1079,7 @@ namespace Sablon_Proje
             this.hmI_Button_Kapat.Text = "Bilgisayarı Kapat";
             this.hmI_Button_Kapat.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.hmI_Button_Kapat.UseVisualStyleBackColor = false;
-            this.hmI_Button_Kapat.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Okuma_Yazma;
+            this.hmI_Button_Kapat.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             this.hmI_Button_Kapat.yetkili_Kullanici_Listesi = null;
             this.hmI_Button_Kapat.yetkili_Kullanici_Secim_Tipi = EvnoTix.HMI_Kontrol.Yetkili_Kullanici_Secim_Tipi.Tum_Kullanicilar;
             this.hmI_Button_Kapat.Click += new System.EventHandler(this.hmI_Button_Kapat_Click);
