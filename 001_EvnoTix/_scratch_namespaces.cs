@@ -17,23 +17,18 @@ namespace EvnoTix.Designer.Nodes { class _ns { } }
 namespace EvnoTix.Designer.Gorsel_Araclar { class _ns { } }
 namespace EvnoTix.Designer.EvnoTix_Control_Library { class Resources { } }
 namespace EvnoTix.Genel_Formlar.Display { class _ns { } }
-namespace EvnoTix.HMI_Kontrol { class SolraRoLocalizedString { } }
 namespace EvnoTix.Veri_Tabani { class _ns { } }
 namespace EvnoTix.Genel_Formlar.Connect_Ozellikleri { class _ns { } }
 namespace EvnoTix.SolraRo_UserControls { class _ns { } }
-namespace EvnoTix.Language { class SolraRo_StringData { } }
 namespace EvnoTix.Array_Islemleri { class _ns { } }
 namespace EvnoTix.Ayar_Araclari { class _ns { } }
 namespace EvnoTix.Serilestirme_Formatlari { class _ns { } }
 namespace EvnoTix.MySql { class _ns { } }
 namespace EvnoTix.Resimler { class TR { } }
-namespace hmi_dil_taniticisi { class Kullanilan_Dil { } }
 namespace EvnoTix.CS_HMI_Kod { class _ns { } }
 namespace EvnoTix.CS_HMI_Tanımlamalar { class _ns { } }
 namespace EvnoTix.KaynakDosyalari { class _ns { } }
 namespace EvnoTix.Genel_Formlar.Ayarlar { class _ns { } }
 namespace EvnoTix.Gibi_Tool_Kodlari { class _ns { } }
-namespace a { class bz { } }
-namespace Format_Manager { class bz { } }
 namespace Sharp7 { class S7Client { } }
 namespace EvnoTix.Genel_Formlar { enum LineKind { Tag, Array, Struct } }

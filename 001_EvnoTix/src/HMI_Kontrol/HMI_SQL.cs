@@ -12,11 +12,11 @@ using EvnoTix;
 using System.Threading;
 using EvnoTix.MySql;
 using System.Windows.Forms.Design;
-using a = hmi_dil_taniticisi.Kullanilan_Dil;
 using b = EvnoTix.Resimler.TR;
 
 namespace EvnoTix.HMI_Kontrol
 {
+    using a = hmi_dil_taniticisi.Kullanilan_Dil;
     [Designer(typeof(HMI_SQL_Designer)), ToolboxItem(true), Browsable(false),RefreshProperties(RefreshProperties.None)]
     public partial class HMI_SQL : PictureBox, ISolraRo_Control
     {

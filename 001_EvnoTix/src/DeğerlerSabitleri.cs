@@ -1,0 +1,26 @@
+// The texts this holder stands for are not in the repository. Each member returns its own
+// name as a placeholder, the same every time.
+// BOSTANIM names the empty text and is empty.
+// XML_VeriTabani compares ALANADI, SATIRIDSABIT and SUTUNLARALANASI with names it has lower-cased,
+// so these read as their own name in lower case.
+namespace EvnoTix
+{
+    internal static class DeğerlerSabitleri
+    {
+        internal static readonly string ALANADI = nameof(ALANADI).ToLowerInvariant();
+        internal const string BAŞLANGIÇDEĞERİ = nameof(BAŞLANGIÇDEĞERİ);
+        internal const string BOSTANIM = "";
+        internal const string BOSTLK = nameof(BOSTLK);
+        internal const string ENTER = nameof(ENTER);
+        internal const string SATIRID = nameof(SATIRID);
+        internal static readonly string SATIRIDSABIT = nameof(SATIRIDSABIT).ToLowerInvariant();
+        internal const string SATIRLARALANASI = nameof(SATIRLARALANASI);
+        internal const string SISTEMSTRING = nameof(SISTEMSTRING);
+        internal const string SUTUNADI = nameof(SUTUNADI);
+        internal static readonly string SUTUNLARALANASI = nameof(SUTUNLARALANASI).ToLowerInvariant();
+        internal const string XML_DosyaYazmaKomutu = nameof(XML_DosyaYazmaKomutu);
+        internal const string XML_ISARETI = nameof(XML_ISARETI);
+        internal const string XML_version1_0_utf_8 = nameof(XML_version1_0_utf_8);
+        internal const string YAZIBOYUT = nameof(YAZIBOYUT);
+    }
+}
