@@ -10,18 +10,13 @@ namespace EvnoTix.Yardimci_Araclar { class _ns { } }
 namespace EvnoTix.Languages { class _ns { } }
 namespace EvnoTix.Designer.Gorsel_Araclar { class _ns { } }
 namespace EvnoTix.Genel_Formlar.Display { class _ns { } }
-namespace EvnoTix.HMI_Kontrol { class SolraRoLocalizedString { } }
 namespace EvnoTix.Veri_Tabani { class _ns { } }
 namespace EvnoTix.Genel_Formlar.Connect_Ozellikleri { class _ns { } }
-namespace EvnoTix.Language { class SolraRo_StringData { } }
 namespace EvnoTix.Array_Islemleri { class _ns { } }
 namespace EvnoTix.Ayar_Araclari { class _ns { } }
 namespace EvnoTix.Serilestirme_Formatlari { class _ns { } }
 namespace EvnoTix.MySql { class _ns { } }
-namespace hmi_dil_taniticisi { class Kullanilan_Dil { } }
 namespace EvnoTix.CS_HMI_Kod { class _ns { } }
 namespace EvnoTix.CS_HMI_Tanımlamalar { class _ns { } }
 namespace EvnoTix.KaynakDosyalari { class _ns { } }
-namespace a { class bz { } }
-namespace Format_Manager { class bz { } }
 namespace EvnoTix.Genel_Formlar { enum LineKind { Tag, Array, Struct } }
