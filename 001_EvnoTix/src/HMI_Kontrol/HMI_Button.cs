@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using EvnoTix.Genel_Formlar;
-using EvnoTix.Yardimci_Araclar;
 
 namespace EvnoTix.HMI_Kontrol
 {
@@ -361,7 +360,7 @@ namespace EvnoTix.HMI_Kontrol
                         // The tag-driven text applies only when a list is present, a tag is chosen
                         // and the list is not empty. The call passes null args, so the value is
                         // read from the connection.
-                        if (dinamikTextList != null) if (dinamikText_TagID != Yardimci_Araclar.Tools.Bos_TagID) if (dinamikTextList.Length != 0) DinamikText_Tag_Tag_Changed(null, null);
+                        if (dinamikTextList != null) if (dinamikText_TagID != Tools.Bos_TagID) if (dinamikTextList.Length != 0) DinamikText_Tag_Tag_Changed(null, null);
                     }
                 return "";
             }
@@ -736,7 +735,7 @@ namespace EvnoTix.HMI_Kontrol
                 {
                     if (Connect != null) if (Connect.DesignModda_BaslangicVerileri_Calisma_Adedi == 0) Connect.DesignModda_BaslangicVerileri();
                 }
-                if (TagID == Yardimci_Araclar.Tools.Bos_TagID)
+                if (TagID == Tools.Bos_TagID)
                 {
                     return "---Tag Seçiniz---";
                 }
@@ -759,8 +758,8 @@ namespace EvnoTix.HMI_Kontrol
                     {
                         TagAdresi = sl_Tag.tagAddress;
                     }
-                    if (this.DesignMode && TagID != Yardimci_Araclar.Tools.Bos_TagID) Text = TagAdresi;
-                    if (this.DesignMode && TagID == Yardimci_Araclar.Tools.Bos_TagID) Text = "Boş";
+                    if (this.DesignMode && TagID != Tools.Bos_TagID) Text = TagAdresi;
+                    if (this.DesignMode && TagID == Tools.Bos_TagID) Text = "Boş";
                     return TagAdresi;
                 }
             }
@@ -1540,7 +1539,7 @@ namespace EvnoTix.HMI_Kontrol
                     Text_Guncelle(true);
                     return;
                 }
-                if (dinamikText_TagID == Yardimci_Araclar.Tools.Bos_TagID)
+                if (dinamikText_TagID == Tools.Bos_TagID)
                 {
                     Text_Guncelle(true);
                     return;

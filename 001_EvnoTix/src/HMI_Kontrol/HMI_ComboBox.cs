@@ -1,5 +1,4 @@
 using EvnoTix.Genel_Formlar;
-using EvnoTix.Languages;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using EvnoTix.Designer;
-using EvnoTix.Designer.Gorsel_Araclar;
 
 namespace EvnoTix.HMI_Kontrol
 {

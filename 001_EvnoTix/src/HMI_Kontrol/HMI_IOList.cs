@@ -1,5 +1,4 @@
 using EvnoTix.Genel_Formlar;
-using EvnoTix.Genel_Formlar.Connect_Ozellikleri;
 using EvnoTix.Genel_Formlar.Goruntuleme_Araclari;
 using System;
 using System.ComponentModel;

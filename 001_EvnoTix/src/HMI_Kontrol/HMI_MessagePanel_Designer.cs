@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Security.Permissions;
 using System.Windows.Forms.Design;
-using EvnoTix.Array_Islemleri;
-using EvnoTix.Ayar_Araclari;
 using EvnoTix.Genel_Formlar.Ayar_Araclari;
 using EvnoTix.Genel_Formlar.Secim_Araclari;
 using static EvnoTix.Language.SolraRo_StringData;

@@ -9,7 +9,6 @@ using System.Security.Permissions;
 using EvnoTix.Genel_Formlar;
 using System.Timers;
 using Timer = System.Threading.Timer;
-using EvnoTix.Serilestirme_Formatlari;
 
 namespace EvnoTix.HMI_Kontrol
 {

@@ -10,7 +10,6 @@ using System.Diagnostics;
 using EvnoTix.Genel_Formlar;
 using EvnoTix;
 using System.Threading;
-using EvnoTix.MySql;
 using System.Windows.Forms.Design;
 using a = hmi_dil_taniticisi.Kullanilan_Dil;
 using b = EvnoTix.Resimler.TR;

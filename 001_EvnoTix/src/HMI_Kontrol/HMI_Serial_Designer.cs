@@ -1,8 +1,6 @@
 namespace EvnoTix.HMI_Kontrol
 {
     #region Library
-    using EvnoTix.CS_HMI_Kod;
-    using EvnoTix.CS_HMI_Tanımlamalar;
     using System;
     using System.ComponentModel;
     using System.ComponentModel.Design;

@@ -44,7 +44,7 @@ namespace EvnoTix.HMI_Kontrol
             BackColor = Color.White;
             Karakter_Adedi = 20;
             Sifreli_Ekran = false;
-            TagID = EvnoTix.HMI_Kontrol.Tools.Bos_TagID;
+            TagID = Tools.Bos_TagID;
             Recete_VeriAlaniID = -1;
             Recete_GrupID = -1;
             Kontrol_Tipi = Component_Type.PLC;
@@ -167,7 +167,7 @@ namespace EvnoTix.HMI_Kontrol
                     // At run time a control with no tag bound returns a fixed string instead of
                     // its stored text, whatever was assigned.
                     if (!DesignMode)
-                        if (TagID == EvnoTix.HMI_Kontrol.Tools.Bos_TagID)
+                        if (TagID == Tools.Bos_TagID)
                         {
                             return Enum_Class.dsasadnklcsajldjsaldsjldjsljd();
                         }
@@ -366,13 +366,13 @@ namespace EvnoTix.HMI_Kontrol
                 // form.
                 if (!Connect_Nesnesi_MasterPage_de)
                 {
-                    retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(EvnoTix.HMI_Kontrol.Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                    retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
                 }
                 else
                 {
                     if (DesignMode)
                     {
-                        retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(EvnoTix.HMI_Kontrol.Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                        retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
 
                         // In the designer, when the form has no match, the master-page list is
                         // searched by trimmed Nesne_ID; this needs Tools.Yuklendi and a non-null
@@ -409,11 +409,11 @@ namespace EvnoTix.HMI_Kontrol
                     {
                         try
                         {
-                            retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(EvnoTix.HMI_Kontrol.Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                            retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
                             // At run time the control's own form is searched first and the master
                             // page second, so a connection on the own form with the same ID wins.
                             if (retVal == null)
-                                retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(EvnoTix.HMI_Kontrol.Tools._MasterPage, Connect_Nesne_ID);
+                                retVal = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools._MasterPage, Connect_Nesne_ID);
                         }
                         catch (Exception)
                         {
@@ -518,7 +518,7 @@ namespace EvnoTix.HMI_Kontrol
                     _Tag_Secimi_Form Tag_Sec = new EvnoTix.Genel_Formlar._Tag_Secimi_Form();
                     // With no tag bound, the picker starts at the tag last chosen on this
                     // connection.
-                    if (TagID == EvnoTix.HMI_Kontrol.Tools.Bos_TagID)
+                    if (TagID == Tools.Bos_TagID)
                         Tag_Sec.Secili_Tag_ID = Connect.Secilen_SonTag;
                     else
                         Tag_Sec.Secili_Tag_ID = TagID;
@@ -590,7 +590,7 @@ namespace EvnoTix.HMI_Kontrol
             }
 
             // With no tag bound a fixed string is returned and Text is not changed.
-            if (TagID == EvnoTix.HMI_Kontrol.Tools.Bos_TagID)
+            if (TagID == Tools.Bos_TagID)
             {
                 return Enum_Class.GGGfdhgkkgjhjgfji();
             }
@@ -615,8 +615,8 @@ namespace EvnoTix.HMI_Kontrol
                 }
                 // In the designer the control shows the tag address as its text, so the bound
                 // address can be seen on the form.
-                if (DesignMode && TagID != EvnoTix.HMI_Kontrol.Tools.Bos_TagID) Text = adres;
-                if (DesignMode && TagID == EvnoTix.HMI_Kontrol.Tools.Bos_TagID) { Text = Enum_Class.FF_D1_DG(); }
+                if (DesignMode && TagID != Tools.Bos_TagID) Text = adres;
+                if (DesignMode && TagID == Tools.Bos_TagID) { Text = Enum_Class.FF_D1_DG(); }
                 return adres;
 
             }
@@ -990,7 +990,7 @@ namespace EvnoTix.HMI_Kontrol
 
         private void Tag_Yukle()
         {
-            if (TagID == EvnoTix.HMI_Kontrol.Tools.Bos_TagID)
+            if (TagID == Tools.Bos_TagID)
             {
             }
             else if (tag == null)

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Threading;
 using System.Diagnostics;
-using EvnoTix.KaynakDosyalari;
 
 namespace EvnoTix.HMI_Kontrol
 {

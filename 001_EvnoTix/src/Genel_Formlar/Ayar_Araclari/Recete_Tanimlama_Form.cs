@@ -4,7 +4,6 @@ using System.Xml;
 using System.IO;
 using EvnoTix.HMI_Kontrol;
 using System.Drawing.Printing;
-using EvnoTix.Genel_Formlar.HMI_EkranlariOzellikleri;
 
 namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvnoTix.Tema;
 using EvnoTix.Genel_Formlar;
 using System.Drawing;
 using System.Xml.Serialization;

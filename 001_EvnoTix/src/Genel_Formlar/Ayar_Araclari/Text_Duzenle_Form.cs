@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EvnoTix.Tema;
 using EvnoTix.Genel_Formlar;
 using System.Drawing;
 using System.Xml.Serialization;

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Binational.Tools;
-using EvnoTix.Basliklar.Alarm;
-using EvnoTix.Genel_Formlar.Secim_Araclari.AlarmArrow;
 using EvnoTix.HMI_Kontrol;
-using EvnoTix.Teknojikler;
-using Tool = Binational.Tools.Tool;
 
 namespace EvnoTix.Genel_Formlar.Secim_Araclari
 {
