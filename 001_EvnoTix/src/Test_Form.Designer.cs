@@ -34,7 +34,7 @@ namespace EvnoTix
             this.hmi_RecipeList1.BackColor = System.Drawing.Color.White;
             this.hmi_RecipeList1.BorderColor = System.Drawing.Color.Black;
             this.hmi_RecipeList1.BorderSize = 1;
-            this.hmi_RecipeList1.BorderTipi = EvnoTix.HMI_Kontrol.Border_Tipi.Solid;
+            this.hmi_RecipeList1.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmi_RecipeList1.Connect_Form_Adi = "Ana_Form";
             this.hmi_RecipeList1.Connect_Name = "Test_Form";
             this.hmi_RecipeList1.Connect_Nesne_ID = "-1203962771";
@@ -48,7 +48,7 @@ namespace EvnoTix
             this.hmi_RecipeList1.Items.AddRange(new object[] {
             "Reçete Listesi Boþ"});
             this.hmi_RecipeList1.Kaydetme_Yardimci = 142447811;
-            this.hmi_RecipeList1.Kontrol_Tipi = EvnoTix.HMI_Kontrol.Component_Type.Recipe;
+            this.hmi_RecipeList1.Kontrol_Tipi = EvnoTix.Component_Type.Recipe;
             this.hmi_RecipeList1.Location = new System.Drawing.Point(37, 63);
             this.hmi_RecipeList1.Name = "hmi_RecipeList1";
             this.hmi_RecipeList1.Recete_GrupID = 1;
@@ -62,7 +62,7 @@ namespace EvnoTix
             this.hmi_TextBox1.BackColor = System.Drawing.Color.White;
             this.hmi_TextBox1.BorderColor = System.Drawing.Color.Black;
             this.hmi_TextBox1.BorderSize = 1;
-            this.hmi_TextBox1.BorderTipi = EvnoTix.HMI_Kontrol.Border_Tipi.Solid;
+            this.hmi_TextBox1.BorderTipi = EvnoTix.Border_Tipi.Solid;
             this.hmi_TextBox1.Connect_Form_Adi = "Ana_Form";
             this.hmi_TextBox1.Connect_Name = "Test_Form";
             this.hmi_TextBox1.Connect_Nesne_ID = "-1203962771";
@@ -81,7 +81,7 @@ namespace EvnoTix
             this.hmi_TextBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
             this.hmi_TextBox1.Karakter_Adedi = 20;
             this.hmi_TextBox1.Kaydetme_Yardimci = 1776358248;
-            this.hmi_TextBox1.Kontrol_Tipi = EvnoTix.HMI_Kontrol.Component_Type.PLC;
+            this.hmi_TextBox1.Kontrol_Tipi = EvnoTix.Component_Type.PLC;
             this.hmi_TextBox1.Location = new System.Drawing.Point(37, 23);
             this.hmi_TextBox1.Name = "hmi_TextBox1";
             this.hmi_TextBox1.Recete_GrupID = -1;
@@ -92,7 +92,7 @@ namespace EvnoTix
             this.hmi_TextBox1.TagID = 7;
             this.hmi_TextBox1.Text = "Üretim Adedi";
             this.hmi_TextBox1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.hmi_TextBox1.Veri_iletisim = EvnoTix.HMI_Kontrol.Veri_Okuma_Yazma.Read_Write;
+            this.hmi_TextBox1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Write;
             // 
             // Test_Form
             // 

@@ -316,13 +316,13 @@ namespace EvnoTix.HMI_Kontrol
             // master page needs a different search, depending on design or run mode.
             if (!Connect_Nesnesi_MasterPage_de)
             {
-                c = Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                c = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
             }
             else
             {
                 if (this.DesignMode)
                 {
-                    c = Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                    c = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
                     if ((c == null) && (_Nesne_DesignMode == true))
                     {
                         try
@@ -364,9 +364,9 @@ namespace EvnoTix.HMI_Kontrol
                     {
                         // At run time the control's own form is tried first, then the shared
                         // master page.
-                        c = Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                        c = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
                         if (c == null)
-                            c = Tools.Formdan_Connect_Nesnesi_Getir(Tools._MasterPage, Connect_Nesne_ID);
+                            c = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools._MasterPage, Connect_Nesne_ID);
                     }
                     catch (Exception)
                     {

@@ -265,7 +265,7 @@ namespace EvnoTix.HMI_Kontrol
                 if (this.DesignMode == true) { _Nesne_DesignMode = true; }
                 if (Connect_Nesnesi_MasterPage_de == false)
                 {
-                    connect = Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                    connect = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
                 }
                 else
                 {
@@ -273,7 +273,7 @@ namespace EvnoTix.HMI_Kontrol
 
                     if (this.DesignMode == true)
                     {
-                        connect = Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                        connect = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
                         if ((connect == null) && _Nesne_DesignMode)
                         {
                             try
@@ -307,8 +307,8 @@ namespace EvnoTix.HMI_Kontrol
 
                         try
                         {
-                            connect = Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
-                            if (connect == null) { connect = Tools.Formdan_Connect_Nesnesi_Getir(Tools._MasterPage, Connect_Nesne_ID); }
+                            connect = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools.Nesnenin_Bulundugu_Form(this), Connect_Nesne_ID);
+                            if (connect == null) { connect = (HMI_Connect)Tools.Formdan_Connect_Nesnesi_Getir(Tools._MasterPage, Connect_Nesne_ID); }
                         }
                         catch (Exception)
                         {
