@@ -5,4 +5,3 @@ namespace EvnoTix.Language { class SolraRo_StringData { } }
 namespace hmi_dil_taniticisi { class Kullanilan_Dil { } }
 namespace a { class bz { } }
 namespace Format_Manager { class bz { } }
-namespace EvnoTix.Genel_Formlar { enum LineKind { Tag, Array, Struct } }

@@ -81,7 +81,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
             // 
             this.button_Iptal.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.button_Iptal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_Iptal.Image = global::EvnoTix.SolraRo_Icon.iptal;
+            this.button_Iptal.Image = global::EvnoTix.Properties.Resources.iptal;
             this.button_Iptal.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button_Iptal.Location = new System.Drawing.Point(596, 414);
             this.button_Iptal.Name = "button_Iptal";
@@ -95,7 +95,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
             // button_Tamam
             // 
             this.button_Tamam.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_Tamam.Image = global::EvnoTix.SolraRo_Icon._64880___tick_kucuk;
+            this.button_Tamam.Image = global::EvnoTix.Properties.Resources._64880___tick_kucuk;
             this.button_Tamam.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button_Tamam.Location = new System.Drawing.Point(515, 414);
             this.button_Tamam.Name = "button_Tamam";
@@ -235,7 +235,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
             // 
             // button_Sutun_Sil
             // 
-            this.button_Sutun_Sil.Image = global::EvnoTix.SolraRo_Icon._64756___delete_table;
+            this.button_Sutun_Sil.Image = global::EvnoTix.Properties.Resources._64756___delete_table;
             this.button_Sutun_Sil.Location = new System.Drawing.Point(580, 114);
             this.button_Sutun_Sil.Name = "button_Sutun_Sil";
             this.button_Sutun_Sil.Size = new System.Drawing.Size(65, 25);
@@ -247,7 +247,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
             // 
             // button_Sutun_Ekle
             // 
-            this.button_Sutun_Ekle.Image = global::EvnoTix.SolraRo_Icon._64754___add_table;
+            this.button_Sutun_Ekle.Image = global::EvnoTix.Properties.Resources._64754___add_table;
             this.button_Sutun_Ekle.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button_Sutun_Ekle.Location = new System.Drawing.Point(514, 114);
             this.button_Sutun_Ekle.Name = "button_Sutun_Ekle";
@@ -260,7 +260,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
             // 
             // button_Tag_Sec
             // 
-            this.button_Tag_Sec.Image = global::EvnoTix.SolraRo_Icon._64796___green_tag;
+            this.button_Tag_Sec.Image = global::EvnoTix.Properties.Resources._64796___green_tag;
             this.button_Tag_Sec.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button_Tag_Sec.Location = new System.Drawing.Point(8, 115);
             this.button_Tag_Sec.Name = "button_Tag_Sec";
