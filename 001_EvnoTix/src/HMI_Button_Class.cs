@@ -101,10 +101,10 @@ namespace EvnoTix
                     else
                     {
                         // Per the existing note, the tag editor must be open at design time, so
-                        // the state is set before qx() runs.
+                        // the state is set before TagAdresi is read.
                         hmi_Button.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac; //Goruntulenme Durumu, Runtime'da kapalı fakat tasarım anında açık olmalı.
-                        hmi_Button.qx();
-                        // TagID is read after qx() returns and written back through the
+                        _ = hmi_Button.TagAdresi;
+                        // TagID is read after TagAdresi is read and written back through the
                         // descriptor, so the designer records the tag chosen in the editor.
                         GetProperty("TagID").SetValue(hmi_Button, hmi_Button.TagID);
 
@@ -295,7 +295,7 @@ namespace EvnoTix
                         // This is the same tag choice as the designer verb. TagID is re-set after
                         // the editor so the designer records it.
                         hmi_Button.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac; //Goruntulenme Durumu, Runtime'da kapalı fakat tasarım anında açık olmalı.
-                        hmi_Button.qx();
+                        _ = hmi_Button.TagAdresi;
                         GetProperty("TagID").SetValue(hmi_Button, hmi_Button.TagID);
 
                     }

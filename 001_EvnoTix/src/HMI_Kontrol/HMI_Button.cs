@@ -63,6 +63,18 @@ namespace EvnoTix.HMI_Kontrol
         public new BindingContext DataBindings { get; set; }
 
         /// <summary>
+        /// Connect'in TexListGrubu listesinden seçilen grubun ID'si (-1: seçilmedi)
+        /// </summary>
+        [Browsable(false)]
+        public int Connect_TextListGrubu_ID { get; set; }
+
+        /// <summary>
+        /// Text listesi Connect'in text listesi grubundan mı alınır
+        /// </summary>
+        [Browsable(false)]
+        public bool TextListi_Connectden_Al { get; set; }
+
+        /// <summary>
         /// Yetkili kullanıcı seçim tipi (Yetki tanimlayabilr) arabirimdeki özellikler
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -109,7 +109,7 @@ namespace EvnoTix.HMI_Kontrol
                 // The editor writes TagID on the control itself; it is then re-set through its
                 // descriptor so the designer persists it.
                 _nesne.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                _nesne.td();
+                _ = _nesne.TagAdresi;
                 GetPropertyByName(a.bz.dxm()).SetValue(_nesne, _nesne.TagID);
             }
             catch (Exception)

@@ -61,7 +61,7 @@ namespace EvnoTix.HMI_Kontrol
                     return;
                 }
                 _nesne.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                _nesne.td();
+                _ = _nesne.TagAdresi;
                 GetPropertyByName(a.bz.dxm()).SetValue(_nesne, _nesne.TagID);
             }
             catch (Exception)

@@ -189,7 +189,7 @@ namespace EvnoTix.HMI_Kontrol
             try
             {
                 HMI_DateTime.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                HMI_DateTime.TagListGetir();
+                HMI_DateTime.TagAdresi_Getir();
 
                 GetPropertyByName(NesneDillerinden.TagID()).SetValue(HMI_DateTime, HMI_DateTime.TagID);
                 // Refresh rebuilds the panel, so the tag text item shows the newly chosen address.

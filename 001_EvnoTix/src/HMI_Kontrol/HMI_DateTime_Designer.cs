@@ -75,9 +75,9 @@ namespace EvnoTix.HMI_Kontrol
                     return;
                 }
 
-                // TagSec must be set before TagListGetir so the tag list opens in editor mode.
+                // TagSec must be set before TagAdresi_Getir so the tag list opens in editor mode.
                 HMI_DateTime.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                HMI_DateTime.TagListGetir();
+                HMI_DateTime.TagAdresi_Getir();
 
                 // TagID is written back through its descriptor so the change reaches the designer.
                 // Any exception here, including the null-Connect case above, is swallowed.

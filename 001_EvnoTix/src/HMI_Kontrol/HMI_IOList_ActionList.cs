@@ -177,7 +177,7 @@ namespace EvnoTix.HMI_Kontrol
                 {
                     GetPropertyByName(Yazilar.Kontrol_IOListesi_adi()).SetValue(vHmiKontrolu, vHmiKontrolu.ioListesi);
                     designerService.Refresh(Component);
-                    vHmiKontrolu.IOList_Field_Datalari_Degistigi_an();
+                    vHmiKontrolu.TagTransferi_Yukleme();
                 }
             }
             catch (Exception ex)

@@ -58,7 +58,7 @@ namespace EvnoTix.HMI_Kontrol
                 // Setting TagID to its own current value only pushes it through the descriptor so
                 // the designer sees a change.
                 GetPropertyByName(Yazilar.Kontrol_TagID_Adi()).SetValue(vHMIKontrol, vHMIKontrol.TagID);
-                vHMIKontrol.TA_Acilacak_mi();
+                vHMIKontrol.TagAdresi_Getir();
             }
             catch (Exception)
             {

@@ -149,13 +149,13 @@ namespace EvnoTix.HMI_Kontrol
                 return;
             }
 
-            // Here Tag_Listesi_Kur runs before TagID is written back, so the value the list step
+            // Here TagAdresi is read before TagID is written back, so the value the list step
             // set is the one committed. Designer.TagListSecimi uses the reverse order.
             try
             {
                 Nesne.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
 
-                Nesne.Tag_Listesi_Kur();
+                _ = Nesne.TagAdresi;
 
                 GetProperty("TagID").SetValue(Nesne, Nesne.TagID);
             }

@@ -86,7 +86,7 @@ namespace EvnoTix.HMI_Kontrol
                 GetProperty("TagID").SetValue(Nesne, Nesne.TagID);
 
 
-                Nesne.Tag_Listesi_Kur();
+                _ = Nesne.TagAdresi;
 
             }
             catch (Exception ex)

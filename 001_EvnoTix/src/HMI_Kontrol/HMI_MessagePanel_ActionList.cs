@@ -132,7 +132,7 @@ namespace EvnoTix.HMI_Kontrol
                 mMyAssociatedControl.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
                 // Here the tag list is loaded before TagID is written back, the reverse of the
                 // designer verb, so the value recorded is the one after the list is read.
-                mMyAssociatedControl.TagList_RegisterDosyasindan_Getir();
+                _ = mMyAssociatedControl.TagAdresi;
                 GetProperty(TagID_Text).SetValue(mMyAssociatedControl, mMyAssociatedControl.TagID);
             }
             catch (Exception)

@@ -107,7 +107,7 @@ namespace EvnoTix.HMI_Kontrol
                 // the designer record the change so it is serialized.
                 GetProperty(TagID_Text).SetValue(myControl, myControl.TagID);
 
-                myControl.TagList_RegisterDosyasindan_Getir();
+                _ = myControl.TagAdresi;
             }
             catch (Exception)
             {

@@ -870,6 +870,13 @@ namespace EvnoTix.HMI_Kontrol
             }
         }
         /// <summary>
+        /// Marks the set-up as done, so a later call without tetik skips it.
+        /// </summary>
+        void SQL_veriTabaniKurulum()
+        {
+            _BaglantiButonVeriTabaniKurulumuVerileriYukleKullanildi = true;
+        }
+        /// <summary>
         /// Polls every 250 ms until the connection's tag list is loaded and not empty. Then it runs
         /// setup once and stops itself. In design mode, the timer is disposed on its first tick.
         /// </summary>

@@ -179,7 +179,7 @@ namespace EvnoTix.HMI_Kontrol
                     // Setting the flag to Duzenleyiciyi_Ac makes the control open its tag editor;
                     // the chosen ID is then written back through the descriptor.
                     myControl.TagSec_SQL_Yaz = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                    myControl.SQL_Yaz_TagID_Getir();
+                    _ = myControl.SQL_Yaz_TagAdresi;
                     GetPropertyByName(bz.elp()).SetValue(myControl, myControl.SQL_Yaz_TagID);
                     designerActionUISvc.Refresh(Component);
                 }
@@ -205,7 +205,7 @@ namespace EvnoTix.HMI_Kontrol
                 try
                 {
                     myControl.TagSec_SQL_Yazildi = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                    myControl.SQL_Yazildi_TagID_Getir();
+                    _ = myControl.SQL_Yazildi_TagAdresi;
                     GetPropertyByName(bz.elq()).SetValue(myControl, myControl.SQL_Yazildi_TagID);
                     designerActionUISvc.Refresh(Component);
                 }

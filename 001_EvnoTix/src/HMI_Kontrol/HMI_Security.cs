@@ -685,23 +685,23 @@ namespace EvnoTix.HMI_Kontrol
 
                 // The master-page flag is true only when the connection sits on the form with that
                 // name; both branches store the form name and the connection name.
-                if (Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.ato).Name == x.dmo())
+                if (Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.connect_Nesnesi).Name == x.dmo())
                 {
                     PropertyDescriptor prop_Connect_MasterPage_mi = GetProperty(x.dzw());
                     prop_Connect_MasterPage_mi.SetValue(hmi_Nesne, true);
                     PropertyDescriptor prop_Connect_Form_Adi = GetProperty(x.dzx());
-                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.ato).Name);
+                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.connect_Nesnesi).Name);
                     PropertyDescriptor prop_Connect_Name = GetProperty(x.dzy());
-                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.ato.Name);
+                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.connect_Nesnesi.Name);
                 }
                 else
                 {
                     PropertyDescriptor prop_Connect_MasterPage_mi = GetProperty(x.dzw());
                     prop_Connect_MasterPage_mi.SetValue(hmi_Nesne, false);
                     PropertyDescriptor prop_Connect_Form_Adi = GetProperty(x.dzx());
-                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.ato).Name);
+                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.connect_Nesnesi).Name);
                     PropertyDescriptor prop_Connect_Name = GetProperty(x.dzy());
-                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.ato.Name);
+                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.connect_Nesnesi.Name);
                 }
 
                 // The action panel is refreshed before Connect_Getir, so the panel reflects the

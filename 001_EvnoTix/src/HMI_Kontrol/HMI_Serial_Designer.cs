@@ -197,7 +197,7 @@ namespace EvnoTix.HMI_Kontrol
                 // The mode has to be set before the pick call, and the ID is read only after the
                 // pick returns. Any exception from either step is discarded with no message.
                 connect.TagSec_Seriye_Yaz = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                connect.Seriye_Yaz_Tag_Sec();
+                _ = connect.Seriye_Yaz_TagAdresi;
                 // Setting the value through the property descriptor rather than assigning it
                 // directly lets the designer see the change, so it is serialized and can be
                 // undone. The stored value is the TagID read after the pick, not an address
@@ -224,7 +224,7 @@ namespace EvnoTix.HMI_Kontrol
             try
             {
                 connect.TagSec_Seriye_Yazildi = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                connect.Seriye_Yazildi_Tag_Sec();
+                _ = connect.Seriye_Yazildi_TagAdresi;
                 GetPropertyByName("Seriye_Yazildi_TagAdresi").SetValue(connect, connect.Seriye_Yazildi_TagID);
                 designerActionUISvc.Refresh(Component);
             }
@@ -247,7 +247,7 @@ namespace EvnoTix.HMI_Kontrol
             try
             {
                 connect.TagSec_Yazilacak_Veri = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                connect.Yazilacak_Veri_Tag_Sec();
+                _ = connect.Yazilacak_Veri_TagAdresi;
                 GetPropertyByName("Yazilacak_Veri_TagAdresi").SetValue(connect, connect.Yazilacak_Veri_TagID);
                 designerActionUISvc.Refresh(Component);
             }
@@ -270,7 +270,7 @@ namespace EvnoTix.HMI_Kontrol
             try
             {
                 connect.TagSec_Seriden_Okundu = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                connect.Seriden_Okundu_Tag_Sec();
+                _ = connect.Seriden_Okundu_TagAdresi;
                 GetPropertyByName("Seriden_Okundu_TagAdresi").SetValue(connect, connect.Seriden_Okundu_TagID);
                 designerActionUISvc.Refresh(Component);
             }
@@ -293,7 +293,7 @@ namespace EvnoTix.HMI_Kontrol
             try
             {
                 connect.TagSec_Okunan_Veri = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                connect.Okunan_Veri_Tag_Sec();
+                _ = connect.Okunan_Veri_TagAdresi;
                 GetPropertyByName("Okunan_Veri_TagAdresi").SetValue(connect, connect.Okunan_Veri_TagID);
                 designerActionUISvc.Refresh(Component);
             }
@@ -326,7 +326,7 @@ namespace EvnoTix.HMI_Kontrol
                 // Both branches store the same form and connect names and differ only in
                 // Connect_in_Native_Form_IsActive. That flag is true only when the form holding
                 // connect.connect has the same Name as the active master page.
-                if (Tools.Nesnenin_Bulundugu_Form(connect.connect).Name == HMI_Master_Page.aktifmasterpage.Name)
+                if (Tools.Nesnenin_Bulundugu_Form(connect.connect).Name == Tools._MasterPage.Name)
                 {
                     GetPropertyByName("Connect_in_Native_Form_IsActive").SetValue(connect, true);
                     GetPropertyByName("Connect_Form_Adi").SetValue(connect, Tools.Nesnenin_Bulundugu_Form(connect.connect).Name);

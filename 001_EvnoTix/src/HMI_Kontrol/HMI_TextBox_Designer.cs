@@ -70,7 +70,7 @@ namespace EvnoTix.HMI_Kontrol
                     return;
                 }
                 Nesne.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                Nesne.TagOku();
+                Nesne.TagAdresi_Getir();
                 // Writing the value back through the descriptor is what tells the designer that
                 // TagID changed.
                 GetPropertyByName("TagID").SetValue(Nesne, Nesne.TagID);
@@ -347,7 +347,7 @@ namespace EvnoTix.HMI_Kontrol
                 try
                 {
                     Nesne.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                    Nesne.TagOku();
+                    Nesne.TagAdresi_Getir();
                     GetPropertyByName("TagID").SetValue(Nesne, Nesne.TagID);
                 }
                 catch (Exception)

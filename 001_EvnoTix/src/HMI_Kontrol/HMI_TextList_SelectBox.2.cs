@@ -123,7 +123,7 @@ namespace EvnoTix.HMI_Kontrol
                     return;
                 }
                 _selectBox.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                _selectBox.bbs();
+                _ = _selectBox.TagAdresi;
 
                 // The tag ID set by the editor is pushed through its descriptor so the change is
                 // persisted.
@@ -348,7 +348,7 @@ namespace EvnoTix.HMI_Kontrol
                 // The tag editor reads TagSec to decide to open. The TagID it leaves behind is
                 // then written through its descriptor so the designer stores it.
                 _selectBox.TagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
-                _selectBox.bbs();
+                _ = _selectBox.TagAdresi;
 
                 GetPropertyByName(a.bz.dxm()).SetValue(_selectBox, _selectBox.TagID);
             }

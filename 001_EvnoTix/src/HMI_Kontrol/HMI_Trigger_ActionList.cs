@@ -183,7 +183,7 @@ namespace EvnoTix.HMI_Kontrol
 
                 // The push comes before the property write, so Byte_TagID gets the trig_TagID the
                 // editor chose.
-                myPanel.Nesneyi_Connecte_Aktar();
+                myPanel.Trig_TagAdresi_Getir();
 
                 //Property
                 GetPropertyByName("Byte_TagID").SetValue(myPanel, myPanel.trig_TagID);
@@ -222,7 +222,7 @@ namespace EvnoTix.HMI_Kontrol
                 // methods.
                 myPanel.Trig_Calisti_tagSec = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
 
-                myPanel.Calisti_Nesneyi_Connecte_Aktar();
+                myPanel.Trig_Calisti_TagAdresi_Getir();
 
                 //Property
                 GetPropertyByName("Trig_Calisti_TagID").SetValue(myPanel, myPanel.Trig_Calisti_TagID);

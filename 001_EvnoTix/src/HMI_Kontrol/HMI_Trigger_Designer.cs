@@ -73,7 +73,7 @@ namespace EvnoTix.HMI_Kontrol
                 GetPropertyByName("Byte_TagID").SetValue(obje, obje.trig_TagID);
 
                 // Nesnenin Connect'e aktar.
-                obje.Nesneyi_Connecte_Aktar();
+                obje.Trig_TagAdresi_Getir();
             }
             catch (Exception ex)
             {
