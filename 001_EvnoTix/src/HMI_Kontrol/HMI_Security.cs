@@ -106,12 +106,12 @@ namespace EvnoTix.HMI_Kontrol
         #endregion
 
         /// <summary>
-        /// This hides the base Dispose; it only clears ato and skips the finalizer, and calls
+        /// This hides the base Dispose; it only clears connect_Nesnesi and skips the finalizer, and calls
         /// through a base or IDisposable reference are not routed here by this declaration.
         /// </summary>
         public new void Dispose()
         {
-            ato = null;
+            connect_Nesnesi = null;
             GC.SuppressFinalize(this);
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         public void Nesne_Dispose()
         {
-            ato = null;
+            connect_Nesnesi = null;
             Nesne_Dispose_Base();
             GC.SuppressFinalize(this);
         }
@@ -208,7 +208,7 @@ namespace EvnoTix.HMI_Kontrol
                     {
                         // The loaded connection is stored only when its ID matches this control's
                         // connection ID.
-                        ato = e.Yuklenen_Connect;
+                        connect_Nesnesi = e.Yuklenen_Connect;
                     }
                 }
                 catch (Exception) { }
