@@ -194,7 +194,7 @@ namespace EvnoTix.HMI_Kontrol
             }
             try
             {
-                // The mode has to be set before the pick call, and the ID is read only after the
+                // The mode has to be set to open the picker, and the ID is read only after the
                 // pick returns. Any exception from either step is discarded with no message.
                 connect.TagSec_Seriye_Yaz = Goruntulenme_Durumu.Duzenleyiciyi_Ac;
                 _ = connect.Seriye_Yaz_TagAdresi;
