@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Security.Permissions;
 using System.Windows.Forms.Design;
-using EvnoTix.Array_Islemleri;
-using EvnoTix.Ayar_Araclari;
 using EvnoTix.Genel_Formlar.Ayar_Araclari;
 using EvnoTix.Genel_Formlar.Secim_Araclari;
 using static EvnoTix.Language.SolraRo_StringData;
@@ -109,7 +107,7 @@ namespace EvnoTix.HMI_Kontrol
                 // the designer record the change so it is serialized.
                 GetProperty(TagID_Text).SetValue(myControl, myControl.TagID);
 
-                myControl.TagList_RegisterDosyasindan_Getir();
+                _ = myControl.TagAdresi;
             }
             catch (Exception)
             {

@@ -10,7 +10,6 @@ using System.Diagnostics;
 using EvnoTix.Genel_Formlar;
 using EvnoTix;
 using System.Threading;
-using EvnoTix.MySql;
 using System.Windows.Forms.Design;
 using b = EvnoTix.Resimler.TR;
 
@@ -869,6 +868,13 @@ namespace EvnoTix.HMI_Kontrol
             catch (Exception)
             {
             }
+        }
+        /// <summary>
+        /// Marks the set-up as done, so a later call without tetik skips it.
+        /// </summary>
+        void SQL_veriTabaniKurulum()
+        {
+            _BaglantiButonVeriTabaniKurulumuVerileriYukleKullanildi = true;
         }
         /// <summary>
         /// Polls every 250 ms until the connection's tag list is loaded and not empty. Then it runs

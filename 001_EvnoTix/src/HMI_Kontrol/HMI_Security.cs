@@ -106,12 +106,12 @@ namespace EvnoTix.HMI_Kontrol
         #endregion
 
         /// <summary>
-        /// This hides the base Dispose; it only clears ato and skips the finalizer, and calls
+        /// This hides the base Dispose; it only clears connect_Nesnesi and skips the finalizer, and calls
         /// through a base or IDisposable reference are not routed here by this declaration.
         /// </summary>
         public new void Dispose()
         {
-            ato = null;
+            connect_Nesnesi = null;
             GC.SuppressFinalize(this);
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         public void Nesne_Dispose()
         {
-            ato = null;
+            connect_Nesnesi = null;
             Nesne_Dispose_Base();
             GC.SuppressFinalize(this);
         }
@@ -208,7 +208,7 @@ namespace EvnoTix.HMI_Kontrol
                     {
                         // The loaded connection is stored only when its ID matches this control's
                         // connection ID.
-                        ato = e.Yuklenen_Connect;
+                        connect_Nesnesi = e.Yuklenen_Connect;
                     }
                 }
                 catch (Exception) { }
@@ -685,23 +685,23 @@ namespace EvnoTix.HMI_Kontrol
 
                 // The master-page flag is true only when the connection sits on the form with that
                 // name; both branches store the form name and the connection name.
-                if (Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.ato).Name == x.dmo())
+                if (Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.connect_Nesnesi).Name == x.dmo())
                 {
                     PropertyDescriptor prop_Connect_MasterPage_mi = GetProperty(x.dzw());
                     prop_Connect_MasterPage_mi.SetValue(hmi_Nesne, true);
                     PropertyDescriptor prop_Connect_Form_Adi = GetProperty(x.dzx());
-                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.ato).Name);
+                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.connect_Nesnesi).Name);
                     PropertyDescriptor prop_Connect_Name = GetProperty(x.dzy());
-                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.ato.Name);
+                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.connect_Nesnesi.Name);
                 }
                 else
                 {
                     PropertyDescriptor prop_Connect_MasterPage_mi = GetProperty(x.dzw());
                     prop_Connect_MasterPage_mi.SetValue(hmi_Nesne, false);
                     PropertyDescriptor prop_Connect_Form_Adi = GetProperty(x.dzx());
-                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.ato).Name);
+                    prop_Connect_Form_Adi.SetValue(hmi_Nesne, Tools.Nesnenin_Bulundugu_Form(hmi_Nesne.connect_Nesnesi).Name);
                     PropertyDescriptor prop_Connect_Name = GetProperty(x.dzy());
-                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.ato.Name);
+                    prop_Connect_Name.SetValue(hmi_Nesne, hmi_Nesne.connect_Nesnesi.Name);
                 }
 
                 // The action panel is refreshed before Connect_Getir, so the panel reflects the
