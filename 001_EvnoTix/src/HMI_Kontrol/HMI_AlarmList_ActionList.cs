@@ -376,18 +376,18 @@ namespace EvnoTix.HMI_Kontrol
                 // unchanged.
                 OzellikGetir("Connect_Nesne_ID").SetValue(kontrol, kontrol.Connect.Nesne_ID);
 
-                // A connection placed on the form named "ScreenManagement" is recorded as
+                // A connection placed on the form named "MasterPage" is recorded as
                 // belonging to the master page. Both branches store the same form and object names
                 // and differ only in this flag.
-                if (Tools.Nesnenin_Bulundugu_Form(kontrol.connect).Name == "ScreenManagement")
+                if (Tools.Nesnenin_Bulundugu_Form(kontrol.connect).Name == "MasterPage")
                 {
-                    OzellikGetir("Connect_Parent_Master_mi").SetValue(kontrol, true);
+                    OzellikGetir("Connect_Nesnesi_MasterPage_de").SetValue(kontrol, true);
                     OzellikGetir("Connect_Form_Adi").SetValue(kontrol, Tools.Nesnenin_Bulundugu_Form(kontrol.connect).Name);
                     OzellikGetir("Connect_Name").SetValue(kontrol, kontrol.connect.Name);
                 }
                 else
                 {
-                    OzellikGetir("Connect_Parent_Master_mi").SetValue(kontrol, false);
+                    OzellikGetir("Connect_Nesnesi_MasterPage_de").SetValue(kontrol, false);
                     OzellikGetir("Connect_Form_Adi").SetValue(kontrol, Tools.Nesnenin_Bulundugu_Form(kontrol.connect).Name);
                     OzellikGetir("Connect_Name").SetValue(kontrol, kontrol.connect.Name);
                 }
