@@ -52,7 +52,8 @@ namespace EvnoTix
         /// area, the part after it the type. On a Modbus connection the leading letters are the
         /// address type and the numbers the address and, for strings and blocks, the length (kept
         /// in BitNo as well). Otherwise "DB" parts give a data block with start byte and bit, "M"
-        /// parts a marker with its bit. An address that cannot be read gives null.
+        /// parts a marker with its bit, and ByteUzunluk is the size of the type in S7 memory. An
+        /// address that cannot be read gives null.
         /// </summary>
         public static CozumlenmisAdres AdresCozumle(string Adres, HMI_Connect connect)
         {
@@ -103,7 +104,23 @@ namespace EvnoTix
                 cA.StringUzunluk = cA.ByteUzunluk = cA.BitNo;
                 cA.BitNo = 0;
             }
+            else
+                cA.ByteUzunluk = S7_ByteUzunlugu(cA.VeriTipi);
             return cA;
+        }
+
+        // Bytes a value of the type takes in S7 memory, which the S7 driver reads, writes and
+        // spans its data blocks by.
+        private static int S7_ByteUzunlugu(Veri_Tipi veriTipi)
+        {
+            switch (veriTipi)
+            {
+                case Veri_Tipi.VT_int: case Veri_Tipi.VT_Uint: case Veri_Tipi.VT_Word: case Veri_Tipi.VT_Date: return 2;
+                case Veri_Tipi.VT_Dint: case Veri_Tipi.VT_UDint: case Veri_Tipi.VT_DWord: case Veri_Tipi.VT_Real: case Veri_Tipi.VT_Time: return 4;
+                case Veri_Tipi.VT_LReal: return 8;
+                case Veri_Tipi.VT_DTL: return 12;
+                default: return 1;
+            }
         }
 
         public static HMI_Kontrol.PLCTag PLCTagList_Adres_To_PLCTag(HMI_Kontrol.HMI_Connect Connect, string tagAdresi)

@@ -5,8 +5,11 @@
 // Return values are error codes, 0 for success. The codes are this stand-in's own, chosen for how
 // PlcConnection reads them: 0x00030000 means the connection broke (it reconnects), codes above
 // 9000000 are errors of the block itself (it marks the block passive).
+// PlcConnection calls one client from its poll timer and from the caller's thread at once, and the
+// connection carries one job at a time, so each call holds the client until it is done.
 using System;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 
 namespace Sharp7
 {
@@ -40,6 +43,7 @@ namespace Sharp7
         /// Opens ISO-on-TCP to Address:102 with the remote TSAP of the CPU in Rack/Slot, then
         /// negotiates the PDU size. KeepAlive turns on TCP keep-alive, so a dead link is noticed.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public int ConnectTo(string Address, int Rack, int Slot, bool KeepAlive)
         {
             Disconnect();
@@ -88,6 +92,7 @@ namespace Sharp7
             return _LastError = 0;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public int Disconnect()
         {
             pduLength = 0;
@@ -104,6 +109,7 @@ namespace Sharp7
         }
 
         /// <summary>Reads Size bytes of DB number DBNumber from byte Start into Buffer[0..Size).</summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public int DBRead(int DBNumber, int Start, int Size, byte[] Buffer)
         {
             int chunk = pduLength - 18;   // ack header 12, parameter 2, data item header 4
@@ -138,6 +144,7 @@ namespace Sharp7
         }
 
         /// <summary>Writes Buffer[0..Size) into DB number DBNumber from byte Start.</summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public int DBWrite(int DBNumber, int Start, int Size, byte[] Buffer)
         {
             int chunk = pduLength - 28;   // job header 10, parameter 14, data item header 4
