@@ -34,13 +34,15 @@ namespace EvnoTix.Tests
                 // ConnectTo's result is not the state: the driver's poll timer reports it.
                 Assert.True(Bekle(() => connect.PLC_BaglantiDurumu));
 
+                // A control writes through its tag: the value is queued on the connection, whose
+                // write loop (started by Baglan, as the form's Shown does) hands it to the driver.
                 object once = connect.Get_Values_from_PLC(yazilan.tagAddress);
                 Assert.IsType<int>(once);
                 int deger = (int)once == -123456 ? 654321 : -123456;
-                Assert.True(connect.Write_Values_to_PLC(yazilan.tagAddress, deger));
-
+                connect.Baglan();
+                yazilan.TagDegeri_Degistir(deger);
+                Assert.True(Bekle(() => Equals(connect.Get_Values_from_PLC(yazilan.tagAddress), deger)));
                 Assert.Equal((short)12345, connect.Get_Values_from_PLC(hazir.tagAddress));
-                Assert.Equal(deger, connect.Get_Values_from_PLC(yazilan.tagAddress));
 
                 // The driver's poll timer reads the blocks and hands the values to the tags.
                 Bekle(() => Equals(hazir.PLC_deki_Tag_Degeri, (short)12345) && Equals(yazilan.PLC_deki_Tag_Degeri, deger));
@@ -49,6 +51,7 @@ namespace EvnoTix.Tests
             }
             finally
             {
+                connect.Baglantilari_Kapat();
                 if (connect.s7Connection != null)
                 {
                     connect.s7Connection.IsStopping = true;
