@@ -397,13 +397,15 @@ namespace EvnoTix
             int veriSira = -1;
 
             // Attributes are written in field order. Fields the caller left out get the field's
-            // start-value attribute, or the empty default when the field has none.
+            // start-value attribute, or the empty default when the field has none. A field's name
+            // is its column-name attribute, as xml_SatirGetir reads it (the first field's first
+            // attribute holds the ID counter).
             for (int i = 0; i < xml_Tablo.ChildNodes[0].ChildNodes.Count; i++)
             {
                 if (xml_Tablo.ChildNodes[0].ChildNodes[i].Name != DeğerlerSabitleri.ALANADI)
                     continue;
 
-                string xmlAlanAdi = xml_Tablo.ChildNodes[0].ChildNodes[i].Attributes[0].Value;
+                string xmlAlanAdi = xml_Tablo.ChildNodes[0].ChildNodes[i].Attributes[DeğerlerSabitleri.SUTUNADI].Value;
                 if (xmlAlanAdi.Trim().ToLower() == satirID.Trim().ToLower())
                     continue;
                 veriSira = -1;
