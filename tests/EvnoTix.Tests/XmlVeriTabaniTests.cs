@@ -35,6 +35,8 @@ namespace EvnoTix.Tests
         private static readonly string Aciklama = StringTable.GetString554();
         private static readonly string Ayarlar = StringTable.GetString531();
 
+        // The store reads the counter by position (the first attribute of the first field), so
+        // the counter attribute's own name is never read.
         private static string Tablo(string ad, string idSutunu, string[] sutunlar, string satirlar)
         {
             string alanlar = "<" + DeğerlerSabitleri.ALANADI + " sayac=\"0\" " + DeğerlerSabitleri.SUTUNADI + "=\"" + idSutunu + "\" "
