@@ -18,6 +18,7 @@ namespace EvnoTix
         private HMI_TextBox hmI_TextBox2;
         private HMI_NumericBox hmI_NumericBox2;
         private HMI_SQL hmI_SQL1;
+        private HMI_PanelForm hmI_PanelForm;
         private System.ComponentModel.IContainer components = null;
 
         public MasterPage()
@@ -60,6 +61,7 @@ namespace EvnoTix
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MasterPage));
             Language_Class language_Class1 = new Language_Class();
             Language_Class language_Class2 = new Language_Class();
+            this.hmI_PanelForm = new HMI_PanelForm();
             this.hmI_SQL1 = new HMI_SQL();
             this.hmI_NumericBox2 = new HMI_NumericBox();
             this.hmI_TextBox2 = new HMI_TextBox();
@@ -77,6 +79,18 @@ namespace EvnoTix
             ((System.ComponentModel.ISupportInitialize)(this.hmI_Serial1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hmI_ImageList1)).BeginInit();
             this.SuspendLayout();
+            // 
+            // hmI_PanelForm
+            // 
+            this.hmI_PanelForm.AcilisFormAdi = "Settings_Form";
+            this.hmI_PanelForm.Connect_Form_Adi = "MasterPage";
+            this.hmI_PanelForm.Connect_Name = "hmI_Connect1";
+            this.hmI_PanelForm.Connect_Nesne_ID = "1";
+            this.hmI_PanelForm.Connect_Nesnesi_MasterPage_de = true;
+            this.hmI_PanelForm.Location = new System.Drawing.Point(0, 260);
+            this.hmI_PanelForm.Name = "hmI_PanelForm";
+            this.hmI_PanelForm.Size = new System.Drawing.Size(1366, 600);
+            this.hmI_PanelForm.TabIndex = 20;
             // 
             // hmI_SQL1
             // 
@@ -574,7 +588,7 @@ namespace EvnoTix
             this.hmI_Connect1.forma_ilk_Ekleme = true;
             this.hmI_Connect1.FormSec = null;
             this.hmI_Connect1.HerBaglandiginda_TagListi_Yolla = true;
-            this.hmI_Connect1.HMI_IP_Adresi = "203.0.113.2";
+            this.hmI_Connect1.HMI_IP_Adresi = "127.0.0.1";
             this.hmI_Connect1.iletisim_Portu = 5000;
             this.hmI_Connect1.ip_Kaynagi = IP_Kaynagi.Get_from_Local_Computer;
             this.hmI_Connect1.Kullanici_Tanimlama = Goruntulenme_Durumu.None;
@@ -586,7 +600,7 @@ namespace EvnoTix
             this.hmI_Connect1.Nesne_ID = "1";
             this.hmI_Connect1.PLC_BaglantiDurumu = false;
             this.hmI_Connect1.PLC_Connection_Status = false;
-            this.hmI_Connect1.PLC_IP = "203.0.113.1";
+            this.hmI_Connect1.PLC_IP = "127.0.0.1";
             this.hmI_Connect1.PLC_Rack = 0;
             this.hmI_Connect1.PLC_Slot = 0;
             this.hmI_Connect1.siemens_PLC_Tipi = PLCTipi.S7_1200;
@@ -615,7 +629,8 @@ namespace EvnoTix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(987, 450);
+            this.ClientSize = new System.Drawing.Size(1366, 860);
+            this.Controls.Add(this.hmI_PanelForm);
             this.Controls.Add(this.hmI_SQL1);
             this.Controls.Add(this.hmI_NumericBox2);
             this.Controls.Add(this.hmI_TextBox2);

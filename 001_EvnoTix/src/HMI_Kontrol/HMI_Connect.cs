@@ -1822,7 +1822,8 @@ namespace EvnoTix.HMI_Kontrol
                     xml_VT.xml_VeriTabani_DosyaYolu = Design_Modda_Dosya_Yolu + "\\" + TagList_DosyaAdi.Trim();
                 }
 
-                xml_VT.xml_VeriTabani_DosyaYolu = Design_Modda_Dosya_Yolu + "\\" + TagList_DosyaAdi.Trim();
+                // At run time the project file stays where Baslangic_Verileri found it, next to the program.
+                if (Tools.GercekDesignMode(this)) xml_VT.xml_VeriTabani_DosyaYolu = Design_Modda_Dosya_Yolu + "\\" + TagList_DosyaAdi.Trim();
 
                 try
                 {
