@@ -86,7 +86,7 @@ namespace EvnoTix.Genel_Formlar
 
             // The row in VeriGrubuTablosu is matched on vgID. If the type is neither DataBlock nor
             // Markers_Flags, the value list stays empty while one column name is passed.
-            bool res = xml.xml_SatirDuzenle(arrList_KolonAdi, arrList_KolonDeger, "vgID", vg.vgID, "VeriGrubuTablosu");
+            bool res = xml.xml_SatirDuzenle(arrList_KolonAdi, arrList_KolonDeger, "vgID", vg.vgID, "VeriGrubu");
             if (!res)
             {
                 // Every false result gets this file-not-found message. The dialog still closes

@@ -103,7 +103,7 @@ namespace EvnoTix.Genel_Formlar
 
             // Every false result gets the file-not-found message. The dialog still closes, because
             // the button's DialogResult is OK.
-            bool res = xml.xml_SatirEkle(arrList_KolonAdi, arrList_KolonDeger, "VeriGrubuTablosu", true);
+            bool res = xml.xml_SatirEkle(arrList_KolonAdi, arrList_KolonDeger, "VeriGrubu", true);
             if (!res)
             {
                 MessageBox.Show("Tag_List.xml dosyası bulunamadı!", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
