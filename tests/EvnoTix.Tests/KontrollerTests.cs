@@ -1,0 +1,193 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EvnoTix.HMI_Kontrol;
+using PlcComm;
+using Xunit;
+
+namespace EvnoTix.Tests
+{
+    // A form holding an Offline HMI_Connect and its controls, as a page designer lays them out.
+    // The connection reads its project file from the exe folder (here by a path relative to it);
+    // the file's tables are laid out as XML_VeriTabani reads them (their names are the
+    // placeholders of the hidden holders) and its rows are written by XML_VeriTabani.
+    sealed class Offline_Sayfa : IDisposable
+    {
+        public readonly Form Form = new Form { Name = "Test_Sayfasi", ShowInTaskbar = false };
+        public readonly HMI_Connect Connect;
+        readonly string klasor = Path.Combine(Path.GetTempPath(), "evnotix_" + Guid.NewGuid().ToString("N"));
+
+        public Offline_Sayfa(params string[][] taglar)
+        {
+            Directory.CreateDirectory(klasor);
+            string proje = Path.Combine(klasor, "Proje.xml");
+            string recete = Path.Combine(klasor, "Recete.xml");
+            File.WriteAllText(proje, Proje_Iskeleti());
+            // Project files are single-line XML: the reader joins lines with a marker.
+            File.WriteAllText(recete, System.Text.RegularExpressions.Regex.Replace(string.Format(Recete_XML_Sablon.Text, 0, 0, ""), @">\s+<", "><").Trim());
+            var vt = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = proje };
+            foreach (string[] tag in taglar)
+                Assert.True(vt.xml_SatirEkle(new ArrayList { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" },
+                    new ArrayList { tag[0], "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" }, "TagList"));
+
+            Connect = new HMI_Connect();
+            // Its timer would run the activation check, which refuses and opens a modal page.
+            Connect.timer_Genel.Enabled = false;
+            Connect.timer_Flasor.Enabled = false;
+            Connect.Name = "hmI_Connect1";
+            Connect.Nesne_ID = "1";
+            Connect.Haberlesme_Tipi = HaberlesmeTipi.Siemens_S7;
+            Connect.PLC_IP = "127.0.0.1";
+            Connect.PLC_Veri_Alma_Hizi = 100;
+            Connect.TagList_DosyaAdi = Exeye_Gore(proje);
+            Connect.Recete_DosyaAdi = Exeye_Gore(recete);
+            Connect.ZZ_Nesne_Yuklendi = true;
+            Form.Controls.Add(Connect);
+        }
+
+        // The connection joins the tag list of its file path to the exe folder.
+        static string Exeye_Gore(string yol)
+        {
+            int derinlik = Path.GetDirectoryName(Application.ExecutablePath).Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries).Length;
+            return string.Concat(Enumerable.Repeat("../", derinlik)) + yol.TrimStart('/');
+        }
+
+        static string Proje_Iskeleti()
+        {
+            // The first field node holds the row counter and names the row-ID column.
+            string tablo(string ad, string id, params string[] sutunlar) =>
+                "<" + ad + "><sutunlaralanasi><Alanadi sayac=\"0\" SUTUNADI=\"" + id + "\" SATIRID=\"satiridsabit\"/>"
+                + string.Concat(sutunlar.Select(s => "<alanadi SUTUNADI=\"" + s + "\"/>")) + "</sutunlaralanasi></" + ad + ">";
+            return "<Proje>" + tablo("TagList", "tagID", "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID")
+                + tablo("VeriGrubu", "vgID", "Tag_VeriAlani_Tip", "Tag_VeriAlani_No") + "</Proje>";
+        }
+
+        // Loads the project file as the running program does, then goes Offline and shows the
+        // page; its driver echoes writes into the tags.
+        public void Baslat()
+        {
+            // The load timer ends by warning of Offline mode in a modal box, so the mode is set
+            // once it has run.
+            Assert.True(Bekle(() => Connect.timer_Yukleme == null, 15000));
+            Connect.Calisma_Tipi = CalismaTipi.Offline;
+            // The driver timer_Genel would create.
+            Connect.s7Connection = new PlcConnection(Connect);
+            Form.Show();
+            Assert.True(Bekle(() => Connect.PLC_BaglantiDurumu, 10000));
+        }
+
+        public static bool Bekle(Func<bool> kosul, int ms = 5000)
+        {
+            DateTime son = DateTime.Now.AddMilliseconds(ms);
+            while (!kosul())
+            {
+                if (DateTime.Now > son) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public void Dispose()
+        {
+            if (Connect.s7Connection != null)
+            {
+                Connect.s7Connection.IsStopping = true;
+                Connect.s7Connection.PollTimer.Dispose();
+            }
+            Form.Close();
+            Form.Dispose();
+            try { Directory.Delete(klasor, true); } catch (Exception) { }
+        }
+    }
+
+    [Collection("Formlar")]
+    public class KontrollerTests
+    {
+        static readonly string BoolTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_Bool, "Bool", 1, 0, 3, "");
+        static readonly string IntTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "");
+
+        [Fact]
+        public void A_value_written_to_a_tag_shows_on_the_text_box()
+        {
+            using (var sayfa = new Offline_Sayfa(new[] { IntTag }))
+            {
+                var kutu = new HMI_TextBox { Name = "hmI_TextBox1", Connect_Nesne_ID = "1", TagID = 1 };
+                sayfa.Form.Controls.Add(kutu);
+                sayfa.Baslat();
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "0"));
+
+                Assert.True(sayfa.Connect.TagList_Deger_Yaz(1, 42));
+
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "42"), kutu.Text);
+            }
+        }
+
+        [Fact]
+        public void A_button_click_runs_its_event_list_and_sets_the_bit()
+        {
+            using (var sayfa = new Offline_Sayfa(new[] { BoolTag }))
+            {
+                var buton = new HMI_Button { Name = "hmI_Button1", Connect_Nesne_ID = "1" };
+                buton.olayListesi = new[] { new Olay_Sinifi { olay_Adim_ID = 1, olay_Tipi = Olay_Tipi.OnClick,
+                    olay_Event_Komut = new Event_Command { olay_Komut_Tipi = Olay_Event_Komut_Tipi.Set_Bit, TagID = 1 } } };
+                sayfa.Form.Controls.Add(buton);
+                sayfa.Baslat();
+                Assert.Equal(false, sayfa.Connect.TagList_DegerAl(1));
+
+                buton.PerformClick();
+
+                Assert.True(Offline_Sayfa.Bekle(() => true.Equals(sayfa.Connect.TagList_DegerAl(1))));
+            }
+        }
+
+        [Fact]
+        public void The_numeric_box_writes_a_value_within_its_limits_and_refuses_one_outside()
+        {
+            using (var sayfa = new Offline_Sayfa(new[] { IntTag }))
+            {
+                var kutu = new HMI_NumericBox { Name = "hmI_NumericBox1", Connect_Nesne_ID = "1", TagID = 1, Minimum_Value = 0, Maximum_Value = 50 };
+                sayfa.Form.Controls.Add(kutu);
+                sayfa.Baslat();
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "0"));
+
+                // What the keyboard hands over when Enter is pressed.
+                Assert.True(kutu.TagDegeri_Degistir("25"));
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "25"), kutu.Text);
+
+                Assert.False(kutu.TagDegeri_Degistir("75"));
+                Assert.False(kutu.TagDegeri_Degistir("-1"));
+                Offline_Sayfa.Bekle(() => false, 300);
+                Assert.Equal("25", sayfa.Connect.TagList_DegerAl(1).ToString());
+                Assert.Equal("25", kutu.Text);
+            }
+        }
+
+        [Fact]
+        public void An_alarm_shows_in_the_alarm_list_while_its_bit_is_set()
+        {
+            using (var sayfa = new Offline_Sayfa(new[] { BoolTag }))
+            {
+                var alarm = new Alarm_Sinifi { Byte_TagID = -1, Bool_TagAdresi = BoolTag,
+                    alarm_TextDegeri = new[] { new TextDegeri { Dil_ID = 1, Text = "Motor hot" } } };
+                var liste = new HMI_AlarmList { Name = "hmI_AlarmList1", Connect_Nesne_ID = "1", alarmListesi = new[] { alarm } };
+                sayfa.Form.Controls.Add(liste);
+                sayfa.Baslat();
+                Offline_Sayfa.Bekle(() => false, 500);
+                Assert.Equal(0, liste.Rows.Count);
+
+                sayfa.Connect.TagList_Deger_Yaz(1, true);
+
+                Assert.True(Offline_Sayfa.Bekle(() => liste.Rows.Count == 1));
+                Assert.Equal("Motor hot", liste.Rows[0].Cells["Mesaj"].Value);
+                Assert.Equal(BoolTag, liste.Rows[0].Cells["Adres"].Value);
+
+                sayfa.Connect.TagList_Deger_Yaz(1, false);
+
+                Assert.True(Offline_Sayfa.Bekle(() => liste.Rows.Count == 0));
+            }
+        }
+    }
+}
