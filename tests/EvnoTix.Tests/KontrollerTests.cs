@@ -17,20 +17,26 @@ namespace EvnoTix.Tests
     {
         public readonly Form Form = new Form { Name = "Test_Sayfasi", ShowInTaskbar = false };
         public readonly HMI_Connect Connect;
-        readonly string klasor = Path.Combine(Path.GetTempPath(), "evnotix_" + Guid.NewGuid().ToString("N"));
+        public readonly string Klasor = Path.Combine(Path.GetTempPath(), "evnotix_" + Guid.NewGuid().ToString("N"));
+        public readonly string Proje;
 
-        public Offline_Sayfa(params string[][] taglar)
+        public static readonly string Kullanici_Tablosu = System.Xml.XmlConvert.EncodeLocalName("!!__User_TAB");
+
+        // One row goes into the file: a second write of XML_VeriTabani puts a second XML
+        // declaration in front (the marker it looks for, XML_ISARETI, is a hidden text).
+        public static Offline_Sayfa Tag_ile(string adres) =>
+            new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" });
+
+        public Offline_Sayfa(string tablo, string[] sutunlar, string[] satir)
         {
-            Directory.CreateDirectory(klasor);
-            string proje = Path.Combine(klasor, "Proje.xml");
-            string recete = Path.Combine(klasor, "Recete.xml");
-            File.WriteAllText(proje, Proje_Iskeleti());
+            Directory.CreateDirectory(Klasor);
+            Proje = Path.Combine(Klasor, "Proje.xml");
+            string recete = Path.Combine(Klasor, "Recete.xml");
+            File.WriteAllText(Proje, Proje_Iskeleti());
             // Project files are single-line XML: the reader joins lines with a marker.
             File.WriteAllText(recete, System.Text.RegularExpressions.Regex.Replace(string.Format(Recete_XML_Sablon.Text, 0, 0, ""), @">\s+<", "><").Trim());
-            var vt = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = proje };
-            foreach (string[] tag in taglar)
-                Assert.True(vt.xml_SatirEkle(new ArrayList { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" },
-                    new ArrayList { tag[0], "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" }, "TagList"));
+            var vt = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = Proje };
+            Assert.True(vt.xml_SatirEkle(new ArrayList(sutunlar), new ArrayList(satir), tablo));
 
             Connect = new HMI_Connect();
             // Its timer would run the activation check, which refuses and opens a modal page.
@@ -41,14 +47,14 @@ namespace EvnoTix.Tests
             Connect.Haberlesme_Tipi = HaberlesmeTipi.Siemens_S7;
             Connect.PLC_IP = "127.0.0.1";
             Connect.PLC_Veri_Alma_Hizi = 100;
-            Connect.TagList_DosyaAdi = Exeye_Gore(proje);
+            Connect.TagList_DosyaAdi = Exeye_Gore(Proje);
             Connect.Recete_DosyaAdi = Exeye_Gore(recete);
             Connect.ZZ_Nesne_Yuklendi = true;
             Form.Controls.Add(Connect);
         }
 
-        // The connection joins the tag list of its file path to the exe folder.
-        static string Exeye_Gore(string yol)
+        // The connection joins the name of its file to the exe folder.
+        public static string Exeye_Gore(string yol)
         {
             int derinlik = Path.GetDirectoryName(Application.ExecutablePath).Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries).Length;
             return string.Concat(Enumerable.Repeat("../", derinlik)) + yol.TrimStart('/');
@@ -56,21 +62,30 @@ namespace EvnoTix.Tests
 
         static string Proje_Iskeleti()
         {
-            // The first field node holds the row counter and names the row-ID column.
+            // The first field node holds the row counter and names the row-ID column; the row
+            // writer passes it over by its exact name.
             string tablo(string ad, string id, params string[] sutunlar) =>
                 "<" + ad + "><sutunlaralanasi><Alanadi sayac=\"0\" SUTUNADI=\"" + id + "\" SATIRID=\"satiridsabit\"/>"
                 + string.Concat(sutunlar.Select(s => "<alanadi SUTUNADI=\"" + s + "\"/>")) + "</sutunlaralanasi></" + ad + ">";
+            string aciklama = App.Resources.StringTable.GetString554();
             return "<Proje>" + tablo("TagList", "tagID", "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID")
-                + tablo("VeriGrubu", "vgID", "Tag_VeriAlani_Tip", "Tag_VeriAlani_No") + "</Proje>";
+                + tablo("VeriGrubu", "vgID", "Tag_VeriAlani_Tip", "Tag_VeriAlani_No", aciklama)
+                + tablo(Kullanici_Tablosu, "vgID", "user_Name", "password", aciklama) + "</Proje>";
         }
 
-        // Loads the project file as the running program does, then goes Offline and shows the
-        // page; its driver echoes writes into the tags.
+        // The start of the connection: its load timer has read the project file.
+        public void Yuklendi()
+        {
+            Assert.True(Bekle(() => Connect.timer_Yukleme == null, 15000));
+        }
+
+        // Goes Offline once the file is loaded and shows the page; the driver then echoes writes
+        // into the tags.
         public void Baslat()
         {
             // The load timer ends by warning of Offline mode in a modal box, so the mode is set
             // once it has run.
-            Assert.True(Bekle(() => Connect.timer_Yukleme == null, 15000));
+            Yuklendi();
             Connect.Calisma_Tipi = CalismaTipi.Offline;
             // The driver timer_Genel would create.
             Connect.s7Connection = new PlcConnection(Connect);
@@ -92,6 +107,7 @@ namespace EvnoTix.Tests
 
         public void Dispose()
         {
+            Bekle(() => Connect.timer_Yukleme == null, 15000);
             if (Connect.s7Connection != null)
             {
                 Connect.s7Connection.IsStopping = true;
@@ -99,7 +115,7 @@ namespace EvnoTix.Tests
             }
             Form.Close();
             Form.Dispose();
-            try { Directory.Delete(klasor, true); } catch (Exception) { }
+            try { Directory.Delete(Klasor, true); } catch (Exception) { }
         }
     }
 
@@ -112,7 +128,7 @@ namespace EvnoTix.Tests
         [Fact]
         public void A_value_written_to_a_tag_shows_on_the_text_box()
         {
-            using (var sayfa = new Offline_Sayfa(new[] { IntTag }))
+            using (var sayfa = Offline_Sayfa.Tag_ile(IntTag))
             {
                 var kutu = new HMI_TextBox { Name = "hmI_TextBox1", Connect_Nesne_ID = "1", TagID = 1 };
                 sayfa.Form.Controls.Add(kutu);
@@ -128,7 +144,7 @@ namespace EvnoTix.Tests
         [Fact]
         public void A_button_click_runs_its_event_list_and_sets_the_bit()
         {
-            using (var sayfa = new Offline_Sayfa(new[] { BoolTag }))
+            using (var sayfa = Offline_Sayfa.Tag_ile(BoolTag))
             {
                 var buton = new HMI_Button { Name = "hmI_Button1", Connect_Nesne_ID = "1" };
                 buton.olayListesi = new[] { new Olay_Sinifi { olay_Adim_ID = 1, olay_Tipi = Olay_Tipi.OnClick,
@@ -146,7 +162,7 @@ namespace EvnoTix.Tests
         [Fact]
         public void The_numeric_box_writes_a_value_within_its_limits_and_refuses_one_outside()
         {
-            using (var sayfa = new Offline_Sayfa(new[] { IntTag }))
+            using (var sayfa = Offline_Sayfa.Tag_ile(IntTag))
             {
                 var kutu = new HMI_NumericBox { Name = "hmI_NumericBox1", Connect_Nesne_ID = "1", TagID = 1, Minimum_Value = 0, Maximum_Value = 50 };
                 sayfa.Form.Controls.Add(kutu);
@@ -168,7 +184,7 @@ namespace EvnoTix.Tests
         [Fact]
         public void An_alarm_shows_in_the_alarm_list_while_its_bit_is_set()
         {
-            using (var sayfa = new Offline_Sayfa(new[] { BoolTag }))
+            using (var sayfa = Offline_Sayfa.Tag_ile(BoolTag))
             {
                 var alarm = new Alarm_Sinifi { Byte_TagID = -1, Bool_TagAdresi = BoolTag,
                     alarm_TextDegeri = new[] { new TextDegeri { Dil_ID = 1, Text = "Motor hot" } } };

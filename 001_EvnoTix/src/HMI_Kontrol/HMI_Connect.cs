@@ -3012,7 +3012,8 @@ namespace EvnoTix.HMI_Kontrol
                     }
                     _xml_VT.xml_VeriTabani_DosyaYolu = Login_DosyaYolu.Trim();
                 }
-            _dt_kullanici = _xml_VT.xml_SatirGetir("!!__User_TAB");
+            // "!!" cannot start an XML element name: the user table element carries its name encoded.
+            _dt_kullanici = _xml_VT.xml_SatirGetir(XmlConvert.EncodeLocalName("!!__User_TAB"));
             if (_dt_kullanici == null) return user;
 
             DataRow User_Last = _dt_kullanici.Rows.Cast<DataRow>().Where(item => item[0].ToString().Trim() == User_ID.ToString()).SingleOrDefault();
@@ -3068,7 +3069,7 @@ namespace EvnoTix.HMI_Kontrol
                     _xml_VT.xml_VeriTabani_DosyaYolu = Login_DosyaYolu.Trim();
                 }
 
-            _dt_kullanici = _xml_VT.xml_SatirGetir("!!__User_TAB");
+            _dt_kullanici = _xml_VT.xml_SatirGetir(XmlConvert.EncodeLocalName("!!__User_TAB"));
             if (_dt_kullanici == null) return user;
 
             IEnumerable<DataRow> row_Kullanici = _dt_kullanici.Rows.Cast<DataRow>().Select(item => item);
@@ -3184,7 +3185,7 @@ namespace EvnoTix.HMI_Kontrol
                     }
                     _xml_VT.xml_VeriTabani_DosyaYolu = Login_DosyaYolu.Trim();
                 }
-            if (_dt_kullanici == null) _dt_kullanici = _xml_VT.xml_SatirGetir("!!__User_TAB");
+            if (_dt_kullanici == null) _dt_kullanici = _xml_VT.xml_SatirGetir(XmlConvert.EncodeLocalName("!!__User_TAB"));
             if (_dt_kullanici == null) { return false; }
 
             DataRow User_Last = _dt_kullanici.Rows.Cast<DataRow>().Where(item => item["user_Name"].ToString() == UserName && item["password"].ToString() == Password).SingleOrDefault();

@@ -17,7 +17,9 @@ namespace EvnoTix.Genel_Formlar.Guvenlik_Araclari
         public HMI_Connect Connect = null;
         public bool tamam_Tiklandi = false;
 
-        const string Kullanici_Tablosu = "!!__User_TAB";
+        // The user table HMI_Connect reads; "!!" cannot start an XML element name, so the table
+        // element carries the name in XML's encoding.
+        static readonly string Kullanici_Tablosu = System.Xml.XmlConvert.EncodeLocalName("!!__User_TAB");
 
         private DataGridView dataGridView_Kullanicilar;
         private DataGridViewTextBoxColumn column_ID;
