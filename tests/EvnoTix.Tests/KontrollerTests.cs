@@ -105,6 +105,8 @@ namespace EvnoTix.Tests
             return true;
         }
 
+        public static void Bekle(int ms) => Bekle(() => false, ms);
+
         public void Dispose()
         {
             Bekle(() => Connect.timer_Yukleme == null, 15000);
@@ -124,6 +126,21 @@ namespace EvnoTix.Tests
     {
         static readonly string BoolTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_Bool, "Bool", 1, 0, 3, "");
         static readonly string IntTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "");
+
+        [Fact]
+        public void The_connection_starts_when_its_page_is_shown_after_an_idle_moment()
+        {
+            using (var sayfa = Offline_Sayfa.Tag_ile(IntTag))
+            {
+                sayfa.Yuklendi();
+                // The page has no window yet.
+                Application.RaiseIdle(EventArgs.Empty);
+
+                sayfa.Form.Show();
+
+                Assert.True(Offline_Sayfa.Bekle(() => sayfa.Connect.bp_GenelBaglantiYonetimi != null));
+            }
+        }
 
         [Fact]
         public void A_value_written_to_a_tag_shows_on_the_text_box()
@@ -175,7 +192,7 @@ namespace EvnoTix.Tests
 
                 Assert.False(kutu.TagDegeri_Degistir("75"));
                 Assert.False(kutu.TagDegeri_Degistir("-1"));
-                Offline_Sayfa.Bekle(() => false, 300);
+                Offline_Sayfa.Bekle(300);
                 Assert.Equal("25", sayfa.Connect.TagList_DegerAl(1).ToString());
                 Assert.Equal("25", kutu.Text);
             }
@@ -191,7 +208,7 @@ namespace EvnoTix.Tests
                 var liste = new HMI_AlarmList { Name = "hmI_AlarmList1", Connect_Nesne_ID = "1", alarmListesi = new[] { alarm } };
                 sayfa.Form.Controls.Add(liste);
                 sayfa.Baslat();
-                Offline_Sayfa.Bekle(() => false, 500);
+                Offline_Sayfa.Bekle(500);
                 Assert.Equal(0, liste.Rows.Count);
 
                 sayfa.Connect.TagList_Deger_Yaz(1, true);

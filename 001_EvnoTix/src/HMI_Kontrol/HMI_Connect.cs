@@ -406,7 +406,8 @@ namespace EvnoTix.HMI_Kontrol
         private void BaglantiyiPlanla()
         {
             if (baglantiAsamasi != ConnectionStage.Idle) return;
-            if (DesignMode || bagliForm == null || bagliForm.IsDisposed) return;
+            // Idle can come before the form has its window; BeginInvoke needs it, so Shown plans then.
+            if (DesignMode || bagliForm == null || bagliForm.IsDisposed || !bagliForm.IsHandleCreated) return;
 
             bagliForm.Shown -= new EventHandler(BagliForm_Shown);
             bagliForm.FormClosing -= new FormClosingEventHandler(BagliForm_FormClosing);
