@@ -21,7 +21,8 @@ namespace EvnoTix.Tests
 
         static T Alan<T>(object nesne, string ad) => (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
 
-        static Offline_Sayfa Bos_Sayfa() => new Offline_Sayfa("VeriGrubu", new[] { "Tag_VeriAlani_Tip", "Tag_VeriAlani_No" }, new[] { "1", "5" });
+        // A page whose project file holds one data group (DB5).
+        static Offline_Sayfa Bos_Sayfa() => new Offline_Sayfa("VeriGrubu", new[] { "Tag_VeriAlani_Tip", "Tag_VeriAlani_No", App.Resources.StringTable.GetString554() }, new[] { "1", "5", "Motor DB" });
 
         [Fact]
         public void A_command_added_in_the_event_editor_is_saved_into_the_buttons_event_list()
@@ -143,7 +144,7 @@ namespace EvnoTix.Tests
 
                     var grup = Assert.Single(gruplar.Items.Cast<ListViewItem>());
                     Assert.Equal(1, grup.Tag);
-                    Assert.Contains("5", grup.Text);
+                    Assert.Contains("Motor DB", grup.Text);
                 }
             }
         }
@@ -161,6 +162,9 @@ namespace EvnoTix.Tests
                 connect.timer_Flasor.Enabled = false;
                 connect.Recete_DosyaAdi = sayfa.Connect.Recete_DosyaAdi;
                 connect.TagList_DosyaAdi = sayfa.Connect.TagList_DosyaAdi;
+                // The designer's "" is no login file only where slot 55, the empty text, reads "";
+                // its placeholder does not, so the connection's own value is put back.
+                connect.Login_DosyaYolu = sayfa.Connect.Login_DosyaYolu;
                 Assert.NotNull(connect.BackgroundImage);
                 Assert.NotNull(Alan<HMI_Serial>(master, "hmI_Serial1").BackgroundImage);
 
