@@ -13,7 +13,6 @@ namespace EvnoTix.Tests
 {
     // The editors open as their callers open them (constructed, fields set) but are shown
     // without ShowDialog and driven through their controls, as a user would.
-    [Collection("Formlar")]
     public class EditorlerTests
     {
         static T Kontrol<T>(Control ebeveyn, string ad) where T : Control => (T)ebeveyn.Controls.Find(ad, true).Single();

@@ -7,6 +7,10 @@ using EvnoTix.HMI_Kontrol;
 using PlcComm;
 using Xunit;
 
+// The tests run one at a time: forms and fonts made on two threads at once can abort Mono
+// (fontconfig's FcFontSetMatch assertion), and the controls share Tools' static state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EvnoTix.Tests
 {
     // A form holding an Offline HMI_Connect and its controls, as a page designer lays them out.
@@ -121,7 +125,6 @@ namespace EvnoTix.Tests
         }
     }
 
-    [Collection("Formlar")]
     public class KontrollerTests
     {
         static readonly string BoolTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_Bool, "Bool", 1, 0, 3, "");
