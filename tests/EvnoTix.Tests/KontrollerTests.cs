@@ -26,8 +26,6 @@ namespace EvnoTix.Tests
 
         public static readonly string Kullanici_Tablosu = System.Xml.XmlConvert.EncodeLocalName("!!__User_TAB");
 
-        // One row goes into the file: a second write of XML_VeriTabani puts a second XML
-        // declaration in front (the marker it looks for, XML_ISARETI, is a hidden text).
         public static Offline_Sayfa Tag_ile(string adres) =>
             new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" });
 

@@ -95,6 +95,10 @@ namespace EvnoTix.Tests
             Assert.True(Tools.prgCnfgAyarDegistir(dosya, Ayarlar, "Login_Zamani", "300"));
             Assert.Equal("300", Tools.prgCnfgAyarAl(Ayarlar, "Login_Zamani", dosya));
             Assert.Equal(beklenen, Assert.Single(vt.xml_SatirGetir("TagList").Rows.Cast<DataRow>()).ItemArray);
+
+            // A second row through the store keeps one declaration, so the file still reads.
+            Assert.True(vt.xml_SatirEkle(sutunlar, degerler, "TagList", true));
+            Assert.Equal(2, vt.xml_SatirGetir("TagList").Rows.Count);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // The texts this holder stands for are not in the repository. Each member returns its own
-// name as a placeholder, the same every time.
+// name as a placeholder, the same every time. zro names zero and is "0": Bekleme parses it as a
+// TimeSpan, and the query writer puts it beside byt for a false bit.
 namespace EvnoTix.HMI_Kontrol
 {
     internal static class Genel_Sabit_Degiskenler
@@ -45,6 +46,6 @@ namespace EvnoTix.HMI_Kontrol
         internal const string tirnak = nameof(tirnak);
         internal const string tirnak_2 = nameof(tirnak_2);
         internal const string virgul = nameof(virgul);
-        internal const string zro = nameof(zro);
+        internal const string zro = "0";
     }
 }

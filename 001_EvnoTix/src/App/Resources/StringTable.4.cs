@@ -5,13 +5,16 @@ namespace App.Resources
         /// <summary>
         /// The byte data is not in the repository, so every slot starts out filled with a
         /// placeholder, "S" and its slot number: the getters find their slot set and DecodeString
-        /// never runs. Slots 0 to 2420 cover every getter of the class.
+        /// never runs. Slots 0 to 2420 cover every getter of the class. Slot 55 is the empty text:
+        /// all its callers use it as "" (to delete with Replace, to start an accumulator, to clear a
+        /// field, to mean "no file"), so it reads as "".
         /// </summary>
         static StringTable()
         {
             CachedStrings = new string[2421];
             for (int slot = 0; slot < CachedStrings.Length; slot++)
                 CachedStrings[slot] = "S" + slot;
+            CachedStrings[55] = "";
         }
 
         public static string GetString450() => CachedStrings[450];
