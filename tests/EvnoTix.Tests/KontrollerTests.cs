@@ -160,13 +160,16 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
-        public void A_button_click_runs_its_event_list_and_sets_the_bit()
+        public void A_button_click_runs_its_event_list_and_sets_the_bit_after_a_wait()
         {
             using (var sayfa = Offline_Sayfa.Tag_ile(BoolTag))
             {
                 var buton = new HMI_Button { Name = "hmI_Button1", Connect_Nesne_ID = "1" };
-                buton.olayListesi = new[] { new Olay_Sinifi { olay_Adim_ID = 1, olay_Tipi = Olay_Tipi.OnClick,
-                    olay_Event_Komut = new Event_Command { olay_Komut_Tipi = Olay_Event_Komut_Tipi.Set_Bit, TagID = 1 } } };
+                buton.olayListesi = new[] {
+                    new Olay_Sinifi { olay_Adim_ID = 1, olay_Tipi = Olay_Tipi.OnClick,
+                        olay_Event_Komut = new Event_Command { olay_Komut_Tipi = Olay_Event_Komut_Tipi.Wait, Bekleme_Zamani = 50 } },
+                    new Olay_Sinifi { olay_Adim_ID = 2, olay_Tipi = Olay_Tipi.OnClick,
+                        olay_Event_Komut = new Event_Command { olay_Komut_Tipi = Olay_Event_Komut_Tipi.Set_Bit, TagID = 1 } } };
                 sayfa.Form.Controls.Add(buton);
                 sayfa.Baslat();
                 Assert.Equal(false, sayfa.Connect.TagList_DegerAl(1));
