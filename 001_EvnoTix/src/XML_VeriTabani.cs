@@ -335,7 +335,7 @@ namespace EvnoTix
             foreach (var item in Sutun_Adlari)
             {
                 int sutunAdiSonKontrol = xml_Tablo.ChildNodes[0].ChildNodes.Cast<XmlNode>().Where
-                                         (a => (item.ToString().Trim().ToLower() == a.Attributes[0].Value.ToString().Trim().ToLower())).Count();
+                                         (a => (item.ToString().Trim().ToLower() == a.Attributes[DeğerlerSabitleri.SUTUNADI].Value.ToString().Trim().ToLower())).Count();
                 if (sutunAdiSonKontrol <= 0)
                     return false;
             }

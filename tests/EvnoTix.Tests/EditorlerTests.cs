@@ -78,6 +78,34 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
+        public void Users_added_in_the_user_editor_are_saved_and_log_in()
+        {
+            using (var sayfa = Bos_Sayfa())
+            {
+                sayfa.Yuklendi();
+                // As HMI_Connect's Kullanici_Tanimlama opens it.
+                using (var editor = new Kullanici_Tanimlama_Form { Connect = sayfa.Connect })
+                {
+                    editor.Show();
+                    var tablo = Kontrol<DataGridView>(editor, "dataGridView_Kullanicilar");
+                    foreach (var k in new[] { new[] { "ali", "111" }, new[] { "veli", "222" } })
+                    {
+                        Kontrol<Button>(editor, "button_Ekle").PerformClick();
+                        tablo.CurrentRow.Cells[1].Value = k[0];
+                        tablo.CurrentRow.Cells[2].Value = k[1];
+                    }
+                    Kontrol<Button>(editor, "button_Tamam").PerformClick();
+                    Assert.True(editor.tamam_Tiklandi);
+                }
+
+                Assert.Equal(new[] { "ali", "veli" }, sayfa.Connect.Get_User_List().Select(u => u.User_Name));
+                Assert.True(sayfa.Connect.Login("veli", "222"));
+                Assert.Equal(1, sayfa.Connect.Login_Active_User_ID);
+                Assert.False(sayfa.Connect.Login("veli", "111"));
+            }
+        }
+
+        [Fact]
         public void The_form_picker_gives_back_the_chosen_project_form()
         {
             using (var sayfa = Bos_Sayfa())

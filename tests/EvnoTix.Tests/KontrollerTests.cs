@@ -200,6 +200,42 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
+        public void A_recipe_value_edited_and_saved_reads_back_and_a_second_save_still_loads()
+        {
+            using (var sayfa = Offline_Sayfa.Tag_ile(IntTag))
+            {
+                sayfa.Yuklendi();
+                // A recipe file as the template ships it (declaration, root) holding one group of
+                // two recipes, the second selected; the connection reloads it as the recipe
+                // editor's save does.
+                File.WriteAllText(Path.Combine(sayfa.Klasor, "Recete.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><recetesablon>"
+                    + "<RecGrp vgID=\"1\" Aciklama=\"Hamur\"><Utag_VeriVerileri><Grup_Verileri recete_VeriAlani_ID=\"1\" recete_Grup_ID=\"1\" veriAlaniAdi=\"Isi\" recete_TagID=\"1\" /></Utag_VeriVerileri>"
+                    + "<Grup_VerileriDugum Secili_VeriID=\"2\"><last_seleted_dataID vgID=\"2\" /><Grup_Verileri vgID=\"1\" ID_1_veri=\"100\" /><Grup_Verileri vgID=\"2\" ID_1_veri=\"200\" />"
+                    + "</Grup_VerileriDugum></RecGrp></recetesablon>");
+                sayfa.Connect.Recete_DataTable_Yukle_Genel();
+                sayfa.Connect.Recete_DataTable_Yukle_Veri();
+                var kutu = new HMI_NumericBox { Name = "hmI_NumericBox1", Connect_Nesne_ID = "1", Kontrol_Tipi = Component_Type.Recipe,
+                    Recete_GrupID = 1, Recete_VeriAlaniID = 1, Minimum_Value = 0, Maximum_Value = 1000 };
+                var kaydet = new HMI_Button { Name = "hmI_Button1", Connect_Nesne_ID = "1" };
+                kaydet.olayListesi = new[] { new Olay_Sinifi { olay_Adim_ID = 1, olay_Tipi = Olay_Tipi.OnClick,
+                    olay_Event_Komut = new Event_Command { olay_Komut_Tipi = Olay_Event_Komut_Tipi.Save_Recipe, Recete_GrupID = 1 } } };
+                sayfa.Form.Controls.Add(kutu);
+                sayfa.Form.Controls.Add(kaydet);
+                sayfa.Form.Show();
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "200"), kutu.Text);
+
+                Assert.True(kutu.TagDegeri_Degistir("250"));
+                kaydet.PerformClick();
+                Assert.Equal("250", sayfa.Connect.Recete_Veriler_DataTable_VeriGetir(1, 1, 2));
+
+                // The second save reads the file the first one wrote.
+                Assert.True(kutu.TagDegeri_Degistir("260"));
+                kaydet.PerformClick();
+                Assert.Equal("260", sayfa.Connect.Recete_Veriler_DataTable_VeriGetir(1, 1, 2));
+            }
+        }
+
+        [Fact]
         public void An_alarm_shows_in_the_alarm_list_while_its_bit_is_set()
         {
             using (var sayfa = Offline_Sayfa.Tag_ile(BoolTag))

@@ -2228,7 +2228,7 @@ namespace EvnoTix.HMI_Kontrol
 
                 recete_Veriler_dt = new DataTable();
                 recete_Veriler_dt.Columns.Clear();
-                kolon = new DataColumn("vgID");
+                kolon = new DataColumn("recete_Grup_ID");
                 kolon.DataType = System.Type.GetType("System.String");
                 recete_Veriler_dt.Columns.Add(kolon);
 
@@ -2479,7 +2479,7 @@ namespace EvnoTix.HMI_Kontrol
 
                         #region  Write in Dialog
                         string k = xmlBelgesi.OuterXml;
-                        if (k.IndexOf("<?xml version=\"1.0\" ?>") == -1) k = "<?xml version=\"1.0\" ?>\n" + k + "";
+                        if (!k.StartsWith("<?xml")) k = "<?xml version=\"1.0\" ?>" + k + "";
                         Tools.TxtDosyaYaz("Seçili Veri ID Degiştirilmesi", xmlDosyaYolu, k, true);
                         #endregion
 
@@ -2622,7 +2622,7 @@ namespace EvnoTix.HMI_Kontrol
 
                 #region  Write in Dialog
                 k = xmlBelgesi.OuterXml;
-                if (k.IndexOf("<?xml version=\"1.0\" ?>") == -1) k = "<?xml version=\"1.0\" ?>\n" + k + "";
+                if (!k.StartsWith("<?xml")) k = "<?xml version=\"1.0\" ?>" + k + "";
                 Tools.TxtDosyaYaz("PLC'den Veri Guncelleme", xmlDosyaYolu, k, true);
                 #endregion
 
@@ -2683,7 +2683,7 @@ namespace EvnoTix.HMI_Kontrol
                 RecVDugum.RemoveChild(item2);
 
                 string k = xmlBelgesi.OuterXml;
-                if (k.IndexOf("<?xml version=\"1.0\" ?>") == -1) k = "<?xml version=\"1.0\" ?>\n" + k + "";
+                if (!k.StartsWith("<?xml")) k = "<?xml version=\"1.0\" ?>" + k + "";
                 Tools.TxtDosyaYaz("Erişilebilir olmadığı için veri silindi", xmlDosyaYolu, k, true);
 
                 break;
@@ -2786,7 +2786,7 @@ namespace EvnoTix.HMI_Kontrol
             #endregion Data structure of node are created
 
             string k = xmlBelgesi.OuterXml;
-            if (k.IndexOf("<?xml version=\"1.0\" ?>") == -1) k = "<?xml version=\"1.0\" ?>\n" + k + "";
+            if (!k.StartsWith("<?xml")) k = "<?xml version=\"1.0\" ?>" + k + "";
             Tools.TxtDosyaYaz("Yeni Recipe Eklendil", xmlDosyaYolu, k, true);
         }
         #endregion
