@@ -593,16 +593,16 @@ namespace EvnoTix.HMI_Kontrol
                     return;
                 }
                 // At run time loading waits, polling every 250 ms, until the connection exists and
-                // its tag list and objects are loaded and not empty. After one successful load the
-                // timer is stopped.
+                // its tag list and objects are loaded and not empty. The timer is stopped before
+                // the one load, which waits for the recipes, so later ticks start no second load.
                 if (Connect == null) { return; }
                 if (Connect.PLCTagList == null) { return; }
                 if (Connect.PLCTagList_Yuklendi == false) { return; }
                 if (Connect.PLCTagList.Count == 0) { return; }
                 if (Connect.ZZ_Nesne_Yuklendi == false) { return; }
 
-                Recete(true);
                 timer_Yukleme.Enabled = false;
+                Recete(true);
 
             }
 
