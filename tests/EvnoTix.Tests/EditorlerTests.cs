@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.Design;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,6 +21,50 @@ namespace EvnoTix.Tests
         static T Kontrol<T>(Control ebeveyn, string ad) where T : Control => (T)ebeveyn.Controls.Find(ad, true).Single();
 
         static T Alan<T>(object nesne, string ad) => (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
+
+        // Answers the modal windows an action opens (message boxes, dialogs) from a timer on the UI
+        // thread, which ticks inside their modal loops; gives back their captions.
+        static List<string> Yanitla(Action eylem, Action<Form> yanit)
+        {
+            var gorulen = new List<string>();
+            var bilinen = Application.OpenForms.Cast<Form>().ToList();
+            using (var zamanlayici = new Timer { Interval = 50 })
+            {
+                zamanlayici.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Except(bilinen).Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        bilinen.Add(f);
+                        gorulen.Add(f.Text);
+                        f.BeginInvoke(new Action(() => yanit(f)));
+                    }
+                };
+                zamanlayici.Start();
+                eylem();
+            }
+            return gorulen;
+        }
+
+        static void Tamam(Form mesaj) => mesaj.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+
+        // Runs a smart-tag item as Visual Studio does (Mono's DesignerActionMethodItem.Invoke does
+        // not work): the action list's method of the item's name.
+        static void Calistir(IDesignerHost host, IComponent nesne, Func<DesignerActionMethodItem, bool> hangisi)
+        {
+            DesignerActionList liste = ((ComponentDesigner)host.GetDesigner(nesne)).ActionLists[0];
+            var oge = liste.GetSortedActionItems().OfType<DesignerActionMethodItem>().First(hangisi);
+            MethodInfo yontem = liste.GetType().GetMethod(oge.MemberName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+            Assert.True(yontem != null, oge.MemberName);
+            yontem.Invoke(liste, null);
+        }
+
+        // The properties the designer reports as changed: what it saves into the form's code.
+        static List<string> Degisenler(IDesignerHost host)
+        {
+            var adlar = new List<string>();
+            ((IComponentChangeService)host.GetService(typeof(IComponentChangeService))).ComponentChanged += (s, e) => { if (e.Member != null) adlar.Add(e.Member.Name); };
+            return adlar;
+        }
 
         // A page whose project file holds one data group (DB5).
         static Offline_Sayfa Bos_Sayfa() => new Offline_Sayfa("VeriGrubu", new[] { "Tag_VeriAlani_Tip", "Tag_VeriAlani_No", App.Resources.StringTable.GetString554() }, new[] { "1", "5", "Motor DB" });
@@ -144,6 +191,150 @@ namespace EvnoTix.Tests
                     Assert.Equal(1, grup.Tag);
                     Assert.Contains("Motor DB", grup.Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void Connect_on_the_connections_smart_tag_starts_its_loops_and_Disconnect_stops_them()
+        {
+            using (var yuzey = new DesignSurface(typeof(Form)))
+            using (var sayfa = Offline_Sayfa.Tag_ile(Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "")))
+            {
+                sayfa.Yuklendi();
+                var host = (IDesignerHost)yuzey.GetService(typeof(IDesignerHost));
+                // In the designer (its project folder set) the shown page does not connect by itself.
+                sayfa.Connect.Design_Modda_Dosya_Yolu = sayfa.Klasor;
+                host.Container.Add(sayfa.Connect);
+                sayfa.Baslat();
+                sayfa.Connect.TagList_Deger_Yaz(1, 42);
+                Offline_Sayfa.Bekle(500);
+                Assert.Equal("0", sayfa.Connect.TagList_DegerAl(1).ToString());
+
+                Calistir(host, sayfa.Connect, m => m.DisplayName == "Connect");
+                Assert.True(Offline_Sayfa.Bekle(() => "42" == sayfa.Connect.TagList_DegerAl(1).ToString()));
+
+                Calistir(host, sayfa.Connect, m => m.DisplayName == "Disconnect");
+                sayfa.Connect.TagList_Deger_Yaz(1, 43);
+                Offline_Sayfa.Bekle(500);
+                Assert.Equal("42", sayfa.Connect.TagList_DegerAl(1).ToString());
+            }
+        }
+
+        [Fact]
+        public void The_language_editor_refuses_to_delete_Turkish_and_English_and_deletes_another()
+        {
+            using (var sayfa = Bos_Sayfa())
+            {
+                sayfa.Yuklendi();
+                using (var editor = new Dil_Listesi_Form { hmi_Connect = sayfa.Connect })
+                {
+                    editor.Show();
+                    Application.DoEvents();
+                    Kontrol<Button>(editor, "buttonEleman_Ekle").PerformClick();
+                    var tablo = Kontrol<DataGridView>(editor, "dataGridView_Dil_Listesi");
+                    var mesajlar = new List<string>();
+                    foreach (int satir in new[] { 0, 1, 2 })
+                    {
+                        tablo.CurrentCell = tablo.Rows[satir].Cells[0];
+                        mesajlar.AddRange(Yanitla(Kontrol<Button>(editor, "buttonEleman_Sil").PerformClick, Tamam));
+                    }
+                    Kontrol<Button>(editor, "buttonKaydet").PerformClick();
+
+                    // Two refusals, then the question before the third language goes.
+                    Assert.Equal(new[] { "Hata !", "Hata !", "Kapatma Yeri" }, mesajlar);
+                }
+                Assert.Equal(new[] { "Turkish", "English" }, sayfa.Connect.Dil_Listesi.Select(d => d.Language_Name));
+            }
+        }
+
+        [Fact]
+        public void The_text_boxs_dynamic_properties_editor_stores_its_position()
+        {
+            using (var yuzey = new DesignSurface(typeof(Form)))
+            using (var sayfa = Bos_Sayfa())
+            {
+                sayfa.Yuklendi();
+                var kutu = new HMI_TextBox { Name = "hmI_TextBox1", Connect_Nesne_ID = "1" };
+                sayfa.Form.Controls.Add(kutu);
+                var host = (IDesignerHost)yuzey.GetService(typeof(IDesignerHost));
+                host.Container.Add(kutu);
+                var degisenler = Degisenler(host);
+
+                var pencereler = Yanitla(() => Calistir(host, kutu, m => m.MemberName == "DinamikOzellik"), f =>
+                {
+                    Alan<RadioButton>(f, "radioButton_DinamikKonumAktif").Checked = true;
+                    Alan<Button>(f, "button_Save").PerformClick();
+                });
+
+                Assert.Single(pencereler);
+                Assert.True(kutu.dinamikKonum.OzellikAktif);
+                Assert.Contains("dinamikKonum", degisenler);
+            }
+        }
+
+        [Fact]
+        public void The_text_boxs_connection_pick_lands_in_its_properties()
+        {
+            using (var yuzey = new DesignSurface(typeof(Form)))
+            using (var sayfa = Bos_Sayfa())
+            {
+                sayfa.Yuklendi();
+                var kutu = new HMI_TextBox { Name = "hmI_TextBox1" };
+                sayfa.Form.Controls.Add(kutu);
+                var host = (IDesignerHost)yuzey.GetService(typeof(IDesignerHost));
+                host.Container.Add(kutu);
+                var degisenler = Degisenler(host);
+
+                var pencereler = Yanitla(() => Calistir(host, kutu, m => m.MemberName == "ConnectSec"), f =>
+                {
+                    var secim = (ConnectListesi_Form)f;
+                    secim.dataGridView_SelectBox.Rows[0].Selected = true;
+                    Alan<Button>(secim, "button_onay").PerformClick();
+                });
+
+                Assert.Single(pencereler);
+                Assert.Equal(new[] { "1", "Test_Sayfasi", "hmI_Connect1" }, new[] { kutu.Connect_Nesne_ID, kutu.Connect_Form_Adi, kutu.Connect_Name });
+                Assert.False(kutu.Connect_Nesnesi_MasterPage_de);
+                Assert.Superset(new HashSet<string> { "Connect_Nesne_ID", "Connect_Form_Adi", "Connect_Name", "Connect_Nesnesi_MasterPage_de" }, new HashSet<string>(degisenler));
+            }
+        }
+
+        [Fact]
+        public void Data_groups_added_in_the_group_editor_are_the_groups_the_connection_loads()
+        {
+            using (var sayfa = Bos_Sayfa())
+            {
+                sayfa.Yuklendi();
+                // As the tag editor's "add group" opens it: the designer's file folder first.
+                sayfa.Connect.Design_Modda_Dosya_Yolu = sayfa.Klasor;
+                sayfa.Connect.TagList_DosyaAdi = "Proje.xml";
+                sayfa.Connect.dosyaKonumAlmaizni = true;
+                sayfa.Connect.DesignModda_BaslangicVerileri();
+                // The number with a space typed into it, which the form strips.
+                foreach (var grup in new[] { new { Tip = VeriAlani_Tipi.DataBlock, Ek = "DB", No = "1 2", Aciklama = "Pompa" },
+                                             new { Tip = VeriAlani_Tipi.Markers_Flags, Ek = "M", No = "3", Aciklama = "Bitler" } })
+                    using (var editor = new VeriGrubu_Ekle { hmi_Connect = sayfa.Connect })
+                    {
+                        editor.Show();
+                        Application.DoEvents();
+                        Kontrol<ComboBox>(editor, "comboBox_Tip").SelectedItem = grup.Tip;
+                        Kontrol<MaskedTextBox>(editor, "maskedTextBox_" + grup.Ek + "_No").Text = grup.No;
+                        Kontrol<TextBox>(editor, "textBox_" + grup.Ek + "_Aciklama").Text = grup.Aciklama;
+                        Assert.Empty(Yanitla(Kontrol<Button>(editor, "button_Kaydet").PerformClick, Tamam));
+                    }
+
+                // As the tag editor reloads after each; then the second group's description is changed.
+                sayfa.Connect.VeriGrubu_List_i_Dosyadan_Yukle();
+                using (var editor = new VeriGrubu_Degistir { hmi_Connect = sayfa.Connect, vg = sayfa.Connect.VeriGrubu_List.Single(v => v.Aciklama == "Pompa") })
+                {
+                    editor.Show();
+                    Kontrol<TextBox>(editor, "textBox_DB_Aciklama").Text = "Su pompasi";
+                    Assert.Empty(Yanitla(Kontrol<Button>(editor, "button_Kaydet").PerformClick, Tamam));
+                }
+
+                sayfa.Connect.VeriGrubu_List_i_Dosyadan_Yukle();
+                Assert.Equal(new[] { "DataBlock 5 Motor DB", "DataBlock 12 Su pompasi", "Markers_Flags 3 Bitler" },
+                    sayfa.Connect.VeriGrubu_List.Where(v => v.vgID > 0).Select(v => v.Tag_VeriAlani_Tip + " " + v.Tag_VeriAlani_No + " " + v.Aciklama));
             }
         }
 

@@ -1,5 +1,7 @@
+using App.Resources;
 using System;
 using System.Collections;
+using System.IO;
 using System.Windows.Forms;
 using EvnoTix.HMI_Kontrol;
 
@@ -29,10 +31,7 @@ namespace EvnoTix.Genel_Formlar
         //------------------------------------------------------------------------------------------------------------------
         private void VeriGrubu_Degistir_Load(object sender, EventArgs e)
         {
-            xml.xml_VeriTabani_DosyaYolu = hmi_Connect.Design_Modda_Dosya_Yolu + @"
-
-
-" + hmi_Connect.TagList_DosyaAdi.Trim();
+            xml.xml_VeriTabani_DosyaYolu = Path.Combine(hmi_Connect.Design_Modda_Dosya_Yolu, hmi_Connect.TagList_DosyaAdi.Trim());
 
             // A width of 215 shows only the left column. Both panels are moved to Left = 5 below
             // so that whichever one becomes visible sits in that column.
@@ -73,7 +72,7 @@ namespace EvnoTix.Genel_Formlar
             ArrayList arrList_KolonDeger = new ArrayList();
 
             // Only the description column is rewritten. Type and number keep their stored values.
-            arrList_KolonAdi.Add("Aciklama");
+            arrList_KolonAdi.Add(StringTable.GetString554());
 
             if (vg.Tag_VeriAlani_Tip == VeriAlani_Tipi.DataBlock)
             {
@@ -84,7 +83,7 @@ namespace EvnoTix.Genel_Formlar
                 arrList_KolonDeger.Add(textBox_M_Aciklama.Text);
             }
 
-            // The row in VeriGrubuTablosu is matched on vgID. If the type is neither DataBlock nor
+            // The row in VeriGrubu is matched on vgID. If the type is neither DataBlock nor
             // Markers_Flags, the value list stays empty while one column name is passed.
             bool res = xml.xml_SatirDuzenle(arrList_KolonAdi, arrList_KolonDeger, "vgID", vg.vgID, "VeriGrubu");
             if (!res)

@@ -1,6 +1,8 @@
+using App.Resources;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using EvnoTix.HMI_Kontrol;
 
@@ -21,11 +23,7 @@ namespace EvnoTix.Genel_Formlar
         //------------------------------------------------------------------------------------------------------------------
         private void VeriGrubu_Ekle_Load(object sender, EventArgs e)
         {
-            xml.xml_VeriTabani_DosyaYolu = hmi_Connect.Design_Modda_Dosya_Yolu + @"
-
-
-
-" + hmi_Connect.TagList_DosyaAdi.Trim();
+            xml.xml_VeriTabani_DosyaYolu = Path.Combine(hmi_Connect.Design_Modda_Dosya_Yolu, hmi_Connect.TagList_DosyaAdi.Trim());
 
             ArrayList arrList_Tip = new ArrayList();
 
@@ -76,9 +74,9 @@ namespace EvnoTix.Genel_Formlar
             ArrayList arrList_KolonAdi = new ArrayList();
             ArrayList arrList_KolonDeger = new ArrayList();
 
-            arrList_KolonAdi.Add("Tip");
-            arrList_KolonAdi.Add("No");
-            arrList_KolonAdi.Add("Aciklama");
+            arrList_KolonAdi.Add("Tag_VeriAlani_Tip");
+            arrList_KolonAdi.Add("Tag_VeriAlani_No");
+            arrList_KolonAdi.Add(StringTable.GetString554());
             
             // Reading the selection assumes a type is selected. The drop-down list style and the
             // data binding normally ensure this.

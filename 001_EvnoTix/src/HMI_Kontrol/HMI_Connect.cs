@@ -4332,6 +4332,16 @@ namespace EvnoTix.HMI_Kontrol
                 return c;
             }
 
+            public void Connect_To_SolraRo()
+            {
+                l_Actionlist_hmiConnect.Connect_To_SolraRo();
+            }
+
+            public void Disconnect_To_SolraRo()
+            {
+                l_Actionlist_hmiConnect.Disconnect_To_SolraRo();
+            }
+
             #region Tagging
 
             public void Tag_Tanimlama()

@@ -106,8 +106,7 @@ namespace EvnoTix.HMI_Kontrol
 
                     GetPropertyByName("dinamikRenk").SetValue(Nesne, Nesne.dinamikRenk);
                     GetPropertyByName("dinamik_Visibility_Enable").SetValue(Nesne, Nesne.dinamik_Visibility_Enable);
-                    // The dinamikKonum value is stored through the property named dinamikKonumX.
-                    GetPropertyByName("dinamikKonumX").SetValue(Nesne, Nesne.dinamikKonum);
+                    GetPropertyByName("dinamikKonum").SetValue(Nesne, Nesne.dinamikKonum);
                 }
                 catch (Exception)
                 {
@@ -384,7 +383,7 @@ namespace EvnoTix.HMI_Kontrol
                     form.ShowDialog();
                     GetPropertyByName("dinamikRenk").SetValue(Nesne, Nesne.dinamikRenk);
                     GetPropertyByName("dinamik_Visibility_Enable").SetValue(Nesne, Nesne.dinamik_Visibility_Enable);
-                    GetPropertyByName("dinamikKonumX").SetValue(Nesne, Nesne.dinamikKonum);
+                    GetPropertyByName("dinamikKonum").SetValue(Nesne, Nesne.dinamikKonum);
                 }
                 catch (Exception)
                 {
@@ -500,21 +499,21 @@ namespace EvnoTix.HMI_Kontrol
                 GetPropertyByName("Kaydetme_Yardimci").SetValue(Nesne, Tools.Rastgele_Tam_Sayi(-1));
                 // If the dialog left Connect null, this line throws and the catch below discards
                 // the rest of the step, so no connection fields are written.
-                GetPropertyByName("connect_id").SetValue(Nesne, Nesne.Connect.Nesne_ID);
+                GetPropertyByName("Connect_Nesne_ID").SetValue(Nesne, Nesne.Connect.Nesne_ID);
                 // Both branches store the hosting form name and the connection name; only the
-                // isActiveForm_Connect flag differs, depending on whether the connection's form
+                // Connect_Nesnesi_MasterPage_de flag differs, depending on whether the connection's form
                 // name equals Hata_Mesajlari.Hata7.
                 if (Tools.Nesnenin_Bulundugu_Form(Nesne.connect).Name == Hata_Mesajlari.Hata7)
                 {
-                    GetPropertyByName("isActiveForm_Connect").SetValue(Nesne, true);
-                    GetPropertyByName("connect_Form_Adi").SetValue(Nesne, Tools.Nesnenin_Bulundugu_Form(Nesne.connect).Name);
-                    GetPropertyByName("connect_Name").SetValue(Nesne, Nesne.connect.Name);
+                    GetPropertyByName("Connect_Nesnesi_MasterPage_de").SetValue(Nesne, true);
+                    GetPropertyByName("Connect_Form_Adi").SetValue(Nesne, Tools.Nesnenin_Bulundugu_Form(Nesne.connect).Name);
+                    GetPropertyByName("Connect_Name").SetValue(Nesne, Nesne.connect.Name);
                 }
                 else
                 {
-                    GetPropertyByName("isActiveForm_Connect").SetValue(Nesne, false);
-                    GetPropertyByName("connect_Form_Adi").SetValue(Nesne, Tools.Nesnenin_Bulundugu_Form(Nesne.connect).Name);
-                    GetPropertyByName("connect_Name").SetValue(Nesne, Nesne.connect.Name);
+                    GetPropertyByName("Connect_Nesnesi_MasterPage_de").SetValue(Nesne, false);
+                    GetPropertyByName("Connect_Form_Adi").SetValue(Nesne, Tools.Nesnenin_Bulundugu_Form(Nesne.connect).Name);
+                    GetPropertyByName("Connect_Name").SetValue(Nesne, Nesne.connect.Name);
                 }
 
                 designerActionUISvc.Refresh(Component);

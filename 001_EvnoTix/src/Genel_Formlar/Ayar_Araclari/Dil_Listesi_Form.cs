@@ -86,12 +86,12 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             int Secili_Index = -1;
             try
             {
-                if (dataGridView_Dil_Listesi.SelectedRows[0].Cells["Language ID: "].Value.ToString() == "Turkish")
+                if (dataGridView_Dil_Listesi.SelectedRows[0].Cells["Language Name: "].Value.ToString() == "Turkish")
                 {
                     MessageBox.Show("Özel dillerin silinmesine izin verilmemektedir !", "Hata !", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                if (dataGridView_Dil_Listesi.SelectedRows[0].Cells["Language ID: "].Value.ToString() == "English")
+                if (dataGridView_Dil_Listesi.SelectedRows[0].Cells["Language Name: "].Value.ToString() == "English")
                 {
                     MessageBox.Show("Özel dillerin silinmesine izin verilmemektedir !", "Hata !", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
