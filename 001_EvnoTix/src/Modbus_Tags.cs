@@ -170,14 +170,15 @@ namespace EvnoTix
             }
 
             // Beklenen format: "PREFIXADRES@TIP"
-            int atIndex = rawAddress.IndexOf('@');
-            // There must be an '@' with text on both sides. A leading or trailing '@' gives null,
-            // not an exception.
-            if (atIndex <= 0 || atIndex == rawAddress.Length - 1)
+            int atIndex = rawAddress.IndexOf(StringTable.GetString70());
+            // There must be the type separator GetString70, as the tag editor and the rewrites
+            // above write it, with text on both sides. A leading or trailing one gives null, not
+            // an exception.
+            if (atIndex <= 0 || atIndex + StringTable.GetString70().Length >= rawAddress.Length)
                 return null;
 
             string prefixPart = rawAddress.Substring(0, atIndex).Trim();
-            string typePart = rawAddress.Substring(atIndex + 1).Trim();
+            string typePart = rawAddress.Substring(atIndex + StringTable.GetString70().Length).Trim();
 
             // Prefixi ayrıştır
             string prefix;
@@ -211,6 +212,13 @@ namespace EvnoTix
                 // none of them matched.
                 prefixAddressPart = prefixPart.Substring(1);
             }
+            else if (Modbus_Tools.StringToArea(Modbus_Tools.AddressToPrefix(prefixPart), plcTag.Connect) != ModbusArea.None)
+            {
+                // A Universal prefix (4x, 3x, 0x, 1x) as the connection's own lists read it; a
+                // length after a '.' is left out of the number as above.
+                prefix = Modbus_Tools.AddressToPrefix(prefixPart);
+                prefixAddressPart = prefixPart.Substring(2).Split('.')[0];
+            }
             else
             {
                 throw new FormatException(StringTable.GetString78() + rawAddress);
@@ -223,8 +231,9 @@ namespace EvnoTix
             // Example: 101 becomes Modbus start address 100.
             int startAddress = fatekAddress - 1;
 
-            // Tip çözümle
-            Veri_Tipi dataType = Address_Tip_To_Type(typePart);
+            // Tip çözümle: the type is read as the tag's own address reading (AdresCozumle) reads
+            // it, which the driver's reads and writes use.
+            Veri_Tipi dataType = Tools.Yazi_To_VeriTipi(typePart);
             // For block and string types, this parses the tag address again through AdresCozumle
             // to get its length.
             int wordCount = ByteTag_Uzunluk(dataType, plcTag);
@@ -320,7 +329,8 @@ namespace EvnoTix
         private static Veri_Tipi Address_Tip_To_Type(string VeriTipi)
         {
             // The match is trimmed and case-insensitive. An unknown type throws
-            // NotSupportedException, which propagates out of ConvertPlcTagToModbusTag.
+            // NotSupportedException. The names are hidden texts (GetString85-93), so
+            // ConvertPlcTagToModbusTag reads the type with Tools.Yazi_To_VeriTipi instead.
             string type = VeriTipi.Trim().ToUpperInvariant();
 
             if (type == StringTable.GetString85()) return Veri_Tipi.VT_Bool;

@@ -8,8 +8,9 @@ namespace EvnoTix
     public static class Modbus_Tools
     {
         /// <summary>
-        /// Returns the leading letters in upper case, for example " mb12@3" gives "MB". Null or
-        /// blank input gives an empty string, and so does any address that starts with a digit.
+        /// Returns the leading letters in upper case, for example " mb12@3" gives "MB", or the
+        /// Universal prefix (a digit and an x) in lower case, "4X101" gives "4x". Null or blank
+        /// input gives an empty string, and so does any other address that starts with a digit.
         /// </summary>
         public static string AddressToPrefix(string address)
         {
@@ -23,6 +24,8 @@ namespace EvnoTix
             // The part after '@' is cut only when '@' is not the first character.
             if (atIdx > 0) address = address.Substring(0, atIdx);
             var sb = new StringBuilder();
+            if (address.Length > 1 && char.IsDigit(address[0]) && char.ToLowerInvariant(address[1]) == 'x')
+                return address.Substring(0, 2).ToLowerInvariant();
 
             foreach (char c in address)
             {

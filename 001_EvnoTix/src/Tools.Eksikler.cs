@@ -49,9 +49,9 @@ namespace EvnoTix
 
         /// <summary>
         /// Reads an address written by Veri_To_TagGoruntusu: the part before GetString70 is the
-        /// area, the part after it the type. On a Modbus connection the leading letters are the
-        /// address type and the numbers the address and, for strings and blocks, the length (kept
-        /// in BitNo as well). Otherwise "DB" parts give a data block with start byte and bit, "M"
+        /// area, the part after it the type. On a Modbus connection the leading letters (or the
+        /// Universal prefix, such as 4x) are the address type and the numbers the address and, for
+        /// strings and blocks, the length (kept in BitNo as well). Otherwise "DB" parts give a data block with start byte and bit, "M"
         /// parts a marker with its bit, and ByteUzunluk is the size of the type in S7 memory. An
         /// address that cannot be read gives null.
         /// </summary>
@@ -71,7 +71,7 @@ namespace EvnoTix
             int[] sayilar = new int[alanlar.Length];
             for (int i = 0; i < alanlar.Length; i++)
             {
-                int basamak = alanlar[i].IndexOfAny("0123456789".ToCharArray());
+                int basamak = alanlar[i].IndexOfAny("0123456789".ToCharArray(), i == 0 ? Modbus_Tools.AddressToPrefix(alanlar[0]).Length : 0);
                 if (basamak == -1 || !int.TryParse(alanlar[i].Substring(basamak), out sayilar[i])) return null;
             }
             bool uzunluklu = cA.VeriTipi == Veri_Tipi.VT_String || cA.VeriTipi == Veri_Tipi.VT_ByteBLK || cA.VeriTipi == Veri_Tipi.VT_WordBLK;

@@ -29,7 +29,9 @@ namespace EvnoTix.Tests
         public static Offline_Sayfa Tag_ile(string adres) =>
             new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" });
 
-        public Offline_Sayfa(string tablo, string[] sutunlar, string[] satir)
+        public Offline_Sayfa(string tablo, string[] sutunlar, string[] satir) : this(HaberlesmeTipi.Siemens_S7, tablo, sutunlar, satir) { }
+
+        public Offline_Sayfa(HaberlesmeTipi tip, string tablo, string[] sutunlar, params string[][] satirlar)
         {
             Directory.CreateDirectory(Klasor);
             Proje = Path.Combine(Klasor, "Proje.xml");
@@ -38,7 +40,8 @@ namespace EvnoTix.Tests
             // Project files are single-line XML: the reader joins lines with a marker.
             File.WriteAllText(recete, System.Text.RegularExpressions.Regex.Replace(string.Format(Recete_XML_Sablon.Text, 0, 0, ""), @">\s+<", "><").Trim());
             var vt = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = Proje };
-            Assert.True(vt.xml_SatirEkle(new ArrayList(sutunlar), new ArrayList(satir), tablo));
+            foreach (string[] satir in satirlar)
+                Assert.True(vt.xml_SatirEkle(new ArrayList(sutunlar), new ArrayList(satir), tablo));
 
             Connect = new HMI_Connect();
             // Its timer would run the activation check, which refuses and opens a modal page.
@@ -46,7 +49,7 @@ namespace EvnoTix.Tests
             Connect.timer_Flasor.Enabled = false;
             Connect.Name = "hmI_Connect1";
             Connect.Nesne_ID = "1";
-            Connect.Haberlesme_Tipi = HaberlesmeTipi.Siemens_S7;
+            Connect.Haberlesme_Tipi = tip;
             Connect.PLC_IP = "127.0.0.1";
             Connect.PLC_Veri_Alma_Hizi = 100;
             Connect.TagList_DosyaAdi = Exeye_Gore(Proje);
@@ -116,6 +119,21 @@ namespace EvnoTix.Tests
             {
                 Connect.s7Connection.IsStopping = true;
                 Connect.s7Connection.PollTimer.Dispose();
+            }
+            // The drivers of the other connection types, with the write loop that feeds them.
+            if (Connect.modbusConnection != null || Connect.tcpConnection != null)
+                Connect.Baglantilari_Kapat();
+            if (Connect.modbusConnection != null)
+            {
+                Connect.modbusConnection.stopRequested = true;
+                Connect.modbusConnection.plcPollTimer.Dispose();
+                Connect.modbusConnection.disconnect();
+            }
+            if (Connect.tcpConnection != null)
+            {
+                Connect.tcpConnection.stopRequested = true;
+                Connect.tcpConnection.pollTimer.Dispose();
+                Connect.tcpConnection.disconnect();
             }
             Form.Close();
             Form.Dispose();

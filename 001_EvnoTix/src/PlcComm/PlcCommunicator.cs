@@ -483,6 +483,10 @@ namespace PlcComm
                                 return;
 
                             }
+                            // A write to an address that is not in the tag list is dropped, so it
+                            // does not hold back the writes queued after it.
+                            else
+                                pendingWrites.RemoveAt(0);
                         }
                         catch
                         {
@@ -492,7 +496,7 @@ namespace PlcComm
 
                 // Also covers a queued write that was not sent because the stream could not write
                 // or the tag was not found. In that case, on an even writeCounter, this cycle does
-                // nothing further.
+                // nothing further unless that emptied the queue.
                 if (pendingWrites.Count == 0 || writeCounter % 2 == 1)
                 {
                     try
