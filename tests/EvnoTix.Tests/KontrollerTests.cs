@@ -200,6 +200,45 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
+        public void Keys_clicked_on_the_keyboard_write_the_numeric_box_and_shift_changes_only_the_letter_keys()
+        {
+            using (var sayfa = Offline_Sayfa.Tag_ile(IntTag))
+            {
+                var kutu = new HMI_NumericBox { Name = "hmI_NumericBox1", Connect_Nesne_ID = "1", TagID = 1 };
+                sayfa.Form.Controls.Add(kutu);
+                sayfa.Baslat();
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "0"));
+
+                // A click on the box opens the keyboard as a modal dialog; its keys are clicked from a timer of the
+                // dialog's message loop: Shift, then 7, 7 after the shown "0", then Enter.
+                string[] once = null, sonra = null;
+                var zamanlayici = new Timer { Interval = 200 };
+                zamanlayici.Tick += (s, e) =>
+                {
+                    Form klavye = Application.OpenForms.OfType<Genel_Formlar.Klavye.Genel_Klavye>().FirstOrDefault();
+                    if (klavye == null) return;
+                    zamanlayici.Stop();
+                    Button tus(string ad) => (Button)klavye.Controls.Find(ad, true).Single();
+                    string[] metinler() => new[] { "btn_q", "Btn_Gonder", "btn_BackSpace", "btn_Silme", "Btn_Iptal" }.Select(ad => tus(ad).Text).ToArray();
+                    once = metinler();
+                    tus("btn_CapsLock").PerformClick();
+                    sonra = metinler();
+                    foreach (string ad in new[] { "Btn_7", "Btn_7", "Btn_Gonder" })
+                        tus(ad).PerformClick();
+                };
+                zamanlayici.Start();
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(kutu, new object[] { EventArgs.Empty });
+                zamanlayici.Dispose();
+
+                Assert.True(Offline_Sayfa.Bekle(() => kutu.Text == "77"), kutu.Text);
+                Assert.Equal("77", sayfa.Connect.TagList_DegerAl(1).ToString());
+                Assert.NotEqual(once[0], sonra[0]);
+                Assert.Equal(once[0], sonra[0], ignoreCase: true);
+                Assert.Equal(once.Skip(1), sonra.Skip(1));
+            }
+        }
+
+        [Fact]
         public void An_alarm_shows_in_the_alarm_list_while_its_bit_is_set()
         {
             using (var sayfa = Offline_Sayfa.Tag_ile(BoolTag))

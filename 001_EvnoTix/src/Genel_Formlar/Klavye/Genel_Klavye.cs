@@ -92,7 +92,7 @@ namespace EvnoTix.Genel_Formlar.Klavye
         {
             Button Btn = (Button)sender;
 
-            if (Btn.Name[0] == '_' && Btn.Name != "btn_uzay")
+            if (Btn.Name[3] == '_' && Btn.Name != "btn_uzay")
             {
                 if (Yazilan_Karakter_Adedi < Maks_Karakter)
                 {
@@ -125,7 +125,7 @@ namespace EvnoTix.Genel_Formlar.Klavye
                 if (x is Button)
                 {
                     btn = (Button)x;
-                    if (btn.Name[0] == '_' && btn.Name != "btn_uzay")
+                    if (btn.Name[3] == '_' && btn.Name != "btn_uzay" && btn.Text.Length == 1)
                     {
                         // Only Buyuk_Harf changes here; text already typed keeps its case.
                         if (Buyuk_Harf) btn.Text = btn.Text.ToUpper();
