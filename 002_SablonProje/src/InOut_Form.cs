@@ -144,7 +144,7 @@ namespace Sablon_Proje
         textDegeri5};
             this.hmI_Label3.statikText = statikText2;
             this.hmI_Label3.TabIndex = 10;
-            this.hmI_Label3.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.Duzenleyiciyi_Ac;
+            this.hmI_Label3.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.None;
             this.hmI_Label3.Text = "ÇIKIŞLAR";
             this.hmI_Label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.hmI_Label3.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
@@ -211,7 +211,7 @@ namespace Sablon_Proje
         textDegeri7};
             this.hmI_Label2.statikText = statikText3;
             this.hmI_Label2.TabIndex = 11;
-            this.hmI_Label2.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.Duzenleyiciyi_Ac;
+            this.hmI_Label2.Test_Form_Ac = EvnoTix.Goruntulenme_Durumu.None;
             this.hmI_Label2.Text = "GİRİŞLER";
             this.hmI_Label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.hmI_Label2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
@@ -262,7 +262,7 @@ namespace Sablon_Proje
             this.hmI_IOList1.Size = new System.Drawing.Size(605, 512);
             this.hmI_IOList1.TabIndex = 12;
             this.hmI_IOList1.TagID =  - 100;
-            this.hmI_IOList1.Text = null;
+            this.hmI_IOList1.Text = "";
             this.hmI_IOList1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.hmI_IOList1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 
@@ -312,7 +312,7 @@ namespace Sablon_Proje
             this.hmI_IOList2.Size = new System.Drawing.Size(610, 512);
             this.hmI_IOList2.TabIndex = 12;
             this.hmI_IOList2.TagID = -100;
-            this.hmI_IOList2.Text = null;
+            this.hmI_IOList2.Text = "";
             this.hmI_IOList2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.hmI_IOList2.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 

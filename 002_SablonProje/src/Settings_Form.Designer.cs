@@ -889,7 +889,7 @@ namespace Sablon_Proje
             olay_Sinifi5.olay_Adim_ID = 1;
             event_Command5.Adima_Git_Adim_No = -1;
             event_Command5.Bekleme_Zamani = 500;
-            event_Command5.DilID = 1;
+            event_Command5.DilID = 2;
             event_Command5.form_Gosterim_Tipi = EvnoTix.HMI_Kontrol.Form_Gosterim_Tipi.Show_In_Panel;
             event_Command5.FormAdi = "";
             event_Command5.Goruntulenecek_Mesaj = "";

@@ -50,7 +50,7 @@ namespace EvnoTix.HMI_Kontrol
         #region B Sınıfı Özellikleri
         private IO_Sinifi[] _ioListesi;
         private ContentAlignment _TextAlign;
-        private string _Text;
+        private string _Text = string.Empty;
         private Veri_Okuma_Yazma _Veri_iletisim;
         private int _DesignModda_Secili_IO_Satiri;
         #endregion
