@@ -1398,12 +1398,15 @@ namespace EvnoTix.HMI_Kontrol
         }
 
         /// <summary>
-        /// Binds to the trigger tag only once, when its reference is still null. It then replays
+        /// Resolves the text tags to send and to store from their IDs. Binds to the trigger tag
+        /// only once, when its reference is still null. It then replays
         /// the current value so the edge flag starts from the real state, which keeps a trigger
         /// that is already true from sending.
         /// </summary>
         private void Seriye_Yaz_Tag_Getir()
         {
+            this.Yazilacak_Veri_Tag = this.Connect.TagID_To_PLCTag(Yazilacak_Veri_TagID);
+            this.Okunan_Veri_Tag = this.Connect.TagID_To_PLCTag(Okunan_Veri_TagID);
             if (Seriye_Yaz_TagID == Tools.Bos_TagID)
             {
             }
