@@ -26,10 +26,10 @@ namespace EvnoTix.Tests
 
         public static readonly string Kullanici_Tablosu = System.Xml.XmlConvert.EncodeLocalName("!!__User_TAB");
 
-        public static Offline_Sayfa Tag_ile(string adres) =>
-            new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" });
+        public static Offline_Sayfa Tag_ile(params string[] adresler) =>
+            new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, adresler.Select(adres => new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" }).ToArray());
 
-        public Offline_Sayfa(string tablo, string[] sutunlar, string[] satir)
+        public Offline_Sayfa(string tablo, string[] sutunlar, params string[][] satirlar)
         {
             Directory.CreateDirectory(Klasor);
             Proje = Path.Combine(Klasor, "Proje.xml");
@@ -38,7 +38,7 @@ namespace EvnoTix.Tests
             // Project files are single-line XML: the reader joins lines with a marker.
             File.WriteAllText(recete, System.Text.RegularExpressions.Regex.Replace(string.Format(Recete_XML_Sablon.Text, 0, 0, ""), @">\s+<", "><").Trim());
             var vt = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = Proje };
-            Assert.True(vt.xml_SatirEkle(new ArrayList(sutunlar), new ArrayList(satir), tablo));
+            foreach (string[] satir in satirlar) Assert.True(vt.xml_SatirEkle(new ArrayList(sutunlar), new ArrayList(satir), tablo));
 
             Connect = new HMI_Connect();
             // Its timer would run the activation check, which refuses and opens a modal page.
