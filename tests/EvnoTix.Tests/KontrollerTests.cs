@@ -26,10 +26,10 @@ namespace EvnoTix.Tests
 
         public static readonly string Kullanici_Tablosu = System.Xml.XmlConvert.EncodeLocalName("!!__User_TAB");
 
-        public static Offline_Sayfa Tag_ile(string adres) =>
-            new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" });
+        public static Offline_Sayfa Tag_ile(params string[] adresler) =>
+            new Offline_Sayfa("TagList", new[] { "tagAddress", "enable", "veriAlani_Tipi", "veriGrubu_ID" }, adresler.Select(adres => new[] { adres, "True", ((int)VeriAlani_Tipi.DataBlock).ToString(), "-1002" }).ToArray());
 
-        public Offline_Sayfa(string tablo, string[] sutunlar, string[] satir) : this(HaberlesmeTipi.Siemens_S7, tablo, sutunlar, satir) { }
+        public Offline_Sayfa(string tablo, string[] sutunlar, params string[][] satirlar) : this(HaberlesmeTipi.Siemens_S7, tablo, sutunlar, satirlar) { }
 
         public Offline_Sayfa(HaberlesmeTipi tip, string tablo, string[] sutunlar, params string[][] satirlar)
         {
