@@ -176,26 +176,33 @@ namespace EvnoTix.Tests
             }
         }
 
-        [Fact]
-        public void The_language_editor_saves_an_added_language_to_the_connection()
+        // The language editor on an empty page's connection, as HMI_Connect's Dil_Listesi_Duzenle
+        // opens it, with a third row added to its table; the test ends by pressing Kaydet.
+        static void Dil_Editorunde(Action<Dil_Listesi_Form, DataGridView> duzenle, Action<HMI_Connect> sonra)
         {
             using (var sayfa = Bos_Sayfa())
             {
                 sayfa.Yuklendi();
-                // As HMI_Connect's Dil_Listesi_Duzenle opens it.
                 using (var editor = new Dil_Listesi_Form { hmi_Connect = sayfa.Connect })
                 {
                     editor.Show();
                     Application.DoEvents();
                     Kontrol<Button>(editor, "buttonEleman_Ekle").PerformClick();
-                    var tablo = Kontrol<DataGridView>(editor, "dataGridView_Dil_Listesi");
-                    tablo.Rows[2].Cells["Language Name: "].Value = "Deutsch";
+                    duzenle(editor, Kontrol<DataGridView>(editor, "dataGridView_Dil_Listesi"));
                     Kontrol<Button>(editor, "buttonKaydet").PerformClick();
                 }
-
-                Assert.Equal(new[] { "Turkish", "English", "Deutsch" }, sayfa.Connect.Dil_Listesi.Select(d => d.Language_Name));
-                Assert.Equal(new[] { 1, 2, 3 }, sayfa.Connect.Dil_Listesi.Select(d => d.Language_ID));
+                sonra(sayfa.Connect);
             }
+        }
+
+        [Fact]
+        public void The_language_editor_saves_an_added_language_to_the_connection()
+        {
+            Dil_Editorunde((editor, tablo) => tablo.Rows[2].Cells["Language Name: "].Value = "Deutsch", baglanti =>
+            {
+                Assert.Equal(new[] { "Turkish", "English", "Deutsch" }, baglanti.Dil_Listesi.Select(d => d.Language_Name));
+                Assert.Equal(new[] { 1, 2, 3 }, baglanti.Dil_Listesi.Select(d => d.Language_ID));
+            });
         }
 
         [Fact]
@@ -251,28 +258,18 @@ namespace EvnoTix.Tests
         [Fact]
         public void The_language_editor_refuses_to_delete_Turkish_and_English_and_deletes_another()
         {
-            using (var sayfa = Bos_Sayfa())
+            var mesajlar = new List<string>();
+            Dil_Editorunde((editor, tablo) =>
             {
-                sayfa.Yuklendi();
-                using (var editor = new Dil_Listesi_Form { hmi_Connect = sayfa.Connect })
+                foreach (int satir in new[] { 0, 1, 2 })
                 {
-                    editor.Show();
-                    Application.DoEvents();
-                    Kontrol<Button>(editor, "buttonEleman_Ekle").PerformClick();
-                    var tablo = Kontrol<DataGridView>(editor, "dataGridView_Dil_Listesi");
-                    var mesajlar = new List<string>();
-                    foreach (int satir in new[] { 0, 1, 2 })
-                    {
-                        tablo.CurrentCell = tablo.Rows[satir].Cells[0];
-                        mesajlar.AddRange(Yanitla(Kontrol<Button>(editor, "buttonEleman_Sil").PerformClick, Tamam));
-                    }
-                    Kontrol<Button>(editor, "buttonKaydet").PerformClick();
-
-                    // Two refusals, then the question before the third language goes.
-                    Assert.Equal(new[] { "Hata !", "Hata !", "Kapatma Yeri" }, mesajlar);
+                    tablo.CurrentCell = tablo.Rows[satir].Cells[0];
+                    mesajlar.AddRange(Yanitla(Kontrol<Button>(editor, "buttonEleman_Sil").PerformClick, Tamam));
                 }
-                Assert.Equal(new[] { "Turkish", "English" }, sayfa.Connect.Dil_Listesi.Select(d => d.Language_Name));
-            }
+            }, baglanti => Assert.Equal(new[] { "Turkish", "English" }, baglanti.Dil_Listesi.Select(d => d.Language_Name)));
+
+            // Two refusals, then the question before the third language goes.
+            Assert.Equal(new[] { "Hata !", "Hata !", "Kapatma Yeri" }, mesajlar);
         }
 
         [Fact]
