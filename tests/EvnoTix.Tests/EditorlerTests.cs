@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -121,6 +123,35 @@ namespace EvnoTix.Tests
                     Assert.Equal(Login_Status.Active, sayfa.Connect.login_Durumu);
                     Assert.Equal(1, sayfa.Connect.Login_Active_User_ID);
                 }
+            }
+        }
+
+        [Fact]
+        public void The_shipped_administrator_logs_in_and_adds_a_user_on_the_security_page()
+        {
+            using (var sayfa = Bos_Sayfa())
+            {
+                // The template's project file, as the build copies it next to the exe.
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TagList"), sayfa.Proje, true);
+                Assert.False(sayfa.Connect.Login("Admin", "4321"));
+                Assert.True(sayfa.Connect.Login("Admin", "1234"));
+
+                // As the security page lays it out; it finds the connection on its page by Nesne_ID.
+                var guvenlik = new HMI_Security { Connect_Nesne_ID = "1" };
+                sayfa.Form.Controls.Add(guvenlik);
+                sayfa.Form.Show();
+                DataGridView liste = guvenlik.dataGridView_Kullanici_Listesi;
+                Assert.True(Offline_Sayfa.Bekle(() => guvenlik.button_Ekle.Visible && liste.Rows.Count == 1, 15000));
+                // Its start, on its timer's thread, goes on a moment after the grid is filled.
+                Offline_Sayfa.Bekle(1000);
+                Assert.Equal(new[] { "Information" }, Yanitla(guvenlik.button_Ekle.PerformClick, Tamam));
+
+                var satirlar = new XML_VeriTabani { xml_VeriTabani_DosyaYolu = sayfa.Proje }.xml_SatirGetir("_VT_SECURITY").Rows.Cast<DataRow>();
+                Assert.Equal(new[] { "Admin", "User Name" }, satirlar.Select(r => r["_VT_SE_USER_NAME"].ToString()));
+                // The page keeps the row the user selects: its start does not fill the grid again.
+                liste.CurrentCell = liste.Rows[1].Cells[1];
+                Offline_Sayfa.Bekle(1000);
+                Assert.Equal(1, liste.CurrentCell.RowIndex);
             }
         }
 

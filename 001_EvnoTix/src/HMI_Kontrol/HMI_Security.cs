@@ -309,12 +309,13 @@ namespace EvnoTix.HMI_Kontrol
                 if (Connect.PLCTagList == null) return;
                 if (!Connect.PLCTagList_Yuklendi) return;
                 if (Connect.PLCTagList.Count == 0) return;
+                // The timer is switched off before the one start, so a start that throws (the
+                // security texts it ends with may be missing) is not re-run every 250 ms, which
+                // refilled the grid and lost the user's selection.
+                timer_Yukleme.Enabled = false;
                 // Passing true clears the run-once flag, so a timer tick always re-runs the whole
                 // start-up even if an earlier call already ran it.
                 Start_Fonksiyon(true);
-                // The timer is only switched off after a successful start, so ticks keep retrying
-                // every 250 ms until the tag list is loaded and non-empty.
-                timer_Yukleme.Enabled = false;
             }
         }
         private void Connect_On_Login_Status_Changed(object sender, Login_Status_Changed_EventArgs e)
