@@ -68,6 +68,17 @@ namespace EvnoTix.Tests
             return adlar;
         }
 
+        // The page loaded, then its connection pointed at its project file as the designer does:
+        // the designer's file folder first.
+        static void Tasarim_Klasorunde(Offline_Sayfa sayfa)
+        {
+            sayfa.Yuklendi();
+            sayfa.Connect.Design_Modda_Dosya_Yolu = sayfa.Klasor;
+            sayfa.Connect.TagList_DosyaAdi = "Proje.xml";
+            sayfa.Connect.dosyaKonumAlmaizni = true;
+            sayfa.Connect.DesignModda_BaslangicVerileri();
+        }
+
         // A page whose project file holds one data group (DB5).
         static Offline_Sayfa Bos_Sayfa() => new Offline_Sayfa("VeriGrubu", new[] { "Tag_VeriAlani_Tip", "Tag_VeriAlani_No", App.Resources.StringTable.GetString554() }, new[] { "1", "5", "Motor DB" });
 
@@ -241,12 +252,8 @@ namespace EvnoTix.Tests
         {
             using (var sayfa = Bos_Sayfa())
             {
-                sayfa.Yuklendi();
-                // As HMI_Connect's Tag_Tanimlama opens it: the designer's file folder first.
-                sayfa.Connect.Design_Modda_Dosya_Yolu = sayfa.Klasor;
-                sayfa.Connect.TagList_DosyaAdi = "Proje.xml";
-                sayfa.Connect.dosyaKonumAlmaizni = true;
-                sayfa.Connect.DesignModda_BaslangicVerileri();
+                // As HMI_Connect's Tag_Tanimlama opens it.
+                Tasarim_Klasorunde(sayfa);
                 using (var editor = new Tag_Listesi_AnaForm { hmi_Connect = sayfa.Connect })
                 {
                     editor.Show();
@@ -360,12 +367,8 @@ namespace EvnoTix.Tests
         {
             using (var sayfa = Bos_Sayfa())
             {
-                sayfa.Yuklendi();
-                // As the tag editor's "add group" opens it: the designer's file folder first.
-                sayfa.Connect.Design_Modda_Dosya_Yolu = sayfa.Klasor;
-                sayfa.Connect.TagList_DosyaAdi = "Proje.xml";
-                sayfa.Connect.dosyaKonumAlmaizni = true;
-                sayfa.Connect.DesignModda_BaslangicVerileri();
+                // As the tag editor's "add group" opens it.
+                Tasarim_Klasorunde(sayfa);
                 // The number with a space typed into it, which the form strips.
                 foreach (var grup in new[] { new { Tip = VeriAlani_Tipi.DataBlock, Ek = "DB", No = "1 2", Aciklama = "Pompa" },
                                              new { Tip = VeriAlani_Tipi.Markers_Flags, Ek = "M", No = "3", Aciklama = "Bitler" } })
