@@ -112,7 +112,7 @@ namespace Sablon_Proje
             this.hmI_Security1.Location = new System.Drawing.Point(9, 9);
             this.hmI_Security1.Login_Zamani = ((short) (120));
             this.hmI_Security1.Name = "hmI_Security1";
-            this.hmI_Security1.Size = new System.Drawing.Size(662, 373);
+            this.hmI_Security1.Size = new System.Drawing.Size(772, 373);
             this.hmI_Security1.TabIndex = 149;
             this.hmI_Security1.Veri_iletisim = EvnoTix.Veri_Okuma_Yazma.Read_Only;
             // 

@@ -140,9 +140,12 @@ namespace EvnoTix.Tests
         [Fact]
         public void The_shipped_administrator_logs_in_and_adds_a_user_on_the_security_page()
         {
-            using (var sayfa = Bos_Sayfa())
+            // The security page starts once its connection has loaded a tag.
+            using (var sayfa = Offline_Sayfa.Tag_ile(Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "")))
             {
-                // The template's project file, as the build copies it next to the exe.
+                // The template's project file, as the build copies it next to the exe, once the
+                // connection's load timer has read its own.
+                sayfa.Yuklendi();
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TagList"), sayfa.Proje, true);
                 Assert.False(sayfa.Connect.Login("Admin", "4321"));
                 Assert.True(sayfa.Connect.Login("Admin", "1234"));
