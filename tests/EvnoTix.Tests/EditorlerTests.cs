@@ -141,7 +141,7 @@ namespace EvnoTix.Tests
         public void The_shipped_administrator_logs_in_and_adds_a_user_on_the_security_page()
         {
             // The security page starts once its connection has loaded a tag.
-            using (var sayfa = Offline_Sayfa.Tag_ile(Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "")))
+            using (var sayfa = Offline_Sayfa.Tag_ile(KontrollerTests.IntTag))
             {
                 // The template's project file, as the build copies it next to the exe, once the
                 // connection's load timer has read its own.
@@ -274,7 +274,7 @@ namespace EvnoTix.Tests
         public void Connect_on_the_connections_smart_tag_starts_its_loops_and_Disconnect_stops_them()
         {
             using (var yuzey = new DesignSurface(typeof(Form)))
-            using (var sayfa = Offline_Sayfa.Tag_ile(Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "")))
+            using (var sayfa = Offline_Sayfa.Tag_ile(KontrollerTests.IntTag))
             {
                 sayfa.Yuklendi();
                 var host = (IDesignerHost)yuzey.GetService(typeof(IDesignerHost));

@@ -144,7 +144,7 @@ namespace EvnoTix.Tests
     public class KontrollerTests
     {
         static readonly string BoolTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_Bool, "Bool", 1, 0, 3, "");
-        static readonly string IntTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "");
+        internal static readonly string IntTag = Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_int, "Int", 1, 2, 0, "");
 
         [Fact]
         public void The_connection_starts_when_its_page_is_shown_after_an_idle_moment()
