@@ -80,6 +80,7 @@ namespace EvnoTix
             System.Threading.Thread CalismaParcasi = new System.Threading.Thread(() => Tara(agGecidi));
             try
             {
+                CalismaParcasi.IsBackground = true;
                 CalismaParcasi.Priority = System.Threading.ThreadPriority.Normal;
                 CalismaParcasi.Start();
             }
