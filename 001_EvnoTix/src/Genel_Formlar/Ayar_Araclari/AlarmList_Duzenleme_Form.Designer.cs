@@ -174,6 +174,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             this.dataGridView_AlarmListesi.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_alarmList_CellEnter);
             this.dataGridView_AlarmListesi.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_alarmList_CellValueChanged);
             this.dataGridView_AlarmListesi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dataGridView_AlarmListesi_KeyPress);
+            this.dataGridView_AlarmListesi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView_AlarmListesi_KeyDown);
             // 
             // Column_Index
             // 

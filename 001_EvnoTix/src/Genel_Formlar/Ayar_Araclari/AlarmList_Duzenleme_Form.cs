@@ -92,8 +92,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     if (g.Byte_TagID != -1)
                     {
                         var plcTag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, g.Byte_TagID);
+                        if (plcTag != null)
+                        {
                             object[] rows = { g.Byte_TagID, plcTag.tagAddress };
                             dataGridView_SelectBox.Rows.Add(rows);
+                        }
                     }
                 }
 
@@ -554,7 +557,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     // The whole alarm is rebuilt from its row: address and byte ID from the hidden
                     // columns, texts from the language columns.
                     ass.Bool_TagAdresi =
-                    dataGridView_AlarmListesi.Rows[i].Cells[StringTable.CachedString1519()].Value.ToString();
+                    dataGridView_AlarmListesi.Rows[i].Cells[StringTable.CachedString1519()].Value?.ToString();
 
                     ass.Byte_TagID =
                         Convert.ToInt32(dataGridView_AlarmListesi.Rows[i].Cells[StringTable.CachedString1520()].Value.ToString());
@@ -614,7 +617,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     String clpbrdgettext = Clipboard.GetText(TextDataFormat.Text);
 
                     // Writes one clipboard line per row, going down from the anchor row.
-                    String[] satir = clpbrdgettext.Split('\n');
+                    String[] satir = clpbrdgettext.Replace("\r", "").TrimEnd('\n').Split('\n');
 
                     for (int j = 0; j < satir.Length; j++)
                     {
@@ -641,6 +644,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             catch (Exception) { }
         }
 
+        private void dataGridView_AlarmListesi_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete) dataGridView_AlarmListesi_KeyPress(sender, new KeyPressEventArgs((char)127));
+        }
+
         private void dataGridView_AlarmListesi_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (dataGridView_AlarmListesi.SelectedCells.Count == 0) return;
@@ -663,12 +671,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
                 if (r == System.Windows.Forms.DialogResult.Cancel) return;
 
-                // Clears as many rows as there are selected cells, starting at the anchor row.
-                // This assumes the selection runs down from the anchor.
+                // Clears the anchor column in every row that holds a selected cell.
                 for (int i = 0; i < dataGridView_AlarmListesi.SelectedCells.Count; i++)
                 {
                     dataGridView_AlarmListesi.
-                                Rows[secili_dataGridView_rowIndex + i].
+                                Rows[dataGridView_AlarmListesi.SelectedCells[i].RowIndex].
                                     Cells[secili_dataGridView_columnIndex].Value = StringTable.GetString55();
                 }
             }
