@@ -494,7 +494,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
                 HMI_AlarmList Temp = Nesne as HMI_AlarmList;
                 HMI_AlarmList_Ref = new HMI_AlarmList();
-                HMI_AlarmList_Ref = Temp;
+                HMI_AlarmList_Ref.Adres_Sutunu = Temp.Adres_Sutunu;
 
                 HMI_AlarmList_Ref.TagID = Temp.TagID;
 
@@ -661,7 +661,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 if (Gorunecek_altBaslik == null)
                     continue;
 
-                Language_Class[] Kullanici_Lisanlari = HMI_AlarmList_Ref.Connect.Dil_Listesi_Getir();
+                Language_Class[] Kullanici_Lisanlari = Secilen_AlarmList.Connect.Dil_Listesi_Getir();
 
                 try
                 {
