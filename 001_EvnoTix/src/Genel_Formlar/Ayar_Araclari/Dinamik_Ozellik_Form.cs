@@ -1078,9 +1078,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
                             dinText.TagDegeri = nesnelerinValueDegerleri[i];
                             // Writing the cell raises CellValueChanged again while this handler is
-                            // running. The restored value parses, so the nested call rebuilds the
-                            // list from valid data.
+                            // running. The user-change flag is off during the write, so the nested
+                            // call returns without touching the list.
+                            dataGridView_TextDegistirme_UserDegisim = false;
                             dataGridView_TextDegistirme.Rows[i].Cells[Genel_Fonksiyonlar.g.DatagridText_value].Value = nesnelerinValueDegerleri[i];
+                            dataGridView_TextDegistirme_UserDegisim = true;
                         }
 
                         // One text per current language. Every visible language cell must hold a
@@ -1210,8 +1212,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                         if (dinRenk.Value.ToLower() == Genel_Fonksiyonlar.g.DinamikTextEvetKabul) dinRenk.Value = Genel_Fonksiyonlar.g.DinamikTextTrueDegeri;
                         if (dinRenk.Value.ToLower() == Genel_Fonksiyonlar.g.DinamikTextTrueKabul) dinRenk.Value = Genel_Fonksiyonlar.g.StandartDinamikValueAlanTrue;
 
-                        if (dinRenk.Value.ToLower() == Genel_Fonksiyonlar.g.DinamikTextHayirKabul) dinRenk.Value = Genel_Fonksiyonlar.g.DinamikTextTrueDegeri;
-                        if (dinRenk.Value.ToLower() == Genel_Fonksiyonlar.g.DinamikTextFalseKabul) dinRenk.Value = Genel_Fonksiyonlar.g.StandartDinamikValueAlanTrue;
+                        if (dinRenk.Value.ToLower() == Genel_Fonksiyonlar.g.DinamikTextHayirKabul) dinRenk.Value = bool.FalseString;
+                        if (dinRenk.Value.ToLower() == Genel_Fonksiyonlar.g.DinamikTextFalseKabul) dinRenk.Value = bool.FalseString;
                         Convert.ToBoolean(dinRenk.Value.ToString());
                     }
                     catch (Exception) { valueError = true; }
