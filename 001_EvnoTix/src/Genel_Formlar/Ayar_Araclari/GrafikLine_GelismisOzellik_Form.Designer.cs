@@ -173,6 +173,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 					Nesne_Grafik_Line_Kopya.grafik_Cizmeye_Basla_TagID = Nesne_Grafik_Line.grafik_Cizmeye_Basla_TagID;
 					Nesne_Grafik_Line_Kopya.grafik_Cizmeye_Baslandi_TagID = Nesne_Grafik_Line.grafik_Cizmeye_Baslandi_TagID;
 					Nesne_Grafik_Line_Kopya.grafik_Cizmeyi_Bitir_TagID = Nesne_Grafik_Line.grafik_Cizmeyi_Bitir_TagID;
+					Nesne_Grafik_Line_Kopya.xEkseni_VeriKaynagi_TagID = Nesne_Grafik_Line.xEkseni_VeriKaynagi_TagID;
 
 					if (Nesne_Grafik_Line.xEkseni_Gosterim_Tipi==Gosterim_Tipi.Hareketli_Gosterim)
 					{
@@ -343,8 +344,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
             if (Nesne_Grafik_Line  != null)
 			{
-                if (!(Nesne_Grafik_Line_Kopya.xEkseni_VeriKaynagi_TagID == Tools.Bos_TagID))
-                    Nesne_Grafik_Line.xEkseni_VeriKaynagi_TagID = Nesne_Grafik_Line_Kopya.xEkseni_VeriKaynagi_TagID;
+                Nesne_Grafik_Line.xEkseni_VeriKaynagi_TagID = Nesne_Grafik_Line_Kopya.xEkseni_VeriKaynagi_TagID;
 
                 Nesne_Grafik_Line.VeriKaynagi_Veri_Alma_Hizi_ms = Nesne_Grafik_Line_Kopya.VeriKaynagi_Veri_Alma_Hizi_ms;
 
