@@ -206,6 +206,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             this.dataGridView_IOListesi.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_IOListesi_CellClick);
             this.dataGridView_IOListesi.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_IOListesi_CellValueChanged);
             this.dataGridView_IOListesi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dataGridView_IOListesi_KeyPress);
+            this.dataGridView_IOListesi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView_IOListesi_KeyDown);
             // 
             // contextMenuStrip_DataGrid
             // 
@@ -615,7 +616,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             dataGridView_SelectBox.Rows.Clear();
             foreach (int tagID in tagIDleri)
             {
-                dataGridView_SelectBox.Rows.Add(tagID, Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, tagID).tagAddress);
+                var plcTag = Tools.PLCTagList_tagID_To_PLCTag(Nesne.Connect, tagID);
+                if (plcTag != null) dataGridView_SelectBox.Rows.Add(tagID, plcTag.tagAddress);
             }
         }
 
@@ -1028,7 +1030,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 if (Clipboard.ContainsText(TextDataFormat.Text))
                 {
                     string retrievedData = Clipboard.GetText(TextDataFormat.Text);
-                    string[] rd = retrievedData.Split('\n');
+                    string[] rd = retrievedData.Replace("\r", "").TrimEnd('\n').Split('\n');
                     for (int i = 0; i < rd.Length; i++)
                     {
                         // Lines are written from the anchor row downward. Writing stops at the
@@ -1055,6 +1057,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         }
 
+        private void dataGridView_IOListesi_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete) dataGridView_IOListesi_KeyPress(sender, new KeyPressEventArgs((char)127));
+        }
+
         private void dataGridView_IOListesi_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (dataGridView_IOListesi.SelectedCells.Count == 0)
@@ -1070,8 +1077,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             }
 
 
-            // Clears the selected count of cells in the anchor column, from the anchor row
-            // downward, after confirmation. The default button is Cancel.
+            // Clears the anchor column in every row that holds a selected cell, after
+            // confirmation. The default button is Cancel.
             if (e.KeyChar == 127) // delete
             {
                 if (secili_Hucre_Sutun == 2) return;
@@ -1082,7 +1089,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
                 for (int i = 0; i < dataGridView_IOListesi.SelectedCells.Count; i++)
                 {
-                    dataGridView_IOListesi.Rows[i + secili_Hucre_Satir].Cells[secili_Hucre_Sutun].Value = Tools.getLanguageString("KXed51b");
+                    dataGridView_IOListesi.Rows[dataGridView_IOListesi.SelectedCells[i].RowIndex].Cells[secili_Hucre_Sutun].Value = Tools.getLanguageString("KXed51b");
                 }
             }
 
