@@ -105,6 +105,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
             textBox_TagAdi.Text = a.bz.exj();
             textBox_TagAdi.Tag = Tools.Bos_TagID;
+            if (dataGridView_ReceteGrubu.SelectedRows.Count == 0) return;
             int Recete_Grubu_Secili_ReceteGrubuID = Convert.ToInt32(dataGridView_ReceteGrubu.SelectedRows[0].Cells[0].Value);
             XmlNode Recete_Elementi_Secili_Recete = Recete_Grubu_To_XmlNode(Recete_Grubu_Secili_ReceteGrubuID);
             XmlNode Recete_Elementi_HMIViewVeriAlani = Recete_Grup_PanelNodeHmiViewVeriAlani(Recete_Grubu_Secili_ReceteGrubuID);
