@@ -78,6 +78,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 dataGridView_SelectBox.Rows.Clear();
                 foreach (TextList_Grubu tl in Nesne.TexListGrubu)
                 {
+                    if (tl == null) continue;
                     // The cell order must match the column order: ID first, because
                     // AktifListeyiGetir reads it from cell 0.
                     object[] row = { tl.ID, tl.Name };
@@ -106,6 +107,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 return;
             }
             Secili_textListGrubu = gelenListe;
+            DialogResult = DialogResult.OK;
             Close();
 
         }
@@ -156,7 +158,6 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             // 
             // btn_Tamam
             // 
-            btn_Tamam.DialogResult = DialogResult.OK;
             btn_Tamam.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 162);
             btn_Tamam.Image = ImageResources.TickSmall;
             btn_Tamam.ImageAlign = ContentAlignment.MiddleRight;
