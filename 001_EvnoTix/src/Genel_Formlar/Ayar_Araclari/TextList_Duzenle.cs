@@ -489,6 +489,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     catch (Exception)
                     {
                         nTex.TagDegeri = tagdizi[i];
+                        userEdit = false;
                         dataGridView_TextDegistirme.Rows[i].Cells[Tools.DataGrid_HMI_Sutun_Adlari_Struct.NumTextDegeri].Value = tagdizi[i];
                     }
 
@@ -506,6 +507,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             { }
             finally
             {
+                userEdit = true;
             }
         }
         void dataGridView_TextDegistirme_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
