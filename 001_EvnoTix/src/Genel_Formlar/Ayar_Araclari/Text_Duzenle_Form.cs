@@ -93,7 +93,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         private void dataGridView_TextDegistirme_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             for (int i = 0; i < dataGridView_TextDegistirme.Columns.Count; i++)
             {
                 // Resets every cell in the row first so only the current cell shows the OrangeRed
@@ -124,9 +124,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 {
                     st.textDegeri[i] = new TextDegeri();
                     st.textDegeri[i].Dil_ID = diller[i].Language_ID;
-                    // A cell emptied to null makes Value.ToString() throw; the empty catch then
-                    // keeps the previous copy.
-                    st.textDegeri[i].Text = dataGridView_TextDegistirme.Rows[0].Cells["Text_Dil" + (i + 1)].Value.ToString();
+                    // A cell emptied to null is stored as an empty text.
+                    st.textDegeri[i].Text = Convert.ToString(dataGridView_TextDegistirme.Rows[0].Cells["Text_Dil" + (i + 1)].Value);
                 }
 
                 statikText_Gecici = st;
