@@ -733,7 +733,7 @@ namespace EvnoTix.Genel_Formlar.Klavye
             btn_parantez_kapanan.Name = "btn_parantez_kapanan";
             btn_parantez_kapanan.Size = new System.Drawing.Size(45, 45);
             btn_parantez_kapanan.TabIndex = 2;
-            btn_parantez_kapanan.Text = "/";
+            btn_parantez_kapanan.Text = ")";
             btn_parantez_kapanan.UseVisualStyleBackColor = false;
             btn_parantez_kapanan.Click += Buttonlar_Click;
             // 

@@ -204,8 +204,8 @@ namespace EvnoTix.Genel_Formlar.Klavye
             // way.
             if (e.KeyData == (Keys.Q | Keys.Control | Keys.Alt)) Buttonlar_Click(btn_bol, null);
             if (e.KeyData == (Keys.D5 | Keys.Shift)) Buttonlar_Click(btn_parantez, null);
-            if (e.KeyData == Keys.Divide) Buttonlar_Click(btn_parantez_kapanan, null);
-            if (e.KeyData == (Keys.D7 | Keys.Shift)) Buttonlar_Click(btn_parantez_kapanan, null);
+            if (e.KeyData == Keys.Divide) Buttonlar_Click(btn_bol, null);
+            if (e.KeyData == (Keys.D7 | Keys.Shift)) Buttonlar_Click(btn_bol, null);
             if (e.KeyData == (Keys.D8 | Keys.Shift)) Buttonlar_Click(btn_dolar, null);
             if (e.KeyData == (Keys.D9 | Keys.Shift)) Buttonlar_Click(btn_Euro, null);
             if (e.KeyData == (Keys.Oem8 | Keys.Shift)) Buttonlar_Click(btn_kurus_sembolü, null);
