@@ -354,6 +354,9 @@ namespace EvnoTix.Genel_Formlar.PLC_Kontrol_Simulasyon
                 PLCTag_List = Baglanti.Get_PLCTagList();
 
                 listBox_Alarm.Items.Clear();
+                MyAlarmList_POZ = 0;
+                if (Secilen_Sayfa == PLC_Kontrol_Gosterilecek_Tab.Tumu)
+                    MyAlarmList_ReWrite();
                 if (HMI_Connect.Calisma_Tipi == HMI_Kontrol.CalismaTipi.Offline)
                 {
                     radioButton_Offline.Checked = true;
