@@ -107,9 +107,9 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
         }
 
         /// <summary>
-        /// Refuses to save while any column still has the default name given on add. Otherwise it
+        /// Refuses to save while any active column still has the default name given on add. Otherwise it
         /// clears every slot of the Host's fixed array and then writes the list from slot 0.
-        /// Inactive (deleted) columns are copied too, keeping their Aktif flag.
+        /// Inactive (deleted) columns are not copied.
         /// </summary>
         private void button_Tamam_Click(object sender, EventArgs e)
         {
@@ -117,7 +117,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
 
             for (int i = 0; i < VT_Sutun_List.Count; i++)
             {
-                if (VT_Sutun_List[i].sutunAdi.Trim() == Cevirici_Araclari.ews())
+                if (VT_Sutun_List[i].Aktif && VT_Sutun_List[i].sutunAdi.Trim() == Cevirici_Araclari.ews())
                 {
                     Tools.Message_Form(Cevirici_Araclari.ewt(), Cevirici_Araclari.ewu(), Genel_Formlar.Goruntuleme_Araclari.Mesaj_Tipi.Hata, SolraRo_Language.English);
                     return;
@@ -128,11 +128,12 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
                 Host.tabloSutun_List[i] = null;
             }
 
+            int Yuva = 0;
             for (int i = 0; i < VT_Sutun_List.Count; i++)
             {
-                // Index i is assumed to fit the Host array; the add button limits visible rows to
-                // 100, but inactive entries also take slots.
-                Host.tabloSutun_List[i] = VT_Sutun_List[i];
+                // Only active entries take slots; the add button limits visible rows to 100.
+                if (VT_Sutun_List[i].Aktif == false) continue;
+                Host.tabloSutun_List[Yuva++] = VT_Sutun_List[i];
             }
 
 
