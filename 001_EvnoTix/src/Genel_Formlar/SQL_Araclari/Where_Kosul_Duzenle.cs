@@ -82,7 +82,7 @@ namespace EvnoTix.Genel_Formlar.SQL_Araclari
                 }
 
                 //DEĞER
-                if (sorguAraliklari[2][0] == 'd') //ÖZEL DEĞERLER İÇİN
+                if (sorguAraliklari[2][0] == '\'') //ÖZEL DEĞERLER İÇİN
                 {
                     comboBox_Deger.SelectedIndex = comboBox_Deger.Items.Count - 1;
                     string ozelDeger = sorguAraliklari[2].Replace("\'", "");
