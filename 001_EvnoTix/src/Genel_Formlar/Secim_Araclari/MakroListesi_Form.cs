@@ -73,6 +73,7 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
             // The macro name comes from the row Tag, not the cell text. Load sets both to the same
             // string.
             sonuc_MakroAdi = dataGridView_SelectBox.SelectedRows[0].Tag.ToString();
+            DialogResult = DialogResult.OK;
             Close();
         }
 

@@ -57,7 +57,6 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
             // 
             // button_onay
             // 
-            this.button_onay.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_onay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.button_onay.Image = global::EvnoTix.Resources._64880___tick_kucuk;
             this.button_onay.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;

@@ -131,6 +131,7 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
             }
 
             sonucPanel = (HMI_PanelForm)dataGridView_SelectBox.SelectedRows[0].Tag;
+            DialogResult = DialogResult.OK;
             Close();
         }
 

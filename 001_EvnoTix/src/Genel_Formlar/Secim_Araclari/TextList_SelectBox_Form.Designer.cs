@@ -44,7 +44,6 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
             // 
             // button_Tamam
             // 
-            this.button_Tamam.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Tamam.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
             this.button_Tamam.Image = global::EvnoTix.Properties.Resources._64880___tick_kucuk;
             this.button_Tamam.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;

@@ -84,8 +84,7 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
         }
 
         /// <summary>
-        /// The button's DialogResult is OK, but returning without Close leaves the dialog open on
-        /// an empty selection.
+        /// Returning without a result leaves the dialog open on an empty selection.
         /// </summary>
         private void button_Tamam_Click(object sender, EventArgs e)
         {
@@ -100,6 +99,7 @@ namespace EvnoTix.Genel_Formlar.Secim_Araclari
             int satirID= dataGridView_SelectBox.SelectedRows[0].Index;
                 
             sonuc_seciliTagDegeri = selectBoxList[satirID].TagDegeri;
+            DialogResult = DialogResult.OK;
             Close();
         }
 
