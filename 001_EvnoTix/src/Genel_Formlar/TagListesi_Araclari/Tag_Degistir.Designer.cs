@@ -898,7 +898,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari{
                     uc_nu_VeriAlani_DB_tag_bit.Value = cAdres.BitNo;
                     uc_tb_VeriAlani_DBAciklama.Text = seciliPLCTag.Aciklama;
 
-                    if (cAdres.VeriTipi == Veri_Tipi.VT_String)
+                    if (cAdres.VeriTipi == Veri_Tipi.VT_String || cAdres.VeriTipi == Veri_Tipi.VT_ByteBLK || cAdres.VeriTipi == Veri_Tipi.VT_WordBLK)
                     {
                         this.uc_nu_VeriAlani_DB_tag_bit.Maximum = 999999999;
                         this.uc_nu_VeriAlani_DB_tag_bit.Value = cAdres.StringUzunluk;
@@ -913,7 +913,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari{
                     uc_nu_VeriAlani_DB_tag_bit.Value = cAdres.BitNo;
                     uc_tb_VeriAlani_DBAciklama.Text = seciliPLCTag.Aciklama;
 
-                    if (cAdres.VeriTipi == Veri_Tipi.VT_String)
+                    if (cAdres.VeriTipi == Veri_Tipi.VT_String || cAdres.VeriTipi == Veri_Tipi.VT_ByteBLK || cAdres.VeriTipi == Veri_Tipi.VT_WordBLK)
                     {
                         this.uc_nu_VeriAlani_DB_tag_bit.Maximum = 999999999;
                         this.uc_nu_VeriAlani_DB_tag_bit.Value = cAdres.StringUzunluk;

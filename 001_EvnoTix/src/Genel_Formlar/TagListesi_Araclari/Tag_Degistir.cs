@@ -110,7 +110,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari
                     this.DB_Baslangic.Value = (decimal)cozumlenmisAdres.Baslangic;
                     this.DB_BitNo.Value = (decimal)cozumlenmisAdres.BitNo;
                     this.DB_Aciklama.Text = this.blt_Secilen.Aciklama;
-                    if (cozumlenmisAdres.VeriTipi == Veri_Tipi.VT_String)
+                    if (cozumlenmisAdres.VeriTipi == Veri_Tipi.VT_String || cozumlenmisAdres.VeriTipi == Veri_Tipi.VT_ByteBLK)
                     {
                         // The field's design maximum is 7, for bit numbers. It has to be raised
                         // before the string length is written, or a length above 7 would throw
@@ -129,7 +129,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari
                     this.DB_Baslangic.Value = (decimal)cozumlenmisAdres.Baslangic;
                     this.DB_BitNo.Value = (decimal)cozumlenmisAdres.BitNo;
                     this.DB_Aciklama.Text = this.blt_Secilen.Aciklama;
-                    if (cozumlenmisAdres.VeriTipi == Veri_Tipi.VT_String)
+                    if (cozumlenmisAdres.VeriTipi == Veri_Tipi.VT_String || cozumlenmisAdres.VeriTipi == Veri_Tipi.VT_ByteBLK)
                     {
                         this.DB_BitNo.Maximum = 999999999m;
                         this.DB_BitNo.Value = (decimal)cozumlenmisAdres.StringUzunluk;
@@ -271,7 +271,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari
                     case Veri_Tipi.VT_Sint:
                         break;
                     // String and ByteBLK reuse the bit field for a length. Its maximum is only
-                    // raised in Form_Load for tags that were already String, so for other tags the
+                    // raised in Form_Load for tags that were already String or ByteBLK, so for other tags the
                     // field stays at most 7.
                     case Veri_Tipi.VT_String:
                         label.Text = "String Uzunluk";
