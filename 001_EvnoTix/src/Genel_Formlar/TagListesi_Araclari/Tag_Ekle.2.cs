@@ -334,6 +334,7 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari
             if ((cBoxVeriTipi.SelectedIndex == 0 ) || (cBoxVeriTipi.SelectedIndex == -1))
             {
                 MessageBox.Show("Veri Tipi Girilmes Gerekli","Dikkat",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                this.DialogResult = DialogResult.None;
             }
             else
             {
@@ -365,12 +366,13 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari
                     arryGerekli.Add(vG.vgID.ToString());        // Kurallar gereği 
                     arryGerekli.Add(textBoxMfGoruntu.Text);
                 }
-                // A false result means the row was not added. Because btnEkle has DialogResult OK,
-                // a modal dialog still closes after this handler returns.
+                // A false result means the row was not added. The dialog result is then cleared so
+                // a modal dialog stays open.
                 bool birSey = xmlvt.xml_SatirEkle(yaz, arryGerekli, "m+" + ".", true);
                 if (!(birSey))
                 {
                     MessageBox.Show("Bilgisayar Tag adlandırma yapamıyor.Lütfen Whether Detection programına gönderiniz", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.DialogResult = DialogResult.None;
 
                 }
             }
