@@ -562,8 +562,9 @@ namespace EvnoTix.Genel_Formlar.TagListesi_Araclari
         /// </summary>
         void btnTag_Ekle_Click(object sender, EventArgs e)
         {
-            // The first entry of the filtered type list is refused as well as no selection.
-            if (cbVeriTipi.SelectedIndex == 0 || cbVeriTipi.SelectedIndex == -1)
+            // Outside the Modbus area, the first entry of the filtered type list is refused as well
+            // as no selection.
+            if ((cbVeriTipi.SelectedIndex == 0 && TagGroup.Tag_VeriAlani_Tip != VeriAlani_Tipi.Modbus_TCP_Data) || cbVeriTipi.SelectedIndex == -1)
             {
                 MessageBox.Show(StringTable.GetString917(), StringTable.GetString255(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
