@@ -821,6 +821,8 @@ namespace EvnoTix.Genel_Formlar
                         pbIlerleme.Update();
                         tanimlanmaMi = false;
                         veri = yeniTagListesi[i].ToString().Split(';');
+                        try
+                        {
                         if (veri.Length == 3)
                         {
                             indexvarmi = plcTipListesi.IndexOf(veri[1].Replace(Metin.drj(), Metin.drl()));
@@ -941,6 +943,8 @@ namespace EvnoTix.Genel_Formlar
                                 }
                             }
                         }
+                        }
+                        catch (Exception) { }
                     }
                 }
             }
