@@ -792,6 +792,8 @@ namespace EvnoTix.Genel_Formlar
                         // Only records that split into exactly three parts are used; others are
                         // skipped without a message.
                         string[] v3Kolon = vComapItms[i].ToString().Split(';');
+                        try
+                        {
                         if (v3Kolon.Length == 3)
                         {
                             v3Kolon[1] = v3Kolon[1].Replace(StringTable.GetString227(), StringTable.GetString229());
@@ -894,6 +896,12 @@ namespace EvnoTix.Genel_Formlar
                                     }
                                 }
                             }
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(vComapItms[i].ToString() + Environment.NewLine + ex.Message, StringTable.GetString397()
+                                , MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
