@@ -40,11 +40,11 @@ namespace EvnoTix.HMI_Kontrol
             {
                 if (item == null) return _dinamikTextList;
             }
-            // The key is the text before the first '-', so a Range "10-20" sorts as 10. A null or
+            // A Number's key is its whole Value; a Range's key is the text before the first '-', so a Range "10-20" sorts as 10. A null or
             // non-numeric Value throws.
             var output = from dt in dinamikRenk.Cast<DinamikRenk>()
                          where dt.ValueType == DinamikDegerTipi.Number || dt.ValueType == DinamikDegerTipi.Range
-                         orderby Convert.ToDouble(dt.Value.ToString().Split(new char[] { '-' })[0]) ascending
+                         orderby Convert.ToDouble(dt.ValueType == DinamikDegerTipi.Number ? dt.Value.ToString() : dt.Value.ToString().Split(new char[] { '-' })[0]) ascending
                          select dt;
             if (output != null)
             {
