@@ -60,7 +60,7 @@ namespace EvnoTix.HMI_Kontrol
             var output = from dt
                          in dinamikTextList.Cast<DinamikText>()
                          where dt.DegerTipi == DinamikDegerTipi.Number
-                         orderby Convert.ToDouble(dt.TagDegeri.ToString().Split(new char[] { '-' })[0]) ascending
+                         orderby dt.TagDegeri ascending
                          select dt;
             if (output != null)
             {
@@ -92,7 +92,7 @@ namespace EvnoTix.HMI_Kontrol
             var output = from dt in
                              dinamikTextList.Cast<DinamikText>()
                          where dt.DegerTipi == DinamikDegerTipi.Number
-                         orderby Convert.ToDouble(dt.TagDegeri.ToString().Split(new char[] { '-' })[0]) ascending
+                         orderby dt.TagDegeri ascending
                          select dt;
             int i_new = 0;
             if (output != null)
