@@ -875,10 +875,9 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         public HMI_Button()
         {
-            // The timers raise their events on thread-pool threads and set UI properties directly,
-            // which this setting allows.
+            // The timers raise their events on the control's thread through SynchronizingObject.
             CheckForIllegalCrossThreadCalls = false;
-            // These are static events, so each button stays subscribed for the lifetime of Tools.
+            // These are static events, so each button unsubscribes from them in Dispose.
             Tools.Yeni_Connect_Yuklendi += Nesne_Yeni_Connect_Yuklendi;
             Tools.Yeni_Bildirim_Yuklendi += Nesne_Yeni_Bildirim_Yuklendi;
 
@@ -916,12 +915,14 @@ namespace EvnoTix.HMI_Kontrol
             this.MouseDown += HMI_Button_MouseDown;
             this.MouseUp += HMI_Button_MouseUp;
             this.MouseLeave += HMI_Button_MouseLeave;
+            timer_Yukleme.SynchronizingObject = this;
             timer_Yukleme.Elapsed += Timer_Yukleme_Elapsed;
             // The load timer polls every 250 ms until the connection and tag list are ready.
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
 
             // Flaser ayarları
+            timer_Flasor.SynchronizingObject = this;
             timer_Flasor.Elapsed += Timer_Flasor_Elapsed;
             timer_Flasor.Interval = 1000;
             timer_Flasor.Enabled = false;
@@ -1281,7 +1282,7 @@ namespace EvnoTix.HMI_Kontrol
         }
 
         /// <summary>
-        /// This runs on a timer thread every 1000 ms while a flashing colour entry is active.
+        /// This runs on the control's thread every 1000 ms while a flashing colour entry is active.
         /// </summary>
         private void Timer_Flasor_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -1362,7 +1363,9 @@ namespace EvnoTix.HMI_Kontrol
         {
             // In the designer, loading waits only for the connect field to be set (by
             // Nesne_Yeni_Connect_Yuklendi or Connect_Yukle). After one load the timer is disposed
-            // and the field is set to null.
+            // and the field is set to null. A tick queued on the control's thread before the timer
+            // stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (this.DesignMode)
             {
                 if (connect == null) return;
@@ -1380,9 +1383,10 @@ namespace EvnoTix.HMI_Kontrol
                 if (Connect.PLCTagList == null) return;
                 if (!Connect.PLCTagList_Yuklendi) return;
                 if (Connect.PLCTagList.Count == 0) return;
-                Nesne_Yukle(true);
-                // The timer is stopped but not disposed at run time.
+                // The timer is stopped but not disposed at run time, before the load, which pumps
+                // messages.
                 timer_Yukleme.Enabled = false;
+                Nesne_Yukle(true);
             }
         }
 
@@ -1420,6 +1424,20 @@ namespace EvnoTix.HMI_Kontrol
         }
 
         #region .NET Metodları
+
+        /// <summary>
+        /// Statik olay aboneliklerini kaldırır.
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Nesne_Yeni_Connect_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Nesne_Yeni_Bildirim_Yuklendi;
+            }
+            base.Dispose(disposing);
+        }
 
         /// <summary>
         /// Kenarlığı BorderSize kalınlığında, BorderTipi çizgi stiliyle ve BorderColor rengiyle çizer.
@@ -1542,6 +1560,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikText_Tag_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikText_Tag_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // With no list, no tag chosen, or an empty list, the text falls back to the static
@@ -1651,6 +1670,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikImage_Tag_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikImage_Tag_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             // The sorted list is built lazily on the first change. Later edits to dinamikImage are
             // not reflected once it exists.
             if(dinamikImage_Sirali==null)
@@ -1777,6 +1797,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikRenk_Tag_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikRenk_Tag_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             // The sorted colour list is built lazily on the first change, the same way as the
             // image list.
             if (dinamikRenk_Sirali == null)
@@ -1941,6 +1962,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikKonum_Tag_Tag_Changed_LeftSet(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikKonum_Tag_Tag_Changed_LeftSet(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // The tag value is used as Left in parent client pixels. A value that is not an
@@ -1959,6 +1981,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikKonum_Tag_Tag_Changed_TopSet(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikKonum_Tag_Tag_Changed_TopSet(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 this.Top = Convert.ToInt32(e.new_Tag_Value.ToString());
@@ -2043,6 +2066,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikVisibility_Tag_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikVisibility_Tag_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // The value is parsed from its text form, so only "True" or "False" (in any case)
@@ -2062,6 +2086,7 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         private void DinamikEnable_Tag_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => DinamikEnable_Tag_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // This parses the same way as visibility. A value that cannot be parsed leaves
