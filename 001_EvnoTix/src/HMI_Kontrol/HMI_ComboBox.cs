@@ -601,11 +601,23 @@ namespace EvnoTix.HMI_Kontrol
         }
         #endregion
         bool FreeModda = false;
+        bool Tagdan_Seciliyor = false;
+
+        private void UI_Thread(Action islem)
+        {
+            try
+            {
+                if (this.InvokeRequired)
+                    this.BeginInvoke(islem);
+                else
+                    islem();
+            }
+            catch (InvalidOperationException) { }
+        }
 
         /// <summary>
-        /// System.Timers timers fire on thread-pool threads. Their handlers change colours, items
-        /// and the selection directly, which is why the cross-thread check is turned off in the
-        /// constructor.
+        /// System.Timers timers fire on thread-pool threads, so both timers use the control as
+        /// their SynchronizingObject and their handlers run on the UI thread.
         /// </summary>
         public System.Timers.Timer timer_Yukleme = new System.Timers.Timer();
         public System.Timers.Timer timer_Flasor = new System.Timers.Timer();
@@ -613,12 +625,12 @@ namespace EvnoTix.HMI_Kontrol
         public bool _Nesne_DesignMode = false;
         public HMI_ComboBox()
         {
-            // Timer handlers and tag-change events touch the control from other threads, and with
-            // this check on those calls would throw.
+            // Timer handlers and tag-change events are marshalled to the UI thread; the check is
+            // left off.
             CheckForIllegalCrossThreadCalls = false;
 
-            // These static events keep every instance reachable from Tools for as long as Tools
-            // lives.
+            // These static events keep every instance reachable from Tools until the control is
+            // disposed.
             Tools.Yeni_Connect_Yuklendi += Yeni_Connect_Yuklendi;
             Tools.Yeni_Bildirim_Yuklendi += Yeni_Bildirim_Yuklendi;
 
@@ -658,10 +670,22 @@ namespace EvnoTix.HMI_Kontrol
                 // then does the one-time load.
                 timer_Yukleme.Elapsed += Timer_Yukleme_Elapsed;
             timer_Yukleme.Interval = 250;
+            timer_Yukleme.SynchronizingObject = this;
             timer_Yukleme.Enabled = true;
             timer_Flasor.Elapsed += Timer_Flasor_Elapsed;
             timer_Flasor.Interval = 1000;
+            timer_Flasor.SynchronizingObject = this;
             timer_Flasor.Enabled = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Yeni_Connect_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Yeni_Bildirim_Yuklendi;
+            }
+            base.Dispose(disposing);
         }
 
         private void Yeni_Bildirim_Yuklendi(object sender, Connecte_Bagli_Nesnelere_Bildirim_Gonder_EventArgs e)
@@ -729,6 +753,7 @@ namespace EvnoTix.HMI_Kontrol
         private void HMI_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.DesignMode) { return; }
+            if (Tagdan_Seciliyor) { return; }
             if (Secili_Tag == null) { Tagdan_Deger_Degerine(); }
             if (Secili_Tag == null) { return; }
             if (this.SelectedIndex == -1)
@@ -877,6 +902,8 @@ namespace EvnoTix.HMI_Kontrol
 
         private void Timer_Yukleme_Elapsed(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the control's thread before the timer stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (this.DesignMode)
             {
                 if (connect == null)
@@ -910,6 +937,17 @@ namespace EvnoTix.HMI_Kontrol
         }
 
 
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            // WM_PAINT: the native control has drawn itself, so the border is drawn on top.
+            if (m.Msg == 0x000F)
+            {
+                using (Graphics g = this.CreateGraphics())
+                    OnPaint(new PaintEventArgs(g, this.ClientRectangle));
+            }
+        }
 
         /// <summary>
         /// Draws BorderSize nested rectangles, each inset by one more pixel. For width 121 and size
@@ -971,7 +1009,7 @@ namespace EvnoTix.HMI_Kontrol
                     Secili_Tag = Connect.PLCTagList.Cast<PLCTag>().Where(c => c.tagID == this.TagID).FirstOrDefault();
                     if (Secili_Tag != null)
                     {
-                        Secili_Tag.Tag_Changed += HMI_ComboBox_Tag_Value_Changed;
+                        Secili_Tag.Tag_Changed += (s, a) => UI_Thread(() => HMI_ComboBox_Tag_Value_Changed(s, a));
                         Tag_Value_Changed_EventArgs p = new Tag_Value_Changed_EventArgs();
                         p.TagID = this.TagID;
                         p.new_Tag_Value = Connect.TagList_DegerAl(TagID);
@@ -1017,7 +1055,9 @@ namespace EvnoTix.HMI_Kontrol
                         bulundu = true;
                         if (i != this.SelectedIndex)
                         {
-                            this.SelectedIndex = i;
+                            Tagdan_Seciliyor = true;
+                            try { this.SelectedIndex = i; }
+                            finally { Tagdan_Seciliyor = false; }
                             break;
                         }
                     }
@@ -1041,7 +1081,7 @@ namespace EvnoTix.HMI_Kontrol
                     Secili_Tag_DinamikRenk = Connect.PLCTagList.Cast<PLCTag>().Where(c => c.tagID == this.dinamikRenk_TagID).FirstOrDefault();
                     if (Secili_Tag_DinamikRenk != null)
                     {
-                        Secili_Tag_DinamikRenk.Tag_Changed += DinamikRenk_Tag_Value_Changed;
+                        Secili_Tag_DinamikRenk.Tag_Changed += (s, a) => UI_Thread(() => DinamikRenk_Tag_Value_Changed(s, a));
 
                         Tag_Value_Changed_EventArgs p = new Tag_Value_Changed_EventArgs();
                         p.new_Tag_Value = Connect.TagList_DegerAl(dinamikRenk_TagID);
@@ -1169,7 +1209,7 @@ namespace EvnoTix.HMI_Kontrol
                     Secili_Tag_X = Connect.PLCTagList.Cast<PLCTag>().Where(c => c.tagID == this.dinamikKonum_X_TagID).FirstOrDefault();
                     if (Secili_Tag_X != null)
                     {
-                        Secili_Tag_X.Tag_Changed += Konum_X_Tag_Value_Changed;
+                        Secili_Tag_X.Tag_Changed += (s, a) => UI_Thread(() => Konum_X_Tag_Value_Changed(s, a));
 
                         Tag_Value_Changed_EventArgs p = new Tag_Value_Changed_EventArgs();
                         p.new_Tag_Value = Connect.TagList_DegerAl(this.dinamikKonum_X_TagID);
@@ -1184,7 +1224,7 @@ namespace EvnoTix.HMI_Kontrol
                     Secili_Tag_Y = Connect.PLCTagList.Cast<PLCTag>().Where(c => c.tagID == this.dinamikKonum_Y_TagID).FirstOrDefault();
                     if (Secili_Tag_Y != null)
                     {
-                        Secili_Tag_Y.Tag_Changed += Konum_Y_Tag_Value_Changed;
+                        Secili_Tag_Y.Tag_Changed += (s, a) => UI_Thread(() => Konum_Y_Tag_Value_Changed(s, a));
                         Tag_Value_Changed_EventArgs p = new Tag_Value_Changed_EventArgs();
                         p.new_Tag_Value = Connect.TagList_DegerAl(this.dinamikKonum_Y_TagID);
                         Konum_Y_Tag_Value_Changed(null, p);
@@ -1230,7 +1270,7 @@ namespace EvnoTix.HMI_Kontrol
                     Secili_Tag_Visible = Connect.PLCTagList.Cast<PLCTag>().Where(c => c.tagID == this.dinamikVisibility_TagID).FirstOrDefault();
                     if (Secili_Tag_Visible != null)
                     {
-                        Secili_Tag_Visible.Tag_Changed += Visibility_Tag_Value_Changed;
+                        Secili_Tag_Visible.Tag_Changed += (s, a) => UI_Thread(() => Visibility_Tag_Value_Changed(s, a));
 
                         Tag_Value_Changed_EventArgs p = new Tag_Value_Changed_EventArgs();
                         p.new_Tag_Value = Connect.TagList_DegerAl(this.dinamikVisibility_TagID);
@@ -1245,7 +1285,7 @@ namespace EvnoTix.HMI_Kontrol
                     Secili_Tag_Enable = Connect.PLCTagList.Cast<PLCTag>().Where(c => c.tagID == this.dinamikEnable_TagID).FirstOrDefault();
                     if (Secili_Tag_Enable != null)
                     {
-                        Secili_Tag_Enable.Tag_Changed += Enable_Tag_Value_Changed;
+                        Secili_Tag_Enable.Tag_Changed += (s, a) => UI_Thread(() => Enable_Tag_Value_Changed(s, a));
 
                         Tag_Value_Changed_EventArgs p = new Tag_Value_Changed_EventArgs();
                         p.new_Tag_Value = Connect.TagList_DegerAl(this.dinamikEnable_TagID);
