@@ -129,6 +129,13 @@ namespace EvnoTix.Tests
             baglanti.VeriGrubu_List_i_Dosyadan_Yukle();
             Assert.Contains(baglanti.VeriGrubu_List, g => g.vgID == 5 && g.Tag_VeriAlani_Tip == VeriAlani_Tipi.DataBlock
                 && g.Tag_VeriAlani_No == 5 && g.Aciklama == "Fırın");
+
+            // A project file with no data-group table loads no groups and is left as it was.
+            Assert.True(Tools.TxtDosyaYaz(nameof(XmlVeriTabaniTests), dosya, DeğerlerSabitleri.XML_ISARETI + "<Proje>" + Tablo("TagList", "tagID", new[] { "tagAddress" }, "") + "</Proje>", false));
+            string gruplarsiz = File.ReadAllText(dosya);
+            baglanti.VeriGrubu_List_i_Dosyadan_Yukle();
+            Assert.Empty(baglanti.VeriGrubu_List);
+            Assert.Equal(gruplarsiz, File.ReadAllText(dosya));
         }
     }
 }

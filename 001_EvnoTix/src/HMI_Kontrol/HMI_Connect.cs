@@ -458,6 +458,12 @@ namespace EvnoTix.HMI_Kontrol
 
         private void timer_Flasor_Elapsed(object sender, ElapsedEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new ElapsedEventHandler(timer_Flasor_Elapsed), sender, e);
+                return;
+            }
+
             if (DesignMode)
             {
                 timer_Flasor.Enabled = false;
@@ -495,6 +501,7 @@ namespace EvnoTix.HMI_Kontrol
         private void HMI_Connect_Click(object sender, EventArgs e)
         {
             Genel_Formlar.PLC_Kontrol_Simulasyon.PLC_Kontrol frm = new Genel_Formlar.PLC_Kontrol_Simulasyon.PLC_Kontrol(this, Genel_Formlar.PLC_Kontrol_Simulasyon.PLC_Kontrol_Gosterilecek_Tab.Alarm);
+            frm.ShowDialog();
             Alarm_Message = StringTable.GetString55();
             Alarm_Message_is_new = false;
             this.Visible = false;
@@ -940,19 +947,35 @@ namespace EvnoTix.HMI_Kontrol
             return true;
         }
 
+        private readonly object yazmaListesiKilidi = new object();
+
         private void Yazma_Listesi_Ekle(Write_Data veri)
         {
-            Yazma_Listesi.Add(veri);
+            lock (yazmaListesiKilidi)
+            {
+                Yazma_Listesi.Add(veri);
+            }
+        }
+
+        private List<Write_Data> Yazma_Listesi_Kopya()
+        {
+            lock (yazmaListesiKilidi)
+            {
+                return new List<Write_Data>(Yazma_Listesi);
+            }
         }
 
         /// <summary>Removes the sent entries from Yazma_Listesi.</summary>
         private void Yazma_Listesi_Temizle()
         {
-            for (int i = Yazma_Listesi.Count - 1; i >= 0; i--)
+            lock (yazmaListesiKilidi)
             {
-                if (Yazma_Listesi[i].data_sent == true)
+                for (int i = Yazma_Listesi.Count - 1; i >= 0; i--)
                 {
-                    Yazma_Listesi.RemoveAt(i);
+                    if (Yazma_Listesi[i].data_sent == true)
+                    {
+                        Yazma_Listesi.RemoveAt(i);
+                    }
                 }
             }
         }
@@ -1090,7 +1113,9 @@ namespace EvnoTix.HMI_Kontrol
                 if (File.Exists(xml_VT.xml_VeriTabani_DosyaYolu) == false) return;
                 string _Dosya_Yazisi = Tools.TxtDosyasiOku(xml_VT.xml_VeriTabani_DosyaYolu, true);
 
-                _Dosya_Yazisi = VeriGrubu_ModbusSatirini_Ekle_Yoksa(_Dosya_Yazisi);
+                string _Yeni_Dosya_Yazisi = VeriGrubu_ModbusSatirini_Ekle_Yoksa(_Dosya_Yazisi);
+                if (_Yeni_Dosya_Yazisi == _Dosya_Yazisi) return;
+                _Dosya_Yazisi = _Yeni_Dosya_Yazisi;
 
                 if (Tools.TxtDosyaYaz("VeriGrubu File is Re-written", xml_VT.xml_VeriTabani_DosyaYolu, _Dosya_Yazisi, true))
                 {
@@ -1186,7 +1211,7 @@ namespace EvnoTix.HMI_Kontrol
                             if (Calisma_Tipi == CalismaTipi.Online)
                             {
                                 #region Writing
-                                foreach (Write_Data item in Yazma_Listesi)
+                                foreach (Write_Data item in Yazma_Listesi_Kopya())
                                 {
                                     if (!item.data_sent)
                                     {
@@ -1203,7 +1228,7 @@ namespace EvnoTix.HMI_Kontrol
                             else if (Calisma_Tipi == CalismaTipi.Offline)
                             {
                                 #region Yazma
-                                foreach (Write_Data item in Yazma_Listesi)
+                                foreach (Write_Data item in Yazma_Listesi_Kopya())
                                 {
                                     if (!item.data_sent)
                                     {
@@ -1230,7 +1255,7 @@ namespace EvnoTix.HMI_Kontrol
                             if (Calisma_Tipi == CalismaTipi.Online)
                             {
                                 #region Writing
-                                foreach (Write_Data item in Yazma_Listesi)
+                                foreach (Write_Data item in Yazma_Listesi_Kopya())
                                 {
                                     if (!item.data_sent)
                                     {
@@ -1247,7 +1272,7 @@ namespace EvnoTix.HMI_Kontrol
                             else if (Calisma_Tipi == CalismaTipi.Offline)
                             {
                                 #region Yazma
-                                foreach (Write_Data item in Yazma_Listesi)
+                                foreach (Write_Data item in Yazma_Listesi_Kopya())
                                 {
                                     if (!item.data_sent)
                                     {
@@ -1274,7 +1299,7 @@ namespace EvnoTix.HMI_Kontrol
                             if (Calisma_Tipi == CalismaTipi.Online)
                             {
                                 #region Writing
-                                foreach (Write_Data item in Yazma_Listesi)
+                                foreach (Write_Data item in Yazma_Listesi_Kopya())
                                 {
                                     if (!item.data_sent)
                                     {
@@ -1291,7 +1316,7 @@ namespace EvnoTix.HMI_Kontrol
                             else if (Calisma_Tipi == CalismaTipi.Offline)
                             {
                                 #region Yazma
-                                foreach (Write_Data item in Yazma_Listesi)
+                                foreach (Write_Data item in Yazma_Listesi_Kopya())
                                 {
                                     if (!item.data_sent)
                                     {
@@ -2156,6 +2181,7 @@ namespace EvnoTix.HMI_Kontrol
                 catch (Exception) { MessageBox.Show("The recipe Profile Group ID was not readable."); }
 
                 XmlNode RecVDugum = xmlOku_Tag_VeriGrubu(Recipe_GroupID, anaDugum);
+                if (RecVDugum == null) continue;
                 foreach (XmlNode item2 in RecVDugum.ChildNodes)
                 {
                     if (item2.Name.Trim() != "Grup_Verileri") continue;
