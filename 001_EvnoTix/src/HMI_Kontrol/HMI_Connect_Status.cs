@@ -282,10 +282,10 @@ namespace EvnoTix.HMI_Kontrol {
 
 
         /// <summary>
-        /// Turns off the cross-thread check so that timer_Yukleme's Elapsed handler, which runs on
-        /// a thread-pool thread, and the connection-status event can set Image without marshalling
-        /// to the UI thread. It subscribes to the static Tools events, which keep a reference to
-        /// this control.
+        /// Turns off the cross-thread check. timer_Yukleme's Elapsed handler, which runs on a
+        /// thread-pool thread, and the connection-status event pass their work to the UI thread
+        /// once the handle exists. It subscribes to the static Tools events, which keep a reference
+        /// to this control until it is disposed.
         /// </summary>
         public HMI_Connect_Status() {
 
@@ -398,6 +398,10 @@ namespace EvnoTix.HMI_Kontrol {
         /// </summary>
         void Hmi_Connect_Status_On_PLC_Connection_Status_Changed( object sender, PLC_Connection_Status_EventArgs e ) {
             try {
+                if ( InvokeRequired ) {
+                    BeginInvoke( new Action( () => Hmi_Connect_Status_On_PLC_Connection_Status_Changed( sender, e ) ) );
+                    return;
+                }
                 if ( e.plc_ConnectionStatus ) {
                     Image = ConnectON;
                 }
@@ -424,6 +428,14 @@ namespace EvnoTix.HMI_Kontrol {
                     timer_Yukleme = null;
                     return;
                 }
+
+                if ( InvokeRequired ) {
+                    BeginInvoke( new ElapsedEventHandler( timer_Yukleme_Elapsed ), sender, e );
+                    return;
+                }
+                // A tick queued before the load stopped the timer does not load again.
+                if ( !timer_Yukleme.Enabled )
+                    return;
 
                 if ( this.Connect == null )
                     return;
@@ -487,6 +499,18 @@ namespace EvnoTix.HMI_Kontrol {
 
             for ( int i = 0; i < m_BorderSize; i++ )
                 e.Graphics.DrawRectangle( pen, x + i, x + i, width - ( i * 2 ) - 1, height - ( i * 2 ) - 1 );
+        }
+
+        protected override void Dispose( bool disposing ) {
+            if ( disposing ) {
+                Tools.Yeni_Connect_Yuklendi -= Hmi_Connect_Status_Yeni_Connect_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Hmi_Connect_Status_Yeni_Connect_Yuklendi;
+                if ( connect != null )
+                    connect.On_PLC_Connection_Status_Changed -= Hmi_Connect_Status_On_PLC_Connection_Status_Changed;
+                if ( timer_Yukleme != null )
+                    timer_Yukleme.Dispose();
+            }
+            base.Dispose( disposing );
         }
 
         #endregion
