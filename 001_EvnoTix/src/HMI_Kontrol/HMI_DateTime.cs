@@ -459,6 +459,8 @@ namespace EvnoTix.HMI_Kontrol
         /// <param name="e"></param>
         void timer_Yukleme_Elapsed(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the control's thread before the timer stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (this.DesignMode)
             {
                 if (connect == null)
@@ -642,8 +644,8 @@ namespace EvnoTix.HMI_Kontrol
         public HMI_DateTime()
         {
             #region "PLC_Baglanti_Constructor_Rutini"
-            // Timer callbacks run on thread-pool threads and change control properties directly.
-            // Turning off this static check stops WinForms from throwing on those cross-thread
+            // Timer and tag callbacks are marshaled to the UI thread before they change control properties.
+            // Turning off this static check stops WinForms from throwing on cross-thread
             // calls, and it applies to every control in the process.
             Control.CheckForIllegalCrossThreadCalls = false;
             Tools.Yeni_Connect_Yuklendi += Connect_Yukleme_Fonksiyonu;
@@ -701,12 +703,14 @@ namespace EvnoTix.HMI_Kontrol
             this.Layout += HMI_DateTime_Layout;
 
             //Timer_Startup
+            timer_Yukleme.SynchronizingObject = this;
             timer_Yukleme.Elapsed += timer_Yukleme_Elapsed;
             // Startup polls every 250 ms until the connection and tag list are ready.
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
 
             //Timer_Flasor
+            timer_Flasor.SynchronizingObject = this;
             timer_Flasor.Elapsed += timer_Flasor_KayipPLC_Elapsed;
             // The blink timer is created stopped. Only a matching dynamic colour entry with Flasor
             // set starts it.
@@ -788,6 +792,17 @@ namespace EvnoTix.HMI_Kontrol
             }
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            // WM_PAINT: the native control has drawn itself, so the border is drawn on top.
+            if (m.Msg == 0x000F)
+            {
+                using (Graphics g = this.CreateGraphics())
+                    OnPaint(new PaintEventArgs(g, this.ClientRectangle));
+            }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -859,6 +874,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         void tagParameter_Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action(() => tagParameter_Tag_Value_Changed(sender, null))); } catch (InvalidOperationException) { } return; }
             if (Licensesiz)
                 return;
             try
@@ -918,6 +934,7 @@ namespace EvnoTix.HMI_Kontrol
         PLCTag tmpDinamik_Renk_Tag = null;
         void tmpDinamik_Renk_Tag_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action(() => tmpDinamik_Renk_Tag_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             // The list is sorted once, on first use. Later changes to dinamikRenk are not sorted
             // again while this list is non-null.
             if (dinamikRenk_Sirali == null)
@@ -1056,6 +1073,7 @@ namespace EvnoTix.HMI_Kontrol
 
         void tmpTag_Konum_X_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action(() => tmpTag_Konum_X_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // The X tag sets Left directly. Values that cannot be converted are ignored and
@@ -1068,6 +1086,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         void tmpTag_Konum_Y_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action(() => tmpTag_Konum_Y_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // The Y tag sets Top. Values that cannot be converted are ignored.
@@ -1123,6 +1142,7 @@ namespace EvnoTix.HMI_Kontrol
         PLCTag tmpTag_Enable = null;
         void tmpTag_Visibility_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action(() => tmpTag_Visibility_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // Values that do not parse as a bool are ignored, so Visible keeps its last state.
@@ -1134,6 +1154,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         void tmpTag_Enable_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action(() => tmpTag_Enable_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // This can override the Enabled state that was set by Veri_iletisim.
@@ -1178,6 +1199,16 @@ namespace EvnoTix.HMI_Kontrol
 
         #endregion
 
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Connect_Yukleme_Fonksiyonu;
+                Tools.Yeni_Bildirim_Yuklendi -= Connect_Nesneleri_Yuklendi;
+            }
+            base.Dispose(disposing);
+        }
 
         #region "Interfaces"
         /// <summary>
