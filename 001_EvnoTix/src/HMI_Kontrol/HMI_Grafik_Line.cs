@@ -551,9 +551,11 @@ namespace EvnoTix.HMI_Kontrol
             this.Paint += HMI_Grafik_Line_Paint;
             this.timer_Yukleme.Elapsed += Timer_Yukleme_Elapsed;
             this.timer_Yukleme.Interval = 250;
+            this.timer_Yukleme.SynchronizingObject = this;
             this.timer_Yukleme.Enabled = true;
             this.timer_Grafik_Verisi.Elapsed += Timer_Grafik_Verisi_Elapsed;
             this.timer_Grafik_Verisi.Interval = 100;
+            this.timer_Grafik_Verisi.SynchronizingObject = this;
             baslamis = false;
             this.timer_Grafik_Verisi.Enabled = true;
 
@@ -595,8 +597,8 @@ namespace EvnoTix.HMI_Kontrol
         { }
 
         /// <summary>
-        /// Runs on a thread-pool thread, not the UI thread; chart access here relies on
-        /// CheckForIllegalCrossThreadCalls being off. The timer is switched off on entry and back
+        /// Runs on the UI thread through the timer's SynchronizingObject once the control has a
+        /// handle. The timer is switched off on entry and back
         /// on in finally, so a slow tick never overlaps the next one, even when a step returns
         /// early.
         /// </summary>
@@ -652,11 +654,10 @@ namespace EvnoTix.HMI_Kontrol
                                     //Yeni bir klasör oluþturuluyor.
                                     Directory.CreateDirectory(dosya);
                                 }
-                                // The file name uses year, month, day and second only, so two runs
-                                // started in the same second of different minutes or hours on one
-                                // day get the same name and the later one overwrites the earlier.
-                                if (Tools.isletimSistemi == isletim_Sistemi.Windows) dosya = dosya + "\\" + this.Name + "-" + this.Kaydetme_Adi + "-" + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + "-" + DateTime.Now.Second.ToString() + ".txt";
-                                if (Tools.isletimSistemi == isletim_Sistemi.Linux) dosya = dosya + "/" + this.Name + "-" + this.Kaydetme_Adi + "-" + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + "-" + DateTime.Now.Second.ToString() + ".txt";
+                                // The file name uses year, month, day, hour, minute and second, so
+                                // runs started in different seconds of one day get different names.
+                                if (Tools.isletimSistemi == isletim_Sistemi.Windows) dosya = dosya + "\\" + this.Name + "-" + this.Kaydetme_Adi + "-" + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + "-" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + "-" + DateTime.Now.Second.ToString() + ".txt";
+                                if (Tools.isletimSistemi == isletim_Sistemi.Linux) dosya = dosya + "/" + this.Name + "-" + this.Kaydetme_Adi + "-" + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + "-" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + "-" + DateTime.Now.Second.ToString() + ".txt";
                                 DosyaYolu = dosya;
                                 // Creates or truncates the log file at once, so it exists even
                                 // before the first row is written.
@@ -854,7 +855,7 @@ namespace EvnoTix.HMI_Kontrol
             catch (Exception) { }
             finally
             {
-                timer_Grafik_Verisi.Enabled = true;
+                if (!this.IsDisposed) timer_Grafik_Verisi.Enabled = true;
             }
         }
         /// <summary>
@@ -877,8 +878,8 @@ namespace EvnoTix.HMI_Kontrol
             {
                 Tag_degerleriniOku();
                 Tag_degerleriniOku_vis_en();
-                // Series are named from the line caption when Connect exists, so two lines with
-                // the same caption in the selected language would collide on Series name.
+                // Series keep index-based names; the line caption in the selected language is
+                // shown as the legend text when Connect exists.
                 for (Int32 i = 0; i < CizgiVerileri.Length; i++)
                 {
                     Series series = new Series();
@@ -891,7 +892,7 @@ namespace EvnoTix.HMI_Kontrol
                     series.Color = CizgiVerileri[i].CizgiRengi;
                     series.BorderWidth = CizgiVerileri[i].CizgiKalinligi;
                     series.IsValueShownAsLabel = Noktada_Deger_Goster;
-                    if (Connect != null) series.Name = CizgiVerileri[i].CizgiAciklama.Dil_To_TextDegeri(Connect.Secilen_Dil_ID);
+                    if (Connect != null) series.LegendText = CizgiVerileri[i].CizgiAciklama.Dil_To_TextDegeri(Connect.Secilen_Dil_ID);
                     Series.Add(series);
                 }
                 // Removes the series at index 0, which is the single design-time series created
@@ -971,6 +972,8 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void Timer_Yukleme_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            // A tick queued on the control's thread before the timer stopped does not load again.
+            if (this.timer_Yukleme == null || !this.timer_Yukleme.Enabled) return;
             if (this.DesignMode == true)
             {
                 this.timer_Yukleme.Enabled = false;
@@ -1028,6 +1031,16 @@ namespace EvnoTix.HMI_Kontrol
 
             for (int i = 0; i < borderSize; i++)
                 e.Graphics.DrawRectangle(p, x + i, x + i, width - (i * 2) - 1, height - (i * 2) - 1);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                timer_Grafik_Verisi.Enabled = false;
+                timer_Grafik_Verisi.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #region Eventler
@@ -1092,6 +1105,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Tag_X_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Tag_X_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             // Values that cannot be converted to an integer are ignored and the control keeps its
             // position.
             try { Left = Convert.ToInt32(e.new_Tag_Value.ToString()); }
@@ -1099,6 +1113,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Tag_Y_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Tag_Y_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try { Top = Convert.ToInt32(e.new_Tag_Value.ToString()); }
             catch (Exception) { }
         }
@@ -1146,12 +1161,14 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Tag_Visibility_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Tag_Visibility_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             // Values that cannot be converted to a boolean leave visibility unchanged.
             try { this.Visible = Convert.ToBoolean(e.new_Tag_Value.ToString()); }
             catch (Exception) { }
         }
         private void Tag_Enable_Tag_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Tag_Enable_Tag_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try { Enabled = Convert.ToBoolean(e.new_Tag_Value.ToString()); }
             catch (Exception) { }
         }
