@@ -202,8 +202,8 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         public HMI_IOList()
         {
-            // The timers raise Elapsed on thread-pool threads and touch Rows directly. With this
-            // check off, those calls are not rejected.
+            // The timers touch Rows directly, so they raise Elapsed through this control (see
+            // SynchronizingObject below).
             CheckForIllegalCrossThreadCalls = false;
             Tools.Yeni_Connect_Yuklendi += new Yeni_Connect_Yuklendi_Handler(Tools_Yeni_Connect_Yuklendi);
             Tools.Yeni_Bildirim_Yuklendi += new Connecte_Bagli_Nesnelere_Bildirim_Gonder_Handler(Tools_Yeni_Bildirim_Yuklendi);
@@ -255,12 +255,14 @@ namespace EvnoTix.HMI_Kontrol
             this.Layout += new LayoutEventHandler(this_Layout);
             #endregion
 
+            timer_Yukleme.SynchronizingObject = this;
             timer_Yukleme.Elapsed += new ElapsedEventHandler(timerTag_Yukleme_Elapsed);
             // In design mode this timer retries until a connect is found, then runs Python once
             // and disposes itself. At runtime it waits until the tag list is loaded and non-empty.
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
 
+            timer_Tag_Kontrol.SynchronizingObject = this;
             timer_Tag_Kontrol.Elapsed += new ElapsedEventHandler(timer_Tag_Kontrol_Elapsed);
             timer_Tag_Kontrol.Interval = 500;
             // Polling starts disabled. Python enables it once the tag list is ready.
@@ -580,6 +582,8 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void timerTag_Yukleme_Elapsed(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the control's thread before the timer stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (this.DesignMode) //designmode da
             {
                 if (connect == null) return;
@@ -597,10 +601,10 @@ namespace EvnoTix.HMI_Kontrol
                 if (Connect.PLCTagList == null) return;
                 if (!Connect.PLCTagList_Yuklendi) return;
                 if (Connect.PLCTagList.Count == 0) return;
-                Python(true);
-                // The timer is turned off only after a successful Python call, so ticks before the
-                // tag list loads keep retrying.
+                // The timer is turned off only once the tag list is ready, so ticks before the
+                // tag list loads keep retrying and later ticks cannot rerun Python.
                 timer_Yukleme.Enabled = false;
+                Python(true);
             }
         }
         #endregion
@@ -972,6 +976,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void dinamikKonum_X_GecerliTagDegeriDegisti(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => dinamikKonum_X_GecerliTagDegeriDegisti(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // Tag values are used as pixel positions. A value that cannot be converted leaves
@@ -987,6 +992,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void dinamikKonum_Y_GecerliTagDegeriDegisti(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => dinamikKonum_Y_GecerliTagDegeriDegisti(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 this.Top = Convert.ToInt32(e.new_Tag_Value.ToString());
@@ -1064,6 +1070,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void dinamikenable_GecerliTagDegeriDegisti(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => dinamikenable_GecerliTagDegeriDegisti(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // The value is parsed from its string form, so only "True" or "False" (any case)
@@ -1079,6 +1086,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void dinamikvisibility_GecerliTagDegeriDegisti(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => dinamikvisibility_GecerliTagDegeriDegisti(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // Visibility follows the same string parsing as Enabled. Unparsable values leave
