@@ -44,9 +44,9 @@ namespace EvnoTix.HMI_Kontrol
 
         public HMI_ImageList()
         {
-            // Cross-thread checks are turned off for the whole process. This lets the
-            // System.Timers callbacks, which run on pool threads, set BackColor, Image, Left and
-            // other properties directly.
+            // Cross-thread checks are turned off for the whole process. The System.Timers
+            // callbacks and tag change handlers of this control are marshalled to the UI thread
+            // before they set BackColor, Image, Left and other properties.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
 
             // Both static Tools events call the matching InitMethods overload. These handlers are
@@ -80,12 +80,14 @@ namespace EvnoTix.HMI_Kontrol
 
             //#Timerlar
             timer_Yukleme.Elapsed += timer_Yukleme_Elapsed;
+            timer_Yukleme.SynchronizingObject = this;
             // Every 250 ms the control checks whether its connection and tag list are ready. Only
             // once they are does it bind to its tags.
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
 
             timer_Flasor.Elapsed += timer_Flasor_Elapsed;
+            timer_Flasor.SynchronizingObject = this;
             // The flash timer toggles once a second and runs only while the matched colour entry
             // has Flasor set.
             timer_Flasor.Interval = 1000;
@@ -214,6 +216,8 @@ namespace EvnoTix.HMI_Kontrol
 
         private void timer_Yukleme_Elapsed(object sender, ElapsedEventArgs e)
         {
+            // A tick queued on the control's thread before the timer stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             try
             {
                 if (this.DesignMode)
@@ -380,6 +384,12 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void dinamikRenk_Changed(object sender, Tag_Value_Changed_EventArgs fields)
         {
+            if (this.InvokeRequired)
+            {
+                try { this.BeginInvoke(new Action(() => dinamikRenk_Changed(sender, fields))); } catch (InvalidOperationException) { }
+                return;
+            }
+
             // The sorted list is built once, on first use, so later changes to dinamikRenk are not
             // seen until dinamikRenk_Sirali is set back to null.
             if (dinamikRenk_Sirali == null)
@@ -504,6 +514,12 @@ namespace EvnoTix.HMI_Kontrol
 
         private void dinamikImage_Changed(object sender, Tag_Value_Changed_EventArgs fields)
         {
+            if (this.InvokeRequired)
+            {
+                try { this.BeginInvoke(new Action(() => dinamikImage_Changed(sender, fields))); } catch (InvalidOperationException) { }
+                return;
+            }
+
             if (dinamikImage_Sirali == null)
             {
                 // Sorted once, like the colour list. Entries that are not of type Number are never
@@ -631,6 +647,12 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void dinamikKonum_X_Changed(object sender, Tag_Value_Changed_EventArgs fields)
         {
+            if (this.InvokeRequired)
+            {
+                try { this.BeginInvoke(new Action(() => dinamikKonum_X_Changed(sender, fields))); } catch (InvalidOperationException) { }
+                return;
+            }
+
             try
             {
                 this.Left = Convert.ToInt32(fields.new_Tag_Value.ToString());
@@ -643,6 +665,12 @@ namespace EvnoTix.HMI_Kontrol
 
         private void dinamikKonum_Y_Changed(object sender, Tag_Value_Changed_EventArgs fields)
         {
+            if (this.InvokeRequired)
+            {
+                try { this.BeginInvoke(new Action(() => dinamikKonum_Y_Changed(sender, fields))); } catch (InvalidOperationException) { }
+                return;
+            }
+
             try
             {
                 this.Top = Convert.ToInt32(fields.new_Tag_Value.ToString());
@@ -703,6 +731,12 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void dinamikVisibility_Changed(object sender, Tag_Value_Changed_EventArgs fields)
         {
+            if (this.InvokeRequired)
+            {
+                try { this.BeginInvoke(new Action(() => dinamikVisibility_Changed(sender, fields))); } catch (InvalidOperationException) { }
+                return;
+            }
+
             try
             {
                 // Parsing goes through the string, so only "True" or "False" (in any case) are
@@ -717,6 +751,12 @@ namespace EvnoTix.HMI_Kontrol
 
         private void dinamikEnable_Changed(object sender, Tag_Value_Changed_EventArgs fields)
         {
+            if (this.InvokeRequired)
+            {
+                try { this.BeginInvoke(new Action(() => dinamikEnable_Changed(sender, fields))); } catch (InvalidOperationException) { }
+                return;
+            }
+
             try
             {
                 this.Enabled = Convert.ToBoolean(fields.new_Tag_Value.ToString());
