@@ -537,9 +537,8 @@ namespace EvnoTix.HMI_Kontrol
 
         public HMI_Label()
         {
-            // Timer Elapsed handlers run on thread pool threads and set colours, position and
-            // visibility. With the check off, WinForms does not throw for those cross-thread
-            // calls.
+            // Timer Elapsed handlers and tag changes arrive on thread pool threads; they pass
+            // their work to the UI thread through BeginInvoke before changing the control.
             Control.CheckForIllegalCrossThreadCalls = false;
             this.AutoSize = false;
             // Later overwritten below; the control always starts as Read_Only.
@@ -637,6 +636,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void Connect_OnChange(object sender, ElapsedEventArgs e)
         {
+            if (this.InvokeRequired) { this.BeginInvoke(new Action(() => { if (timer_Flasor.Enabled) Connect_OnChange(sender, e); })); return; }
             if (flasorSayac % 2 == 0)
             {
                 this.BackColor = flasorBackColor;
@@ -709,6 +709,7 @@ namespace EvnoTix.HMI_Kontrol
 
         private void timer_Yukleme_Tick(object sender, System.Timers.ElapsedEventArgs e)
         {
+            if (this.InvokeRequired) { this.BeginInvoke(new Action(() => { if (timer_Yukleme != null && timer_Yukleme.Enabled) timer_Yukleme_Tick(sender, e); })); return; }
             // In the designer this timer has no purpose, so it is disposed on the first tick.
             // Later enabling would fail because the field is then null.
             if (this.DesignMode == true)
@@ -821,6 +822,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void RenkDegistir(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => RenkDegistir(sender, e))); } catch (InvalidOperationException) { } return; }
             if (dinamikRenk_Sirali == null)
             {
                 dinamikRenk_Sirali = DinamikRenk.DinamikRenk_Sirala(dinamikRenk);
@@ -950,6 +952,7 @@ namespace EvnoTix.HMI_Kontrol
 
         private void KonumX_Degistir(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => KonumX_Degistir(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // The value is converted through its text form into pixels relative to the parent.
@@ -963,6 +966,7 @@ namespace EvnoTix.HMI_Kontrol
 
         private void KonumY_Degistir(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => KonumY_Degistir(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 this.Top = Convert.ToInt32(e.new_Tag_Value.ToString());
@@ -1018,6 +1022,7 @@ namespace EvnoTix.HMI_Kontrol
 
         private void VisibilityDegistir(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => VisibilityDegistir(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 // Only text that Convert.ToBoolean accepts ("True" or "False", in any case)
@@ -1031,6 +1036,7 @@ namespace EvnoTix.HMI_Kontrol
 
         private void EnableDegistir(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => EnableDegistir(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 this.Enabled = Convert.ToBoolean(e.new_Tag_Value.ToString());
