@@ -743,7 +743,7 @@ namespace EvnoTix.HMI_Kontrol
 
                         if (Tag.Adres_To_Veri_Tipi() == Veri_Tipi.VT_Bool)
                         {
-                            if (dinamikTextList.Length > 2)
+                            if (dinamikTextList != null && dinamikTextList.Length > 2)
                             {
                                 System.Windows.Forms.MessageBox.Show(
                                 Dil.SeciliDil.MesajListeHatasi,

@@ -418,10 +418,9 @@ namespace EvnoTix.HMI_Kontrol
                         }
 
                         // A bool tag can only be 0 or 1, so more than two text entries are
-                        // refused. dinamikTextList must be set before this point, otherwise Length
-                        // throws.
+                        // refused. A list that is not set yet holds no entries.
                         if (tg.Adres_To_Veri_Tipi() == Veri_Tipi.VT_Bool)
-                            if (dinamikTextList.Length > 2)
+                            if (dinamikTextList != null && dinamikTextList.Length > 2)
                             {
                                 MessageBox.Show(Tools.EnvanteriDilindekiTextiGetir(2055), Tools.EnvanteriDilindekiTextiGetir(240), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 TagSec_Get_Sonuc = Goruntulenme_Durumu_init;
