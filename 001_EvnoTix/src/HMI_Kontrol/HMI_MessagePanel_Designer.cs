@@ -124,7 +124,7 @@ namespace EvnoTix.HMI_Kontrol
             if (myControl == null)
                 myControl = this.Component as HMI_MessagePanel;
 
-            // Unlike OlayYonetimi, this verb checks for a connection before calling into it.
+            // Like OlayYonetimi, this verb checks for a connection before calling into it.
             if (myControl.Connect == null)
             {
                 MessageBox.Show(Controlde_ConnectObjesiYok, NullTextData, System.Windows.Forms.MessageBoxButtons.OK,
@@ -160,13 +160,20 @@ namespace EvnoTix.HMI_Kontrol
         }
 
         /// <summary>
-        /// Only loads connection start-up data; no form is shown. Connect is not checked here, so a
-        /// control without a connection throws on the next call.
+        /// Only loads connection start-up data; no form is shown. A control without a connection
+        /// only warns the user.
         /// </summary>
         public void OlayYonetimi(object sender, EventArgs e)
         {
             if (myControl == null)
                 myControl = this.Component as HMI_MessagePanel;
+
+            if (myControl.Connect == null)
+            {
+                MessageBox.Show(Controlde_ConnectObjesiYok, NullTextData, System.Windows.Forms.MessageBoxButtons.OK,
+                    System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return;
+            }
 
             myControl.Connect.DesignModda_BaslangicVerileri();
         }
