@@ -120,11 +120,19 @@ namespace EvnoTix.HMI_Kontrol
         }
 
         /// <summary>
-        /// Unlike the other verbs this neither resolves the control nor checks the connection, so
-        /// it depends on an earlier verb having set both.
+        /// Like the other verbs this resolves the control and checks the connection before use.
         /// </summary>
         public void OlayYonetimi(object sender, EventArgs e)
         {
+            if (ctrl == null)
+                ctrl = Component as HMI_NumericBox;
+
+            if (ctrl.Connect == null)
+            {
+                System.Windows.Forms.MessageBox.Show(a.bz.dxl(), a.bz.dsl(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
+            }
+
             ctrl.Connect.DesignModda_BaslangicVerileri();
         }
 
