@@ -207,7 +207,7 @@ namespace EvnoTix.HMI_Kontrol
             BorderStyle = BorderStyle.None;
             BackColor = Color.Silver;
             // Both events are static on Tools and share the overloaded Bildirim_Yuklendi handler,
-            // chosen by event-args type. The handlers are never removed.
+            // chosen by event-args type. The handlers are removed when the panel is disposed.
             Tools.Yeni_Connect_Yuklendi += Bildirim_Yuklendi;
             Tools.Yeni_Bildirim_Yuklendi += Bildirim_Yuklendi;
             Paint += form_Paint;
@@ -219,6 +219,15 @@ namespace EvnoTix.HMI_Kontrol
             timer_Yukleme.Elapsed += timer_yukleme_tick;
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Bildirim_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Bildirim_Yuklendi;
+            }
+            base.Dispose(disposing);
         }
         /// <summary>
         /// Only the very first Paint opens the start-up form. Later paints only raise the counter.
