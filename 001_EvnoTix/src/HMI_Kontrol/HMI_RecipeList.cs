@@ -28,9 +28,8 @@ namespace EvnoTix.HMI_Kontrol
             #region "SİSTEM TANIMLARI"
             bool FormYuklenmisGibi = false;
             /// <summary>
-            /// System.Timers.Timer raises Elapsed on a thread-pool thread. The handlers touch the
-            /// control from there, which is only possible because of the cross-thread setting in
-            /// the constructor.
+            /// System.Timers.Timer raises Elapsed on a thread-pool thread. SynchronizingObject
+            /// marshals it to the control's thread, and the handler waits until the handle exists.
             /// </summary>
             public System.Timers.Timer timer_Yukleme = new System.Timers.Timer();
             ArrayList BulunanBilesenNo_Listesi = new ArrayList();
@@ -62,6 +61,7 @@ namespace EvnoTix.HMI_Kontrol
                 this.SelectedIndexChanged += HMI_ReceteGoster_SelectedIndexChanged;
                 timer_Yukleme.Elapsed += Timer_Yukleme_Elapsed;
                 timer_Yukleme.Interval = 250;
+                timer_Yukleme.SynchronizingObject = this;
                 timer_Yukleme.Enabled = true;
 
             }
@@ -489,10 +489,10 @@ namespace EvnoTix.HMI_Kontrol
                     {
                         // With an unchanged row count only the selected row is treated as saved,
                         // so only its text is replaced. With no selection SeciliIndex_ is -1 and
-                        // the indexer throws. Nothing in this handler catches that.
+                        // nothing is replaced.
                         if ((Items.Count == dataTable_1.Rows.Count))
                         {
-                            Items[SeciliIndex_] = dataTable_1.Rows[SeciliIndex_][1].ToString();
+                            if (SeciliIndex_ >= 0) Items[SeciliIndex_] = dataTable_1.Rows[SeciliIndex_][1].ToString();
                         }
                         else if ((!(Items.Count == dataTable_1.Rows.Count)))
                         {
@@ -580,6 +580,7 @@ namespace EvnoTix.HMI_Kontrol
                 // In the designer the timer keeps polling until a connection has been assigned
                 // through the event or Connect_Yukle. After that it loads once and then disposes
                 // itself.
+                if (timer_Yukleme == null || timer_Yukleme.Enabled == false || !IsHandleCreated) { return; }
                 if (this.DesignMode == true)
                 {
                     if (connect != null)
