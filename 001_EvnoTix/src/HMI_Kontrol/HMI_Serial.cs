@@ -1238,9 +1238,9 @@ namespace EvnoTix.HMI_Kontrol
                 {
                     Connect.TagList_Deger_Yaz(Seriden_Okundu_TagID, true);
                 }
-            // Builds the event arguments from the "read" tag with no null check of its own. When
-            // that tag is not set, the exception is thrown on the port's event thread.
-            if (On_Read_from_SerialEvent != null) On_Read_from_SerialEvent(this, new On_Read_from_Serial_EventArgs { Read_Tag_ID = Seriden_Okundu_TagID, Read_TagAddress = Connect.TagID_To_PLCTag(Seriden_Okundu_TagID).tagAddress, Read_TagValue = Connect.TagID_To_PLCTag(Seriden_Okundu_TagID), Data = _Text });
+            // Builds the event arguments from the "read" tag. When that tag is not set, the
+            // address and tag fields are null.
+            if (On_Read_from_SerialEvent != null) On_Read_from_SerialEvent(this, new On_Read_from_Serial_EventArgs { Read_Tag_ID = Seriden_Okundu_TagID, Read_TagAddress = Connect.TagID_To_PLCTag(Seriden_Okundu_TagID)?.tagAddress, Read_TagValue = Connect.TagID_To_PLCTag(Seriden_Okundu_TagID), Data = _Text });
         }
 
         /// <summary>
