@@ -24,9 +24,11 @@ namespace EvnoTix.HMI_Kontrol
     {
         public HMI_NumericBox()
         {
-            // As in HMI_TextBox: the System.Timers handlers and tag events change the control
-            // from other threads.
+            // As in HMI_TextBox: the System.Timers handlers raise their events through this
+            // control, and tag events change the control from other threads.
             CheckForIllegalCrossThreadCalls = false;
+            timer_Yukleme.SynchronizingObject = this;
+            timer_Flasor.SynchronizingObject = this;
             Tools.Yeni_Connect_Yuklendi += Tools_Yeni_Connect_Yuklendi;
 
             AutoSize = false;
@@ -717,7 +719,9 @@ namespace EvnoTix.HMI_Kontrol
         private void timer_Yukleme_Elapsed_Handler(object sender, ElapsedEventArgs e)
         {
             // As in HMI_TextBox: in the designer the load runs once a connection exists; at run
-            // time it waits for the loaded connection and, in PLC mode, a non-empty tag list.
+            // time it waits for the loaded connection and, in PLC mode, a non-empty tag list. A
+            // tick queued on the control's thread before the timer stopped does not load again.
+            if (!timer_Yukleme.Enabled) return;
             if (DesignMode)
             {
                 if (connect == null) return;

@@ -21,9 +21,11 @@ namespace EvnoTix.HMI_Kontrol
     {
         public HMI_TextBox()
         {
-            // Cross-thread checks are turned off because the System.Timers handlers below change
-            // control properties from thread-pool threads.
+            // Cross-thread checks are turned off; the System.Timers handlers below raise their
+            // events through this control so they change control properties on the UI thread.
             CheckForIllegalCrossThreadCalls = false;
+            timer_Yukleme.SynchronizingObject = this;
+            timer_Flasor.SynchronizingObject = this;
             Tools.Yeni_Connect_Yuklendi += Tools_Yeni_Connect_Yuklendi;
             Tools.Yeni_Bildirim_Yuklendi += Tools_Yeni_Bildirim_Yuklendi;
 
@@ -135,9 +137,18 @@ namespace EvnoTix.HMI_Kontrol
             {
                 try
                 {
-                    // With no connection the getter returns the raw text, before any masking or
-                    // tag rules apply.
-                    if (connect == null) return base.Text;
+                    // With no connection the getter returns the raw text, masked only for password
+                    // display, before any tag rules apply.
+                    if (connect == null)
+                    {
+                        if (!Sifreli_Ekran) return base.Text;
+                        yaziDegeri = Enum_Class.fldkjfdsjflkdjlfkdjfldk();
+                        for (int i = 0; i < base.Text.Length; i++)
+                        {
+                            yaziDegeri += Enum_Class.jdsklfkdfdsdfsdds();
+                        }
+                        return yaziDegeri;
+                    }
 
                     // In the designer a recipe control shows the value stored in the recipe data
                     // row, looked up by group and data field ID.
@@ -642,7 +653,7 @@ namespace EvnoTix.HMI_Kontrol
                 Genel_Klavye genel_Klavye = new Genel_Klavye();
                 genel_Klavye.Maks_Karakter = Karakter_Adedi;
                 genel_Klavye.Sifreli_Giris = Sifreli_Ekran;
-                genel_Klavye.Yazi = Text;
+                genel_Klavye.Yazi = base.Text;
                 genel_Klavye.ShowDialog();
                 if (genel_Klavye.Enter_Tiklandi)
                 {
@@ -678,6 +689,7 @@ namespace EvnoTix.HMI_Kontrol
                 {
                     // Recipe mode needs the recipe data field from Yukle; the field's recete_TagID
                     // must resolve to a string tag or editing stops.
+                    if (_reteVeriAlani == null) return;
                     PLCTag tempPlcTag = Tools.PLCTagList_tagID_To_PLCTag(Connect, _reteVeriAlani.recete_TagID);
 
                     if (tempPlcTag == null)
@@ -1303,7 +1315,9 @@ namespace EvnoTix.HMI_Kontrol
         {
             // In the designer the load runs once a connection exists and the timer is then
             // disposed. At run time it waits until the connection is loaded and, in PLC mode,
-            // until a non-empty tag list is ready, then stops the timer.
+            // until a non-empty tag list is ready, then stops the timer. A tick queued on the
+            // control's thread before the timer stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (DesignMode)
             {
                 if (connect == null) return;
