@@ -120,7 +120,13 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         public void OlayYonetimi(object sender, EventArgs e)
         {
-            // Nesne and Connect are not checked here, so this throws if neither has been set.
+            // Without a connection a warning is shown instead.
+            if (Nesne == null) Nesne = Component as HMI_TextBox;
+            if (Nesne.Connect == null)
+            {
+                MessageBox.Show(Hata_Mesajlari.Hata78, Hata_Mesajlari.Hata12, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             Nesne.Connect.DesignModda_BaslangicVerileri();
         }
 
