@@ -509,8 +509,9 @@ namespace EvnoTix.HMI_Kontrol
 
 		public HMI_TextList_SelectBox()
         {
-            // Both timers raise Elapsed on thread-pool threads, and their handlers change control
-            // properties directly. Cross-thread checks are turned off so those calls do not throw.
+            // Both timers raise Elapsed on the UI thread through SynchronizingObject once the handle
+            // exists, and their handlers change control properties directly. Cross-thread checks
+            // are turned off so other calls do not throw.
             Control.CheckForIllegalCrossThreadCalls = false;
 
             // Static events are subscribed here, so Tools keeps a reference to every instance
@@ -550,6 +551,8 @@ namespace EvnoTix.HMI_Kontrol
 
             // Every 250 ms the control checks whether the connection and tag list are ready, then
             // loads itself once. The flasher starts off and is only enabled by a colour rule.
+            timer_Yukleme.SynchronizingObject = this;
+            timer_Flasor.SynchronizingObject = this;
             timer_Yukleme.Elapsed += Timer_Yukleme_Elapsed;
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
@@ -671,7 +674,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void Genel_Olaylar_Language_Changed(object sender, Language_Changed_EventArgs e)
         {
-            if (!DesignMode)
+            if (!DesignMode && Kontrol_Tipi == Component_Type.PLC)
                 Genel_Olaylar_OnTag_Value_Changed(null, null);
         }
         int flasorCounter = 0;
@@ -858,7 +861,8 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void Timer_Yukleme_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-
+            // A tick queued on the control's thread before the timer stopped does not load again.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (DesignMode)
             {
                 if (connect == null) return;
