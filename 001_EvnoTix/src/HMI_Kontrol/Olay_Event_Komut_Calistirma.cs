@@ -1001,15 +1001,15 @@ namespace EvnoTix.HMI_Kontrol
                                                 break;
                                             case Veri_Tipi.VT_Char:
                                                 if (Komut.sQL_Sorgu_Tipi == SQL_Sorgu_Tipi.General_Query)
-                                                    query = query.Replace(_parametre, _tag.PLC_deki_Tag_Degeri.ToString());
+                                                    query = query.Replace(_parametre, _tag.PLC_deki_Tag_Degeri.ToString().Replace("'", "''"));
                                                 else
-                                                    query = sqlAraya_Tırnak_Ekle(query, _parametre, _tag.PLC_deki_Tag_Degeri.ToString());
+                                                    query = sqlAraya_Tırnak_Ekle(query, _parametre, _tag.PLC_deki_Tag_Degeri.ToString().Replace("'", "''"));
                                                 break;
                                             case Veri_Tipi.VT_String:
                                                 if (Komut.sQL_Sorgu_Tipi == SQL_Sorgu_Tipi.General_Query)
-                                                    query = query.Replace(_parametre, _tag.PLC_deki_Tag_Degeri.ToString());
+                                                    query = query.Replace(_parametre, _tag.PLC_deki_Tag_Degeri.ToString().Replace("'", "''"));
                                                 else
-                                                    query = sqlAraya_Tırnak_Ekle(query, _parametre, _tag.PLC_deki_Tag_Degeri.ToString());
+                                                    query = sqlAraya_Tırnak_Ekle(query, _parametre, _tag.PLC_deki_Tag_Degeri.ToString().Replace("'", "''"));
                                                 break;
                                             case Veri_Tipi.VT_ByteBLK:
                                                 break;
@@ -1023,9 +1023,9 @@ namespace EvnoTix.HMI_Kontrol
                                 if (Komut.sQL_Sorgu_Parametre[_sy].Component_Control is TextBox)
                                 {
                                     if (Komut.sQL_Sorgu_Tipi == SQL_Sorgu_Tipi.General_Query)
-                                        query = query.Replace(_parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as TextBox).Text);
+                                        query = query.Replace(_parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as TextBox).Text.Replace("'", "''"));
                                     else
-                                        query = sqlAraya_Tırnak_Ekle(query, _parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as TextBox).Text);
+                                        query = sqlAraya_Tırnak_Ekle(query, _parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as TextBox).Text.Replace("'", "''"));
                                 }
                                 if (Komut.sQL_Sorgu_Parametre[_sy].Component_Control is ComboBox)
                                 {
@@ -1070,16 +1070,16 @@ namespace EvnoTix.HMI_Kontrol
                                 if (Komut.sQL_Sorgu_Parametre[_sy].Component_Control is HMI_TextBox)
                                 {
                                     if (Komut.sQL_Sorgu_Tipi == SQL_Sorgu_Tipi.General_Query)
-                                        query = query.Replace(_parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextBox).Text);
+                                        query = query.Replace(_parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextBox).Text.Replace("'", "''"));
                                     else
-                                        query = sqlAraya_Tırnak_Ekle(query, _parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextBox).Text);
+                                        query = sqlAraya_Tırnak_Ekle(query, _parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextBox).Text.Replace("'", "''"));
                                 }
                                 if (Komut.sQL_Sorgu_Parametre[_sy].Component_Control is HMI_TextList_SelectBox)
                                 {
                                     if (Komut.sQL_Sorgu_Tipi == SQL_Sorgu_Tipi.General_Query)
-                                        query = query.Replace(_parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextList_SelectBox).Text);
+                                        query = query.Replace(_parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextList_SelectBox).Text.Replace("'", "''"));
                                     else
-                                        query = sqlAraya_Tırnak_Ekle(query, _parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextList_SelectBox).Text);
+                                        query = sqlAraya_Tırnak_Ekle(query, _parametre, (Komut.sQL_Sorgu_Parametre[_sy].Component_Control as HMI_TextList_SelectBox).Text.Replace("'", "''"));
                                 }
                             }
 
