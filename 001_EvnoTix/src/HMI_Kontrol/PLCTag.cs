@@ -134,7 +134,7 @@ namespace EvnoTix.HMI_Kontrol
                 // equal and raise no event.
                 if (_Tag_Value_in_PLC != null)
                 {
-                    if (value.ToString().Trim() != _Tag_Value_in_PLC.ToString().Trim())
+                    if (value == null || value.ToString().Trim() != _Tag_Value_in_PLC.ToString().Trim())
                     {
                         // The value is stored before the event so handlers reading the property
                         // already see the new value.
@@ -184,7 +184,7 @@ namespace EvnoTix.HMI_Kontrol
             {
                 if (_Tag_Value_in_PLC != null)
                 {
-                    if (value.ToString().Trim() != _Tag_Value_in_PLC.ToString().Trim())
+                    if (value == null || value.ToString().Trim() != _Tag_Value_in_PLC.ToString().Trim())
                     {
                         _Tag_Value_in_PLC = value;
                         if (Tag_Changed != null)
