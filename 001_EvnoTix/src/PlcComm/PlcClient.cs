@@ -41,6 +41,7 @@ namespace PlcComm
 
         public bool pollBusy = false;
         public bool pollPending = false;
+        private int _exchangeRunning = 0;
         private NetworkSinifi _Network = new NetworkSinifi();
         private bool _Network_Status_Boolean = false;
 
@@ -295,7 +296,14 @@ namespace PlcComm
                             // UpdateTagValues parses the reply already held in
                             // LastReceivedMessage, not the answer to the request sent here. Values
                             // trail the PLC by at least one poll.
-                            Task _Gorev_Baslat = Task.Run(() => StartExchangeAsync());
+                            if (System.Threading.Interlocked.CompareExchange(ref _exchangeRunning, 1, 0) == 0)
+                            {
+                                Task _Gorev_Baslat = Task.Run(async () =>
+                                {
+                                    try { await StartExchangeAsync(); }
+                                    finally { System.Threading.Interlocked.Exchange(ref _exchangeRunning, 0); }
+                                });
+                            }
                             UpdateTagValues();
                         }
 
@@ -712,9 +720,11 @@ namespace PlcComm
                         {
                             // The entry is removed only after Write returns. A failed write leaves
                             // it at the head of the queue to be retried on a later tick.
-                            byte[] byteXmlToStream = Encoding.Default.GetBytes(dataLoadXmlToStream[0].ToString());
+                            string _kuyrukBasi;
+                            lock (dataLoadXmlToStream.SyncRoot) _kuyrukBasi = dataLoadXmlToStream[0].ToString();
+                            byte[] byteXmlToStream = Encoding.Default.GetBytes(_kuyrukBasi);
                             theStream.Write(byteXmlToStream, 0, byteXmlToStream.Length);
-                            dataLoadXmlToStream.RemoveAt(0);
+                            lock (dataLoadXmlToStream.SyncRoot) dataLoadXmlToStream.RemoveAt(0);
                             await Task.Delay(5);
                         }
                         catch
@@ -906,7 +916,7 @@ namespace PlcComm
 
 				// The address is sent exactly as the caller gave it, not as stored in the tag.
 				string SendVeri = AppendTagXml(Tools.TCP_Only_VeriYaz_XML(), _tag.tagID.ToString(), _tag.Aciklama, _tagAddress, value.ToString());
-				dataLoadXmlToStream.Add(SendVeri);
+				lock (dataLoadXmlToStream.SyncRoot) dataLoadXmlToStream.Add(SendVeri);
 				return true;
 			}
 			catch (Exception)
