@@ -926,7 +926,8 @@ namespace PlcComm
 			finally
 			{
 				writeStatus = Kontrol_Durum.Bitti;
-				pollTimer.Enabled = true;
+				if (pollStatus == Kontrol_Durum.Bitti)
+					pollTimer.Enabled = true;
 			}
 		}
 		/// <summary>

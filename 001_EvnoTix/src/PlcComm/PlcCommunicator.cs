@@ -416,11 +416,20 @@ namespace PlcComm
                     {
                         try
                         {
-                            currentWrite = (PendingWrite)pendingWrites[0];
+                            lock (pendingWrites)
+                                currentWrite = (PendingWrite)pendingWrites[0];
                             writeTag = FindModbusTag(currentWrite.pi);
                             if (writeTag != null)
                             {
-                                request = Modbus_Request.WriteRequest(writeTag, currentWrite.pj, transactionId, hmiConnect.Modbus_Slave_ID);
+                                try { request = Modbus_Request.WriteRequest(writeTag, currentWrite.pj, transactionId, hmiConnect.Modbus_Slave_ID); }
+                                catch (Exception) { request = null; }
+                                // A write that cannot be framed is dropped like an unknown address.
+                                if (request == null)
+                                {
+                                    lock (pendingWrites)
+                                        pendingWrites.RemoveAt(0);
+                                    return;
+                                }
                                 Moodbus_Transaction mod_trns = new Moodbus_Transaction();
                                 mod_trns.transaction_Tipi = Transaction_Tipi.SadeceTag;
                                 mod_trns.ID = transactionId;
@@ -457,7 +466,8 @@ namespace PlcComm
                                                     // successful reply. A failed or timed-out write
                                                     // stays first and is retried in the next write slot,
                                                     // so writes go out strictly in queue order.
-                                                    pendingWrites.RemoveAt(0);
+                                                    lock (pendingWrites)
+                                                        pendingWrites.RemoveAt(0);
                                                     errorCount = 0;
                                                     Basarili = true;
                                                     break;
@@ -486,7 +496,8 @@ namespace PlcComm
                             // A write to an address that is not in the tag list is dropped, so it
                             // does not hold back the writes queued after it.
                             else
-                                pendingWrites.RemoveAt(0);
+                                lock (pendingWrites)
+                                    pendingWrites.RemoveAt(0);
                         }
                         catch
                         {
@@ -618,10 +629,9 @@ namespace PlcComm
                                                                         // results, so a value is reassigned only when its
                                                                         // text differs. For an array, ToString gives only
                                                                         // the type name, so arrays are always reassigned
-                                                                        // below. A null current value throws here, and the
-                                                                        // catch below skips the remaining tags of this
-                                                                        // block.
-                                                                        if (q_tag.plcTag.PLC_deki_Tag_Degeri.ToString() != vals_.ToString())
+                                                                        // below. A null current value counts as different,
+                                                                        // so the new value is assigned.
+                                                                        if (q_tag.plcTag.PLC_deki_Tag_Degeri?.ToString() != vals_.ToString())
                                                                             q_tag.plcTag.PLC_deki_Tag_Degeri = vals_;
                                                                         if (q_tag.plcTag.PLC_deki_Tag_Degeri is Array)
                                                                             q_tag.plcTag.PLC_deki_Tag_Degeri = vals_;
@@ -945,7 +955,7 @@ namespace PlcComm
 
         /// <summary>
         /// Writes are only queued here and are sent later by PollPlcAsync, in queue order. The poll
-        /// timer is enabled whatever the outcome.
+        /// timer is enabled unless a polling cycle is in progress.
         /// </summary>
         public bool QueueWrite(string tagAddress, object value)
         {
@@ -955,7 +965,8 @@ namespace PlcComm
                 writeStatus = Kontrol_Durum.Basladi;
                 write.pj = value;
                 write.pi = tagAddress;
-                pendingWrites.Add(write);
+                lock (pendingWrites)
+                    pendingWrites.Add(write);
                 bool x = true;
                 return x;
             }
@@ -967,7 +978,8 @@ namespace PlcComm
             finally
             {
                 writeStatus = Kontrol_Durum.Bitti;
-                plcPollTimer.Enabled = true;
+                if (readStatus == Kontrol_Durum.Bitti)
+                    plcPollTimer.Enabled = true;
             }
         }
 

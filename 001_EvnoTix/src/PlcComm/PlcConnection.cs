@@ -1094,7 +1094,8 @@ namespace PlcComm
             finally
             {
                 WriteState = Kontrol_Durum.Bitti;
-                PollTimer.Enabled = true;
+                if (ReadState == Kontrol_Durum.Bitti)
+                    PollTimer.Enabled = true;
             }
         }
         #endregion
