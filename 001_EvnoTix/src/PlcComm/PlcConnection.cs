@@ -845,7 +845,7 @@ namespace PlcComm
                 // Firstly we trying to connect to the PLC and table below would be check.
                 if (ChannelMode == PLC_Gonderme_Alma_Kanal_Secimi.Farkli_Kanal)
                 {
-                    if (SecondaryPlcClient.Connected)
+                    if (!SecondaryPlcClient.Connected)
                         SecondaryPlcClient.ConnectTo(_System.PLC_IP, _System.PLC_Rack, _System.PLC_Slot,true);
                 }
 
@@ -1067,8 +1067,8 @@ namespace PlcComm
                 if (ChannelMode == PLC_Gonderme_Alma_Kanal_Secimi.Ayni_Kanal)
                     if (buffer != null)
                         Yazma_Sonucu = PlcClient.DBWrite(PLCTag_CozumlenmisAdres.VeriAlani_No, PLCTag_CozumlenmisAdres.Baslangic, buffer.Length, buffer);
-                // On result 0x00030000 both channels are disconnected and connected again; true is
-                // still returned.
+                // On result 0x00030000 both channels are disconnected and connected again; false is
+                // returned.
                 if(Yazma_Sonucu==0x00030000)
                     {
                     if(PlcClient.Connected)
@@ -1085,7 +1085,7 @@ namespace PlcComm
                     }
                     
                 }
-                return true;
+                return buffer != null && Yazma_Sonucu == 0;
             }
             catch (Exception)
             {
