@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Collections.Generic;
 
 namespace EvnoTix
 {
@@ -31,18 +32,24 @@ namespace EvnoTix
             // Parent.
             string Yol = Directory.GetParent(Tools.Design_Modda_Dosya_Yolu).Parent.FullName + "/Resimler";
             // GetFiles never returns null, and it throws if Resimler is missing even when the
-            // design path exists.
+            // design path exists, so Resimler is checked first.
+            if (!Directory.Exists(Yol)) return;
             resimDosyalari = Directory.GetFiles(Yol);
 
             if (resimDosyalari != null)
             {
+                List<string> gecerliDosyalar = new List<string>();
                 for (int i = 0; i < resimDosyalari.Length; i++)
                 {
-                    // Every file in the folder is loaded as an image, so a non-image file makes
-                    // FromFile throw.
-                    Image x = Image.FromFile(resimDosyalari[i]);
+                    // Every file in the folder is tried as an image; files that FromFile cannot
+                    // read as an image are left out of resimDosyalari.
+                    Image x;
+                    try { x = Image.FromFile(resimDosyalari[i]); }
+                    catch (OutOfMemoryException) { continue; }
                     imageList1.Images.Add(x);
+                    gecerliDosyalar.Add(resimDosyalari[i]);
                 }
+                resimDosyalari = gecerliDosyalar.ToArray();
 
                 for (int i = 0; i < resimDosyalari.Length; i++)
                 {
