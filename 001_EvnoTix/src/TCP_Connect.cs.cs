@@ -257,11 +257,6 @@ namespace EvnoTix
                                 // send failure.
                                 if (bytesToSend1 == 0) throw new Exception("Hata....TCP_Client(Baglanti_Parametreleri bp)...1");
                                 if (Parca_Gonderildi != null) Parca_Gonderildi(this, new Parca_Gonderildi_EventArgs { ToplamParca = byte_Veri.GetLength(0), GonderilenParca_No = i, cGVS = bp.cGS });
-                                // Setting i to -1 restarts the chunk loop from the first chunk
-                                // after the 2nd, 4th and 6th writes.
-                                if (tekrarlama_Sayisi == 2) i = -1;
-                                if (tekrarlama_Sayisi == 4) i = -1;
-                                if (tekrarlama_Sayisi == 6) i = -1;
                             }
 
                         }
@@ -377,29 +372,26 @@ namespace EvnoTix
                                     break;
                                 }
 
-                                // Clears only up to the first zero byte, on the assumption that
-                                // earlier data has no embedded zeros.
-                                for (int k = 0; k < myByte.Length; k++)
-                                {
-                                    if (myByte[k] != 0)
-                                    {
-                                        myByte[k] = 0;
-                                    }
-                                    else { break; }
-                                }
+                                // Clears the whole buffer before each read.
+                                Array.Clear(myByte, 0, myByte.Length);
 
-                                // The byte count returned is ignored, so a read shorter than one
-                                // chunk is handled as if the whole buffer were new data.
-                                bp.ns.Read(myByte, 0, myByte.Length);
+                                // Reads until one whole chunk has arrived or the peer closes.
+                                int okunan = 0;
+                                while (okunan < myByte.Length)
+                                {
+                                    int n = bp.ns.Read(myByte, okunan, myByte.Length - okunan);
+                                    if (n == 0) break;
+                                    okunan += n;
+                                }
 
                                 if (sAVS.alinanVeriTipi == TCP_Connect_Gonderilecek_Alinacak_Veri.Metin)
                                 {
                                     result1 = "";
-                                    for (int i = 0; i < myByte.Length; i++)
+                                    for (int i = 0; i < myByte.Length - 500; i++)
                                     {
-                                        // Text stops at the first zero byte, so in text mode the
-                                        // trailing space padding and header are cut off only by
-                                        // Trim and the zero fill.
+                                        // Only the data part before the 500-byte header is read;
+                                        // text stops at the first zero byte and trailing space
+                                        // padding is removed by Trim.
                                         if (myByte[i] != 0)
                                             result1 = result1 + Encoding.Default.GetString(myByte, i, 1);
                                         else { break; }
@@ -414,12 +406,12 @@ namespace EvnoTix
 
                                 if (sAVS.alinanVeriTipi == TCP_Connect_Gonderilecek_Alinacak_Veri.Dosya)
                                 {
-                                    // The shared buffer itself is handed out, not a copy, so its
-                                    // contents change on the next read.
-                                    sAVS.alinan_Dosya = myByte;
+                                    // A copy of the shared buffer is handed out, so its contents
+                                    // do not change on the next read.
+                                    sAVS.alinan_Dosya = (byte[])myByte.Clone();
                                     sAVS.Veri_Alindi = true;
                                     sAVS.Verinin_Alindigi_Tarih = DateTime.Now;
-                                    if (Veri_Geldi != null) Veri_Geldi(this, new Veri_Geldi_EventArgs { Veri_Tipi = TCP_Connect_Gonderilecek_Alinacak_Veri.Dosya, sAVS = sAVS, Veri_Alinma_Tarihi = DateTime.Now, Veri_Dosya = myByte, Veri_Metin = "" });
+                                    if (Veri_Geldi != null) Veri_Geldi(this, new Veri_Geldi_EventArgs { Veri_Tipi = TCP_Connect_Gonderilecek_Alinacak_Veri.Dosya, sAVS = sAVS, Veri_Alinma_Tarihi = DateTime.Now, Veri_Dosya = sAVS.alinan_Dosya, Veri_Metin = "" });
                                 }
 
                                 // The reply token must match the client's "###Ok###" comparison
@@ -446,6 +438,11 @@ namespace EvnoTix
                     MessageBox.Show(ex.Message);
                     Network_Baglanti_Bilgileri_Al();
                     continue;
+                }
+                finally
+                {
+                    if (bp.myServer != null) bp.myServer.Stop();
+                    if (bp.tc != null) bp.tc.Close();
                 }
             }
         }
