@@ -54,8 +54,10 @@ namespace EvnoTix
         private void button2_Click(object sender, EventArgs e)
         {
             // The text box needs an assembly-qualified or otherwise resolvable name; otherwise
-            // GetType returns null and CreateInstance throws.
+            // GetType returns null and no form is opened.
             Type frmtype = Type.GetType(textBox1.Text);
+            if (frmtype == null)
+                return;
             Form frm = Activator.CreateInstance(frmtype) as Form;
             if (frm != null)
                 frm.Show();
