@@ -58,6 +58,15 @@ namespace EvnoTix.HMI_Kontrol
             timer_Yukleme.Interval = 250;
             timer_Yukleme.Enabled = true;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= new Yeni_Connect_Yuklendi_Handler(Tools_Yeni_Connect_Yuklendi);
+            }
+            base.Dispose(disposing);
+        }
         #endregion
 
         #region Ozellikler

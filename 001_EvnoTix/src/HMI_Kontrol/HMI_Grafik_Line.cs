@@ -1039,6 +1039,8 @@ namespace EvnoTix.HMI_Kontrol
             {
                 timer_Grafik_Verisi.Enabled = false;
                 timer_Grafik_Verisi.Dispose();
+                Tools.Yeni_Connect_Yuklendi -= Tools_Yeni_Connect_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Tools_Yeni_Bildirim_Yuklendi;
             }
             base.Dispose(disposing);
         }

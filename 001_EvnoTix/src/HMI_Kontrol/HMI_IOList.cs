@@ -268,6 +268,16 @@ namespace EvnoTix.HMI_Kontrol
             // Polling starts disabled. Python enables it once the tag list is ready.
             timer_Tag_Kontrol.Enabled = false;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= new Yeni_Connect_Yuklendi_Handler(Tools_Yeni_Connect_Yuklendi);
+                Tools.Yeni_Bildirim_Yuklendi -= new Connecte_Bagli_Nesnelere_Bildirim_Gonder_Handler(Tools_Yeni_Bildirim_Yuklendi);
+            }
+            base.Dispose(disposing);
+        }
         #endregion
 
         //************************************************************************************************************************

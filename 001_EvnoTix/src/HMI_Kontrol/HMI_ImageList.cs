@@ -50,8 +50,7 @@ namespace EvnoTix.HMI_Kontrol
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
 
             // Both static Tools events call the matching InitMethods overload. These handlers are
-            // never removed in the code shown, so Tools keeps a reference to every instance that
-            // is created.
+            // removed in Dispose, so Tools keeps a reference to every instance until then.
             Tools.Yeni_Connect_Yuklendi += InitMethods;
             Tools.Yeni_Bildirim_Yuklendi += InitMethods;
 
@@ -92,6 +91,16 @@ namespace EvnoTix.HMI_Kontrol
             // has Flasor set.
             timer_Flasor.Interval = 1000;
             timer_Flasor.Enabled = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= InitMethods;
+                Tools.Yeni_Bildirim_Yuklendi -= InitMethods;
+            }
+            base.Dispose(disposing);
         }
 
         private void InitMethods(object sender, Connecte_Bagli_Nesnelere_Bildirim_Gonder_EventArgs fields)

@@ -558,8 +558,8 @@ namespace EvnoTix.HMI_Kontrol
             Veri_iletisim = Veri_Okuma_Yazma.Read_Only;
             Cursor = Cursors.Arrow;
             Click += HMI_Label_Click;
-            // These static Tools events keep a reference to every label created, since they are
-            // never unsubscribed here.
+            // These static Tools events keep a reference to every label created until it is
+            // disposed.
             Tools.Yeni_Connect_Yuklendi += Connect_OnChange;
             Tools.Yeni_Bildirim_Yuklendi += Connect_OnChange;
             Text_Guncelle();
@@ -573,6 +573,16 @@ namespace EvnoTix.HMI_Kontrol
             timer_Flasor.Elapsed += Connect_OnChange;
             timer_Flasor.Interval = 1000;
             timer_Flasor.Enabled = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Connect_OnChange;
+                Tools.Yeni_Bildirim_Yuklendi -= Connect_OnChange;
+            }
+            base.Dispose(disposing);
         }
 
         #region Form ile ilgili Eventlar

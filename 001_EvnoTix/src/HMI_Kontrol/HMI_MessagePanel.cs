@@ -877,7 +877,7 @@ namespace EvnoTix.HMI_Kontrol
             
 
             // The handlers are static events on Tools, so every instance stays subscribed and is
-            // kept alive by them.
+            // kept alive by them until it is disposed.
             Tools.Yeni_Connect_Yuklendi += YeniConnect_YuklendiHandle;
             Tools.Yeni_Bildirim_Yuklendi += YeniBildirim_YuklendiHandle;
 
@@ -911,6 +911,16 @@ namespace EvnoTix.HMI_Kontrol
             timer_Flasor.Elapsed += Tmr_Tick;
             timer_Flasor.Interval = 1000;
             timer_Flasor.Enabled = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= YeniConnect_YuklendiHandle;
+                Tools.Yeni_Bildirim_Yuklendi -= YeniBildirim_YuklendiHandle;
+            }
+            base.Dispose(disposing);
         }
 
 

@@ -66,6 +66,16 @@ namespace EvnoTix.HMI_Kontrol
             timer_Flasor.Interval = 1000;
             timer_Flasor.Enabled = false;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Tools_Yeni_Connect_Yuklendi;
+            }
+            base.Dispose(disposing);
+        }
+
         PLCTag tag;
 
         public System.Timers.Timer timer_Yukleme = new System.Timers.Timer();

@@ -65,6 +65,15 @@ namespace EvnoTix.HMI_Kontrol
                 timer_Yukleme.Enabled = true;
 
             }
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                {
+                    Tools.Yeni_Connect_Yuklendi -= Recipe_Yeni_Connect_Yuklendi;
+                    Tools.Yeni_Bildirim_Yuklendi -= Recipe_Yeni_Bildirim_Yuklendi;
+                }
+                base.Dispose(disposing);
+            }
             private void Recipe_Yeni_Bildirim_Yuklendi(object sender, Connecte_Bagli_Nesnelere_Bildirim_Gonder_EventArgs e)
             {
                 if (DesignMode == true)

@@ -660,6 +660,16 @@ namespace EvnoTix.HMI_Kontrol
 
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= (new Yeni_Connect_Yuklendi_Handler(this.delegate_func_Yeni_Baglanti_Geldi));
+                Tools.Yeni_Bildirim_Yuklendi -= (new Connecte_Bagli_Nesnelere_Bildirim_Gonder_Handler(this.delegate_func_SQLError_Bildirim_Yeni));
+            }
+            base.Dispose(disposing);
+        }
+
 
 
         void delegate_func_SQLError_Bildirim_Yeni(object sender, Connecte_Bagli_Nesnelere_Bildirim_Gonder_EventArgs e)

@@ -174,6 +174,16 @@ namespace EvnoTix.HMI_Kontrol
             timer_Yukleme.Enabled = true;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Tools_Yeni_Connect_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Tools_Yeni_Nesne_Yuklendi;
+            }
+            base.Dispose(disposing);
+        }
+
         private void Form_FormClosed(object sender, FormClosedEventArgs e)
         {
             Nesne_Dispose();

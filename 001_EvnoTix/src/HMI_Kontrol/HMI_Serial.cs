@@ -1199,6 +1199,16 @@ namespace EvnoTix.HMI_Kontrol
             this.timer_serialPort.Enabled = true;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= new Yeni_Connect_Yuklendi_Handler(this.Yeni_Connect_Yuklendi);
+                Tools.Yeni_Bildirim_Yuklendi -= new Connecte_Bagli_Nesnelere_Bildirim_Gonder_Handler(this.Yeni_Bildirim_Yuklendi);
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Any serial error is reported as error 1 with a fixed message. Error details from the
         /// port are not passed on.

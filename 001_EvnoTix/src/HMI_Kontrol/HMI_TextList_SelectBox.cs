@@ -515,7 +515,7 @@ namespace EvnoTix.HMI_Kontrol
             Control.CheckForIllegalCrossThreadCalls = false;
 
             // Static events are subscribed here, so Tools keeps a reference to every instance
-            // created.
+            // created until it is disposed.
             Tools.Yeni_Connect_Yuklendi += Tools_Yeni_Connect_Yuklendi;
 
             Tools.Yeni_Bildirim_Yuklendi += Tools_Yeni_Bildirim_Yuklendi;
@@ -562,6 +562,16 @@ namespace EvnoTix.HMI_Kontrol
 
             #endregion
 
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= Tools_Yeni_Connect_Yuklendi;
+                Tools.Yeni_Bildirim_Yuklendi -= Tools_Yeni_Bildirim_Yuklendi;
+            }
+            base.Dispose(disposing);
         }
 
 

@@ -757,6 +757,16 @@ namespace EvnoTix.HMI_Kontrol
             timer_Trigger.Enabled = true;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Tools.Yeni_Connect_Yuklendi -= new Yeni_Connect_Yuklendi_Handler(Tools_Yeni_Connect_Yuklendi);
+                Tools.Yeni_Bildirim_Yuklendi -= new Connecte_Bagli_Nesnelere_Bildirim_Gonder_Handler(Tools_Yeni_Connect_Yuklendi);
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// In design mode, a new value is assigned to Kaydetme_Yardimci when the notified
         /// connection matches this control's connection ID after trimming. Errors, such as a null
