@@ -6,7 +6,7 @@ namespace EvnoTix
     /// The library's own resource class (base name EvnoTix.Resources, the one
     /// Tools.Resourceden_Resim_Getir opens): images from Resources.resx beside this file, each the
     /// blank placeholder Resimler/Bos_Resim.png, and texts. The texts are not in the repository:
-    /// each reads as its own name, the same every time (see PLAN.md, hidden strings).
+    /// each reads as its own name, the same every time (see the README, Texts).
     /// </summary>
     internal class Resources
     {
