@@ -8,7 +8,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 {
     public partial class Olay_Yonetimi_Form : Form
     {
-        private void dhy(int komutTipiNo)
+        private void Komut_Sayfasi_Goster(int komutTipiNo)
         {
             // The page control holds exactly one page, the one for the selected command type, so
             // old pages are cleared first.
@@ -92,16 +92,16 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void btn_OkCode_CheckedChanged(object sender, EventArgs e)
         {
             // While ProcessEvents is false, or nothing is selected, only the empty None page is shown.
-            if (ProcessEvents == false) { dhy(0); return; }
-            if (dataGridView2.Rows.Count == 0) { dhy(0); return; }
-            if (dataGridView2.SelectedRows.Count == 0) { dhy(0); return; }
+            if (ProcessEvents == false) { Komut_Sayfasi_Goster(0); return; }
+            if (dataGridView2.Rows.Count == 0) { Komut_Sayfasi_Goster(0); return; }
+            if (dataGridView2.SelectedRows.Count == 0) { Komut_Sayfasi_Goster(0); return; }
 
             PLCTag tag = null;
             // This cell holds an index into OlaySiniflari rather than the grid row index, so the row order
             // and the list order can differ.
             int olayIndex = Convert.ToInt32(dataGridView2.SelectedRows[0].Cells[Constants.gbv()].Value);
             Olay_Event_Komut_Tipi komutTipi = OlaySiniflari[olayIndex].olay_Event_Komut.olay_Komut_Tipi;
-            dhy((int)komutTipi);
+            Komut_Sayfasi_Goster((int)komutTipi);
 
             switch (komutTipi)
             {
@@ -269,7 +269,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             }
         }
 
-        private void dia(object sender, EventArgs e)
+        private void Ekle_Click(object sender, EventArgs e)
         {
             //Yeni Olay Ekle butonu//
             if (dataGridView1.SelectedRows.Count == 0) { MessageBox.Show(Constants.gcd(), Constants.dxk(), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }  //Seçim Yapılmadıysa
@@ -336,7 +336,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             catch (Exception) { }
         }
 
-        private void dib(object sender, EventArgs e)
+        private void Sil_Click(object sender, EventArgs e)
         {
             //Sil butonu//
             if (dataGridView2.SelectedRows.Count == 0) { return; }
@@ -367,7 +367,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         {
         }
 
-        private void did(object sender, EventArgs e)
+        private void cmb_event_komut_Tipi_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmb_event_komut_Tipi.Items.Count == 0) return;
             if (cmb_event_komut_Tipi.SelectedIndex == -1) return;
@@ -377,7 +377,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (olay_Tipi != Olay_Tipi.OnTouchPress && event_Komut == Olay_Event_Komut_Tipi.Set_Bit_When_Touch_Press) { cmb_event_komut_Tipi.SelectedIndex = 0; event_Komut = (Olay_Event_Komut_Tipi)cmb_event_komut_Tipi.SelectedItem; }
         }
 
-        private void die(object sender, EventArgs e)
+        private void Yukari_Click(object sender, EventArgs e)
         {//Yukarı Öğesi//
             if (dataGridView2.Rows.Count == 0) return;
             if (dataGridView2.SelectedRows.Count == 0) return;
@@ -404,7 +404,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             btn_OkCode_CheckedChanged(null, null);
         }
 
-        private void dif(object sender, EventArgs e)
+        private void Asagi_Click(object sender, EventArgs e)
         {//Aşağı Öğesi//
             if (dataGridView2.Rows.Count == 0) return;
             if (dataGridView2.SelectedRows.Count == 0) return;
