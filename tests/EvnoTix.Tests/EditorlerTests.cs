@@ -166,6 +166,10 @@ namespace EvnoTix.Tests
                 liste.CurrentCell = liste.Rows[1].Cells[1];
                 Offline_Sayfa.Bekle(1000);
                 Assert.Equal(1, liste.CurrentCell.RowIndex);
+
+                // Disposed through IDisposable, as a using block or a container does it.
+                ((IDisposable)guvenlik).Dispose();
+                Assert.True(guvenlik.IsDisposed);
             }
         }
 

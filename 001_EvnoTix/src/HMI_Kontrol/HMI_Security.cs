@@ -106,25 +106,26 @@ namespace EvnoTix.HMI_Kontrol
         #endregion
 
         /// <summary>
-        /// This hides the base Dispose; it only clears connect_Nesnesi and skips the finalizer, and calls
-        /// through a base or IDisposable reference are not routed here by this declaration.
+        /// This hides the base Dispose, and as the class lists IDisposable again, calls through an
+        /// IDisposable reference (a using block, a container) come here too; it clears
+        /// connect_Nesnesi and then runs the base disposal, which also skips the finalizer.
         /// </summary>
         public new void Dispose()
         {
             connect_Nesnesi = null;
-            GC.SuppressFinalize(this);
+            base.Dispose();
         }
         /// <summary>
-        /// The finalizer runs on the finalizer thread and only nulls a field; no handlers are
-        /// removed here.
+        /// The finalizer runs Dispose on the finalizer thread, only for a control never disposed;
+        /// the static Tools handlers the constructor adds keep such a control reachable.
         /// </summary>
         ~HMI_Security()
         {
             Dispose();
         }
         /// <summary>
-        /// Called when the parent form closes; it also runs the base cleanup, which the plain
-        /// Dispose here does not.
+        /// Called when the parent form closes; it runs the base class's cleanup of its connection
+        /// field, and leaves disposing the control to its form.
         /// </summary>
         public void Nesne_Dispose()
         {
@@ -292,8 +293,10 @@ namespace EvnoTix.HMI_Kontrol
                 this.ParentForm.FormClosed += Form_FormClosed;
             }
 
-            // These handlers are added on every call to this method, so each timer-driven rerun
-            // adds another subscription and the handlers then fire once per subscription.
+            // Each handler is removed before it is added, so a rerun of this method leaves one
+            // subscription.
+            if (Connect != null) Connect.On_Language_Changed -= Language_Changed;
+            if (Connect != null) Connect.On_Login_Status_Changed -= Connect_On_Login_Status_Changed;
             if (Connect != null) Connect.On_Language_Changed += Language_Changed;
             if (Connect != null) Connect.On_Login_Status_Changed += Connect_On_Login_Status_Changed;
             // Called with null arguments to apply the current language at once; the handler reads
