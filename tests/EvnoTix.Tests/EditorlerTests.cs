@@ -255,6 +255,64 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
+        public void The_language_editor_refuses_renaming_Turkish_and_keeps_every_row_when_a_name_is_cleared()
+        {
+            var mesajlar = new List<string>();
+            Dil_Editorunde((editor, tablo) =>
+            {
+                mesajlar.AddRange(Yanitla(() => tablo.Rows[0].Cells["Language Name: "].Value = "Türkçe", Tamam));
+                Kontrol<Button>(editor, "buttonEleman_Ekle").PerformClick();
+                tablo.Rows[2].Cells["Language Name: "].Value = null;
+            }, baglanti => Assert.Equal(new[] { "Turkish", "English", "", "Yeni Dil" }, baglanti.Dil_Listesi.Select(d => d.Language_Name)));
+
+            Assert.Equal(new[] { "Hata !" }, mesajlar);
+        }
+
+        [Fact]
+        public void The_recipe_editor_opens_where_the_project_has_no_recipe_file_yet()
+        {
+            using (var sayfa = Bos_Sayfa())
+            {
+                // As HMI_Connect's Recete_Tanimlama opens it, after a new recipe file name is set.
+                Tasarim_Klasorunde(sayfa);
+                sayfa.Connect.Recete_DosyaAdi = "Yeni_Recete.xml";
+                // The editor joins folder and name with a hidden separator, a placeholder here.
+                sayfa.Connect.Design_Modda_Dosya_Yolu = sayfa.Klasor + "/";
+                using (var editor = new Recete_Tanimlama_Form { Nesne = sayfa.Connect })
+                {
+                    editor.Show();
+                    Application.DoEvents();
+                    Assert.NotNull(Alan<System.Xml.XmlDocument>(editor, "xDoc").DocumentElement);
+                    Assert.Empty(editor.dataGridView_ReceteGrubu.Rows);
+                }
+            }
+        }
+
+        [Fact]
+        public void The_alarm_editor_keeps_the_selected_row_when_its_tab_repaints()
+        {
+            string Bit(int no) => Tools.Veri_To_TagGoruntusu(VeriAlani_Tipi.DataBlock, Veri_Tipi.VT_Bool, "Bool", 1, 0, no, "");
+            using (var sayfa = Offline_Sayfa.Tag_ile(Bit(0), Bit(1), Bit(2)))
+            {
+                var liste = new HMI_AlarmList { Name = "hmI_AlarmList1", Connect_Nesne_ID = "1", alarmListesi = new[] { 0, 1, 2 }.Select(no =>
+                    new Alarm_Sinifi { Byte_TagID = -1, Bool_TagAdresi = Bit(no), alarm_TextDegeri = new[] { new TextDegeri { Dil_ID = 1, Text = "Alarm " + no } } }).ToArray() };
+                sayfa.Form.Controls.Add(liste);
+                sayfa.Baslat();
+                // As the alarm list's smart tag opens it.
+                using (var editor = new AlarmList_Duzenleme_Form { Nesne = liste, Nesne_AlarmNesnesi = liste })
+                {
+                    var tablo = editor.dataGridView_AlarmListesi;
+                    // Each fill of the grid first reports a language column looked up by a hidden
+                    // name (a placeholder here), then lists the alarms.
+                    Yanitla(() => { editor.Show(); Assert.True(Offline_Sayfa.Bekle(() => tablo.Rows.Count == 3)); }, Tamam);
+                    tablo.CurrentCell = tablo.Rows[2].Cells[App.Resources.StringTable.CachedString1519()];
+                    Yanitla(() => { Alan<TabPage>(editor, "tabPage_AlarmListesi").Refresh(); Offline_Sayfa.Bekle(500); }, Tamam);
+                    Assert.Equal(2, tablo.CurrentCell.RowIndex);
+                }
+            }
+        }
+
+        [Fact]
         public void The_tag_editor_opens_with_the_projects_data_groups()
         {
             using (var sayfa = Bos_Sayfa())
@@ -376,6 +434,14 @@ namespace EvnoTix.Tests
             {
                 // As the tag editor's "add group" opens it.
                 Tasarim_Klasorunde(sayfa);
+                // An empty number is refused and adds no group.
+                using (var editor = new VeriGrubu_Ekle { hmi_Connect = sayfa.Connect })
+                {
+                    editor.Show();
+                    Application.DoEvents();
+                    Kontrol<ComboBox>(editor, "comboBox_Tip").SelectedItem = VeriAlani_Tipi.DataBlock;
+                    Assert.Equal(new[] { "HATA" }, Yanitla(Kontrol<Button>(editor, "button_Kaydet").PerformClick, Tamam));
+                }
                 // The number with a space typed into it, which the form strips.
                 foreach (var grup in new[] { new { Tip = VeriAlani_Tipi.DataBlock, Ek = "DB", No = "1 2", Aciklama = "Pompa" },
                                              new { Tip = VeriAlani_Tipi.Markers_Flags, Ek = "M", No = "3", Aciklama = "Bitler" } })

@@ -87,14 +87,15 @@ namespace EvnoTix.Genel_Formlar
                 // The type is stored as its integer value in text form, not as the enum name.
                 arrList_KolonDeger.Add(((Int32)secim).ToString());
                 // The "00000" mask allows at most five digits, so the number is 0 to 99999. Spaces
-                // and commas are stripped before parsing. An empty box gives an empty string, and
-                // Convert.ToInt32 then throws FormatException, which is not caught here.
+                // and commas are stripped before parsing. An empty box adds nothing.
+                if (maskedTextBox_DB_No.Text.Replace(" ", "").Replace(",", "").Trim() == "") { MessageBox.Show("Numara girilmedi!", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 arrList_KolonDeger.Add(Convert.ToInt32(maskedTextBox_DB_No.Text.Replace(" ", "").Replace(",", "").Trim()));
                 arrList_KolonDeger.Add(textBox_DB_Aciklama.Text);
             }
             if (secim == VeriAlani_Tipi.Markers_Flags)
             {
                 arrList_KolonDeger.Add(((Int32)secim).ToString());
+                if (maskedTextBox_M_No.Text.Replace(" ", "").Replace(",", "").Trim() == "") { MessageBox.Show("Numara girilmedi!", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 arrList_KolonDeger.Add(Convert.ToInt32(maskedTextBox_M_No.Text.Replace(" ", "").Replace(",", "").Trim()));
                 arrList_KolonDeger.Add(textBox_M_Aciklama.Text);
             }

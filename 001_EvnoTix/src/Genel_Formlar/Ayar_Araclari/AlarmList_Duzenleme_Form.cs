@@ -30,8 +30,9 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         /// </summary>
         private bool kontroller_hazir = false;
         /// <summary>
-        /// Set after the alarm tab has painted once. Until then, changing tabs does not store a
-        /// selected row.
+        /// Set after the alarm tab has painted once, and cleared when a tab change stores the
+        /// selected row. Until then, changing tabs does not store a selected row, and while it is
+        /// set a repaint leaves the grid as it is.
         /// </summary>
         private bool listeDegistiMi = false;
 
@@ -462,8 +463,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
 
         private void AlarmList_Duzenleme_Form_Paint(object sender, PaintEventArgs e)
         {
-            // Hooked to the alarm tab's Paint. Every repaint rebuilds the grid from alarmListem,
-            // so an edit survives only once CellValueChanged has stored it.
+            // Hooked to the alarm tab's Paint. The first paint after the form opens or after a
+            // tab change rebuilds the grid from alarmListem and selects the stored row; the flag
+            // is set first, so a paint raised while this one shows a message does not rebuild.
+            if (listeDegistiMi) return;
+            listeDegistiMi = true;
             this.dataGridView_AlarmListesi_güncelle();
 
             int index = Nesne_AlarmNesnesi.DesignModda_Secili_Alarm_Satiri;
@@ -481,8 +485,6 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 dataGridView_AlarmListesi.Select();
                 dataGridView_AlarmListesi.CurrentCell = dataGridView_AlarmListesi.Rows[index].Cells[StringTable.CachedString1519()];
             }
-
-            listeDegistiMi = true;
         }
 
         private void tabControl_Alarm_SelectedIndexChanged(object sender, EventArgs e)
@@ -494,6 +496,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                     {
                         Nesne_AlarmNesnesi.DesignModda_Secili_Alarm_Satiri = secili_dataGridView_rowIndex;
                     }
+                listeDegistiMi = false;
             }
         }
 

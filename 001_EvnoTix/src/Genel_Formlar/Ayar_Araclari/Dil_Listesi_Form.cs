@@ -164,11 +164,12 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
             if (dataGridView_Dil_Listesi.Rows.Count < 1) return;
             // Skips the events raised while Liste_Yeniden_Listele fills the grid.
             if (Eleman_Hucre_Degeri_Ugrak == false) return;
-            if (dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells[0].Value.ToString() == "Turkish" || dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells[0].Value.ToString() == "English")
+            // langlist still holds the name from before this edit; putting it back raises
+            // CellValueChanged once more, with the cell equal to it, which goes to the else branch.
+            string Eski_Ad = langlist[e.RowIndex].Language_Name;
+            if ((Eski_Ad == "Turkish" || Eski_Ad == "English") && Convert.ToString(dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells["Language Name: "].Value) != Eski_Ad)
             {
-                // Puts back the value saved in CellBeginEdit. Writing it raises CellValueChanged
-                // again.
-                dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Int_Eleman_Degeri;
+                dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Eski_Ad;
                 MessageBox.Show("Bu Dil üzerinde Düzenleme /Silme yapamassınız !", "Hata !", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
@@ -176,15 +177,14 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 // Alınan verileri forma aktar
                 try
                 {
-                    // The whole list is rebuilt from the grid rows in their displayed order. If a
-                    // row fails to convert, the exception is swallowed and langlist keeps only the
-                    // rows read before it.
+                    // The whole list is rebuilt from the grid rows in their displayed order; a
+                    // cleared name is kept as "".
                     langlist.Clear();
                     for (int i = 0; i < dataGridView_Dil_Listesi.Rows.Count; i++)
                     {
                         Language_Class lang = new Language_Class();
                         lang.Language_ID = Convert.ToInt32(dataGridView_Dil_Listesi.Rows[i].Cells["Language ID: "].Value);
-                        lang.Language_Name = dataGridView_Dil_Listesi.Rows[i].Cells["Language Name: "].Value.ToString();
+                        lang.Language_Name = Convert.ToString(dataGridView_Dil_Listesi.Rows[i].Cells["Language Name: "].Value);
                         langlist.Add(lang);
                     }
                 }
@@ -201,8 +201,8 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         // 4- Aktif Elemanın String Hatasını almak için kullanılır---------------------------
         private void dataGridView_Dil_Listesi_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            // Saves the value from before the edit so CellValueChanged can restore it. An empty
-            // cell falls back to "Yeni Dil".
+            // Saves the value from before the edit; an empty cell falls back to "Yeni Dil".
+            // CellValueChanged restores a protected name from langlist, which holds that value.
             if (dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null)
                 Int_Eleman_Degeri = dataGridView_Dil_Listesi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
             else Int_Eleman_Degeri = "Yeni Dil";

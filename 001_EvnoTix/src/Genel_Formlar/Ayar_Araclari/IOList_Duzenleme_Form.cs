@@ -877,8 +877,11 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
         private void TabPage_PaintEvent(object sender, PaintEventArgs e)
         {
 
-            // The grid is refilled on every paint of the tab page. This rebuilds the rows from
-            // ioListesi and re-selects the remembered row each time.
+            // The first paint after the form opens or after a tab change refills the grid from
+            // ioListesi and re-selects the remembered row; the flag is set first, so a paint
+            // raised while this one shows a message does not refill it.
+            if (acilisKontroluSecim) return;
+            acilisKontroluSecim = true;
             IOListesi_Doldur();
             int scrolSelect = Nesne_IONesnesi.DesignModda_Secili_IO_Satiri;
             // The remembered row falls back to 0 when it is past the end, for example after tags
@@ -890,11 +893,6 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 dataGridView_IOListesi.Select();
                 dataGridView_IOListesi.CurrentCell = dataGridView_IOListesi.Rows[scrolSelect].Cells[Tools.getLanguageString("KXf353d")];
             }
-
-
-            // Set only after the first paint. Tab changes before that do not overwrite the row
-            // remembered on the IO object.
-            acilisKontroluSecim = true;
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
@@ -907,6 +905,7 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                         // Stores the last single-cell row so the next opening scrolls back to it.
                         Nesne_IONesnesi.DesignModda_Secili_IO_Satiri = secili_Hucre_Satir;
                     }
+                acilisKontroluSecim = false;
             }
 
         }

@@ -353,10 +353,12 @@ namespace EvnoTix.Genel_Formlar.Ayar_Araclari
                 ReceteKonumu = Nesne.Design_Modda_Dosya_Yolu + a.bz.eba() + Nesne.Recete_DosyaAdi.Trim();
             else if (Tools.isletimSistemi == isletim_Sistemi.Linux)
                 ReceteKonumu = Nesne.Design_Modda_Dosya_Yolu.Replace(a.bz.dpj(),a.bz.dpy()) + a.bz.ebb() + Nesne.Recete_DosyaAdi.Trim(); 
-            // An empty file is created if none exists, so that the read below has a file to open.
+            // A file with an empty recipe root, as the template ships it, is created if none
+            // exists, so that the read below has a document to load.
             if (File.Exists(ReceteKonumu) == false)
             {
                 FileStream fs = File.Create(ReceteKonumu); fs.Close();
+                Tools.TxtDosyaYaz("", ReceteKonumu, DeğerlerSabitleri.XML_version1_0_utf_8 + "<recetesablon />", false);
             }
             xDoc = new XmlDocument();
             // With no resolver, no external DTDs or entities are fetched while the XML is parsed.
