@@ -296,9 +296,9 @@ namespace EvnoTix
             {
 
                 if (i == 0)
-                    parameter_paketi = parameter_Values[i].ToString();
+                    parameter_paketi = "@p" + i;
                 else
-                    parameter_paketi += "," + parameter_Values[i].ToString();//string olarak parametreleri her seferinde '' kullanmıyacak
+                    parameter_paketi += ",@p" + i;//değerler parametre olarak gider, metinler '' istemez
             }
 
             using (SqlCommand oCmd = new SqlCommand())
@@ -306,6 +306,8 @@ namespace EvnoTix
 
                 oCmd.Connection = oCon;
                 oCmd.CommandType = CommandType.Text;
+                for (int i = 0; i < parameter_Values.Count; i++)
+                    oCmd.Parameters.AddWithValue("@p" + i, parameter_Values[i]);
                 if (oCmd.Connection.State != ConnectionState.Open)
                     oCmd.Connection.Open();
 
