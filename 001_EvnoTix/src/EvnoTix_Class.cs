@@ -39,9 +39,8 @@ namespace EvnoTix
         private int _Aktif_Recete = -1;
 
         /// <summary>
-        /// Storing an id loads its row and raises the event only when both a handler and a
-        /// connection are present. Otherwise the id is stored and the stored row is left unchanged,
-        /// so it can belong to an earlier recipe.
+        /// Storing an id loads its row when a connection is present, and raises the event when a
+        /// handler is attached too. Without a connection only the id is stored.
         /// </summary>
         public int Aktif_Recete
         {
@@ -49,10 +48,10 @@ namespace EvnoTix
             set
             {
                 _Aktif_Recete = value;
+                if (Connect != null) Aktif_Recete_DataRow = Connect.Recete_Veriler_DataTable_Veri_SatirGetir(recete_Grup_ID, value);
                 if (AktifRecete_Degisti != null)
                     if (Connect != null)
                     {
-                        Aktif_Recete_DataRow = Connect.Recete_Veriler_DataTable_Veri_SatirGetir(recete_Grup_ID, value);
                         AktifRecete_Degisti(this, new AktifRecete_Degisti_EventArgs { aktifRecete_VeriID = value, aktifRecete_Grup_ID = recete_Grup_ID, });
                     }
             }

@@ -235,6 +235,10 @@ namespace EvnoTix.Tests
                     + "</Grup_VerileriDugum></RecGrp></recetesablon>");
                 sayfa.Connect.Recete_DataTable_Yukle_Genel();
                 sayfa.Connect.Recete_DataTable_Yukle_Veri();
+                // A group with no control on it, as the connection builds it, holds the row of the recipe chosen.
+                var grup = new Recete_Grubu { Connect = sayfa.Connect, recete_Grup_ID = 1 };
+                grup.Aktif_Recete = 1;
+                Assert.Contains("100", grup.Aktif_Recete_DataRow.ItemArray);
                 var kutu = new HMI_NumericBox { Name = "hmI_NumericBox1", Connect_Nesne_ID = "1", Kontrol_Tipi = Component_Type.Recipe,
                     Recete_GrupID = 1, Recete_VeriAlaniID = 1, Minimum_Value = 0, Maximum_Value = 1000 };
                 var kaydet = new HMI_Button { Name = "hmI_Button1", Connect_Nesne_ID = "1" };
