@@ -300,6 +300,23 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
+        public void The_message_panel_shows_the_text_of_its_tags_value()
+        {
+            using (var sayfa = Offline_Sayfa.Tag_ile(IntTag))
+            {
+                DinamikText Mesaj(int deger, string yazi) => new DinamikText { TagDegeri = deger, textDegeri = new[] { new TextDegeri { Dil_ID = 1, Text = yazi } } };
+                var panel = new HMI_MessagePanel { Name = "hmI_MessagePanel1", Connect_Nesne_ID = "1", dinamikTextList = new[] { Mesaj(0, "Ready"), Mesaj(2, "Motor on") } };
+                panel.TagID = 1;
+                sayfa.Form.Controls.Add(panel);
+                sayfa.Baslat();
+                Assert.True(Offline_Sayfa.Bekle(() => panel.Text == "Ready"), panel.Text);
+
+                sayfa.Connect.TagList_Deger_Yaz(1, 2);
+                Assert.True(Offline_Sayfa.Bekle(() => panel.Text == "Motor on"), panel.Text);
+            }
+        }
+
+        [Fact]
         public void An_alarm_shows_in_the_alarm_list_while_its_bit_is_set()
         {
             using (var sayfa = Offline_Sayfa.Tag_ile(BoolTag))

@@ -863,8 +863,9 @@ namespace EvnoTix.HMI_Kontrol
         #region Constructor
         bool lisans_Hatasi = false;
         /// <summary>
-        /// Cross-thread checks are turned off because the System.Timers timers and the tag change
-        /// events set Text, colours and bounds from threads other than the UI thread. TagID is set
+        /// Cross-thread checks are turned off; the System.Timers timers raise their events through
+        /// this control and the tag change handlers pass their work to the UI thread, so Text,
+        /// colours and bounds change there. TagID is set
         /// before the other properties, and with the empty ID its setter returns before any
         /// connection lookup. The load timer starts enabled, and the flash timer starts only when a
         /// colour entry asks for it.
@@ -872,7 +873,8 @@ namespace EvnoTix.HMI_Kontrol
         public HMI_MessagePanel()
         {
             CheckForIllegalCrossThreadCalls = false;
-
+            timer_Yukleme.SynchronizingObject = this;
+            timer_Flasor.SynchronizingObject = this;
 
             
 
@@ -1100,6 +1102,8 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         private void Timer_Yukleme_Elapsed(object sender, ElapsedEventArgs e)
         {
+            // A tick queued before the timer was stopped or released does nothing.
+            if (timer_Yukleme == null || !timer_Yukleme.Enabled) return;
             if (DesignMode)
             {
 
@@ -1219,6 +1223,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         void Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Tag_Value_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 int Deger = 0;
@@ -1335,6 +1340,7 @@ namespace EvnoTix.HMI_Kontrol
         /// </summary>
         void Dinamik_Renk_Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Dinamik_Renk_Tag_Value_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             // The sorted list is built once, on the first value change. Later changes to
             // dinamikRenk are not picked up unless dinamikRenk_Sirali is set back to null.
             if (dinamikRenk_Sirali == null)
@@ -1497,6 +1503,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Dinamik_Konum_Y_Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Dinamik_Konum_Y_Tag_Value_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 Top = Convert.ToInt32(e.new_Tag_Value.ToString());
@@ -1507,6 +1514,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Dinamik_Konum_X_Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Dinamik_Konum_X_Tag_Value_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 Left = Convert.ToInt32(e.new_Tag_Value.ToString());
@@ -1570,6 +1578,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Dinamik_Enable_Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Dinamik_Enable_Tag_Value_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 Enabled = Convert.ToBoolean(e.new_Tag_Value.ToString());
@@ -1580,6 +1589,7 @@ namespace EvnoTix.HMI_Kontrol
         }
         private void Dinamik_Visibility_Tag_Value_Changed(object sender, Tag_Value_Changed_EventArgs e)
         {
+            if (this.InvokeRequired) { try { this.BeginInvoke(new Action(() => Dinamik_Visibility_Tag_Value_Changed(sender, e))); } catch (InvalidOperationException) { } return; }
             try
             {
                 Visible = Convert.ToBoolean(e.new_Tag_Value.ToString());
