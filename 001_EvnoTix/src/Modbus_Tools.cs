@@ -211,7 +211,8 @@ namespace EvnoTix
                             // empty array.
                             return new byte[2];
                         }
-                        bytes = bb;
+                        // A copy, so the byte swap below leaves the caller's array as it is.
+                        bytes = (byte[])bb.Clone();
                     }
                     break;
 
