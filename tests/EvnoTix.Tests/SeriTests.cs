@@ -82,6 +82,22 @@ namespace EvnoTix.Tests
         }
 
         [Fact]
+        public void A_trigger_on_a_port_that_cannot_be_opened_raises_the_port_error()
+        {
+            using (var sayfa = Offline_Sayfa.Tag_ile(Tag(Veri_Tipi.VT_Bool, "Bool", 0, 0), Tag(Veri_Tipi.VT_String, "String", 10, 20)))
+            {
+                var seri = new HMI_Serial { Name = "hmI_Serial1", Connect_Nesne_ID = "1", PortName = Path.Combine(sayfa.Klasor, "yok"), Seriye_Yaz_TagID = 1, Yazilacak_Veri_TagID = 2 };
+                var hatalar = new System.Collections.Concurrent.ConcurrentQueue<int>();
+                seri.On_Serial_Error += (s, e) => hatalar.Enqueue(e.Error_ID);
+                sayfa.Form.Controls.Add(seri);
+                sayfa.Baslat();
+                Yaz(sayfa, 2, "HELLO-3");
+                Yaz(sayfa, 1, true);
+                Assert.True(Offline_Sayfa.Bekle(() => System.Linq.Enumerable.Contains(hatalar, 2)));
+            }
+        }
+
+        [Fact]
         public void Text_from_the_far_end_is_stored_in_the_received_tag_and_sets_the_read_flag()
         {
             Seri_Sayfa((sayfa, seri, uc) =>

@@ -1501,9 +1501,9 @@ namespace EvnoTix.HMI_Kontrol
                     byte[] gonderilen_veri = null;
 
                     // The port is opened on demand because the periodic timer handler closes it
-                    // after each drain. If Open throws, the outer catch swallows it and no error
-                    // event is raised; error 2 only covers a port still closed after Open returns.
-                    if (!serialPort.IsOpen) serialPort.Open();
+                    // after each drain. A port that cannot be opened (busy or missing) stays
+                    // closed and raises error 2.
+                    if (!serialPort.IsOpen) try { serialPort.Open(); } catch (Exception) { }
                     if (!serialPort.IsOpen)
                     {
                         if (On_Serial_ErrorEvent != null) On_Serial_ErrorEvent(this, new On_Serial_Error_EventArgs { Error_ID = 2, Error_Message = a.bz.goq() });
