@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using EvnoTix.HMI_Kontrol;
 using Xunit;
@@ -93,7 +94,7 @@ namespace EvnoTix.Tests
                 sayfa.Baslat();
                 Yaz(sayfa, 2, "HELLO-3");
                 Yaz(sayfa, 1, true);
-                Assert.True(Offline_Sayfa.Bekle(() => System.Linq.Enumerable.Contains(hatalar, 2)));
+                Assert.True(Offline_Sayfa.Bekle(() => hatalar.Contains(2)));
             }
         }
 
